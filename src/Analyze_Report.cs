@@ -1,0 +1,29 @@
+using QuaveRen.My;
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using DevExpress.XtraReports.UI;
+
+namespace QuaveRen
+{
+    public partial class Analyze_Report : DevExpress.XtraReports.UI.XtraReport
+    {
+        public Analyze_Report()
+        {
+            BeforePrint += Analyze_Report_BeforePrint;
+            InitializeComponent();
+
+        }
+
+        private void Analyze_Report_BeforePrint(object sender, CancelEventArgs e)
+        {
+            try
+            {
+                XrPictureBox1.Image = Image.FromFile(MySettingsProperty.Settings.path_image);
+            }
+            catch (Exception ex)
+            {
+            }
+        }
+    }
+}
