@@ -4,7 +4,6 @@ using System.Runtime.CompilerServices;
 
 namespace QuaveRen
 {
-	[DesignerGenerated]
 	public partial class bee : DevExpress.XtraEditors.XtraForm
 	{
 		private System.ComponentModel.IContainer components;

@@ -10,6 +10,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraSplashScreen;
+using Microsoft.VisualBasic.CompilerServices;
 
 namespace QuaveRen
 {

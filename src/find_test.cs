@@ -1,0 +1,9 @@
+using DevExpress.XtraEditors;
+
+namespace QuaveRen
+{
+    // TODO(missing-forms helper)
+    public partial class find_test : XtraForm
+    {
+    }
+}
