@@ -9,7 +9,7 @@ namespace QuaveRen
     {
         // 🔹 المفتاح الخاص بك (يمكن وضعه في إعدادات أو ملف config)
         private static readonly string apiKey = "YOUR_OPENAI_API_KEY";
-        private static readonly string apiUrl = "https://api.openai.com/v1/chat/completions";
+        private static readonly string apiUrl = My.MySettings.Default.ai_endpoint;
 
         public static async Task<string> AnalyzeReport(string reportText)
         {

@@ -21,7 +21,7 @@ namespace QuaveRen
     [global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
     public partial class FrmTemplates : RibbonForm
     {
-        private readonly string ConnectionString = "Data Source=sql.example;Initial Catalog=TemplatesLibrary;User Id=<db_user>;Password=<db_password>;Encrypt=True;TrustServerCertificate=False;";
+        private readonly string ConnectionString = "Data Source=" + My.MySettings.Default.templates_host + ";Initial Catalog=TemplatesLibrary;User Id=<db_user>;Password=<db_password>;Encrypt=True;TrustServerCertificate=False;";
 
         private string name_;
         private readonly tree_master _treeMaster;

@@ -70,7 +70,7 @@ namespace QuaveRen
             {
                 if (connect.IsDemo)
                 {
-                    connect.strcon1 = "Data Source = SQL5063.site4now.net;Initial Catalog=DEMO_DATABASE;User Id=DEMO_USER;Password=DEMO_PASSWORD";
+                    connect.strcon1 = "Data Source = " + QuaveRen.My.MySettings.Default.demo_host + ";Initial Catalog=DEMO_DATABASE;User Id=DEMO_USER;Password=DEMO_PASSWORD";
                 }
                 else
                 {
@@ -1081,7 +1081,7 @@ END CATCH;
 
 
                         SplashScreenManager.ShowForm(QuaveRen.My.MyProject.Forms.login, typeof(wait), true, true, false);
-                        string baseUrl = @"http://updates.example/LabDevice/";
+                        string baseUrl = My.MySettings.Default.update_host + @"/LabDevice/";
                         string[] requiredFiles = new[]
                         {
                            "DevExpress.Docs.v22.2.dll",

@@ -659,7 +659,7 @@ namespace QuaveRen
 					using (var client = new System.Net.WebClient())
 					{
 						client.CachePolicy = new System.Net.Cache.RequestCachePolicy(System.Net.Cache.RequestCacheLevel.NoCacheNoStore);
-						string latestVersion = client.DownloadString("http://updates.example/mtt/lastVlab.txt");
+						string latestVersion = client.DownloadString(My.MySettings.Default.update_host + "/mtt/lastVlab.txt");
 						if (latestVersion != My.MySettingsProperty.Settings.ver.ToString())
 						{
 							SplashScreenManager.CloseForm();

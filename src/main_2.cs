@@ -417,7 +417,7 @@ namespace QuaveRen
             {
 
                 myWebClient.CachePolicy = new System.Net.Cache.RequestCachePolicy(System.Net.Cache.RequestCacheLevel.NoCacheNoStore);
-                lastVersion = myWebClient.DownloadString("http://updates.example/mtt/lastVlab.txt");
+                lastVersion = myWebClient.DownloadString(My.MySettings.Default.update_host + "/mtt/lastVlab.txt");
 
 
                 if (lastVersion != My.MySettingsProperty.Settings.ver.ToString())
@@ -431,8 +431,8 @@ namespace QuaveRen
                     {
 
                         string startupPath = Application.StartupPath;
-                        DownloadFile(@"http://updates.example/mtt/update1lab.exe", Path.Combine(startupPath, @"Updater.exe"));
-                        DownloadFile(@"http://updates.example/mtt/QuaveRen.exe", Path.Combine(startupPath, @"QuaveRennew.exe"));
+                        DownloadFile(My.MySettings.Default.update_host + @"/mtt/update1lab.exe", Path.Combine(startupPath, @"Updater.exe"));
+                        DownloadFile(My.MySettings.Default.update_host + @"/mtt/QuaveRen.exe", Path.Combine(startupPath, @"QuaveRennew.exe"));
 
                         if (error_doenload)
                         {

@@ -355,7 +355,7 @@ namespace QuaveRen
             try
             {
                 var con = new System.Data.SqlClient.SqlConnection();
-                con.ConnectionString = "Data Source=sql.example;Initial Catalog=license_db;User Id=<DB_USER>;Password=<DB_PASSWORD>";
+                con.ConnectionString = "Data Source=" + My.MySettings.Default.license_host + ";Initial Catalog=license_db;User Id=<DB_USER>;Password=<DB_PASSWORD>";
                 con.Open();
                 var da = new SqlDataAdapter("SELECT serial_ ,nom_ , not1  FROM   Dingile", con);
                 var tab = new DataTable();
@@ -408,7 +408,7 @@ namespace QuaveRen
             // 1) إعدادات
             const string procName = "LabDevice";
             string exePath = Path.Combine(Application.StartupPath, "LabDevice.exe");
-            const string downloadUrl = "http://updates.example/LabDevice/LabDevice.exe";
+            string downloadUrl = My.MySettings.Default.update_host + "/LabDevice/LabDevice.exe";
 
             // 2) إيقاف أي نسخة شغالة
             foreach (var p in Process.GetProcessesByName(procName))
