@@ -348,7 +348,7 @@ public partial class bee : DevExpress.XtraEditors.XtraForm
     }
 
 
-    private void find(bool MoveToLast = false)
+    private void find(bool state = false)
     {
         if (connect.IsDemo)
         {
@@ -365,7 +365,7 @@ public partial class bee : DevExpress.XtraEditors.XtraForm
         {
             no_data();
         }
-        else if (MoveToLast)
+        else if (state)
         {
             bs.MoveLast();
             if (bs.Current == null) return;

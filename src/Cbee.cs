@@ -215,13 +215,13 @@ namespace QuaveRen
             set
             {
                 var GotFocusEventHandler = new EventHandler(TextEdit1_GotFocus);
-                var ButtonPressedEventHandler = new ButtonPressedEventHandler(TextEdit1_ButtonClick);
+                var ButtonClickEventHandler = new ButtonPressedEventHandler(TextEdit1_ButtonClick);
                 var LostFocusEventHandler = new EventHandler(TextEdit1_LostFocus);
                 System.ComponentModel.CancelEventHandler ValidatingEventHandler = TextEdit1_Validating;
                 if (_TextEdit1 is not null)
                 {
                     _TextEdit1.GotFocus -= GotFocusEventHandler;
-                    _TextEdit1.ButtonClick -= ButtonPressedEventHandler;
+                    _TextEdit1.ButtonClick -= ButtonClickEventHandler;
                     _TextEdit1.LostFocus -= LostFocusEventHandler;
                     _TextEdit1.Validating -= ValidatingEventHandler;
                 }
@@ -230,7 +230,7 @@ namespace QuaveRen
                 if (_TextEdit1 is not null)
                 {
                     _TextEdit1.GotFocus += GotFocusEventHandler;
-                    _TextEdit1.ButtonClick += ButtonPressedEventHandler;
+                    _TextEdit1.ButtonClick += ButtonClickEventHandler;
                     _TextEdit1.LostFocus += LostFocusEventHandler;
                     _TextEdit1.Validating += ValidatingEventHandler;
                 }

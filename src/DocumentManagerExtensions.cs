@@ -9,7 +9,7 @@ namespace QuaveRen
 {
     internal static class DocumentManagerExtensions
     {
-        public static void ShowAsTabbedDocument(Form form, TabbedView view)
+        public static void ShowAsTabbedDocument(this Form form, TabbedView view)
         {
             // Passes if the clicked command is listed, even stored with a leading space, or user
             // id is 1; | evaluates all three checks.

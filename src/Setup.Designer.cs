@@ -1,10 +1,483 @@
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
+using System.Runtime.CompilerServices;
 
 namespace QuaveRen
 {
     public partial class setup : DevExpress.XtraEditors.XtraForm
     {
+        private System.ComponentModel.IContainer components;
+
+        [AccessedThroughProperty("DataLayoutControl1")]
+        private DevExpress.XtraDataLayout.DataLayoutControl _DataLayoutControl1;
+
+        [AccessedThroughProperty("ButtonEdit5")]
+        private DevExpress.XtraEditors.ButtonEdit _ButtonEdit5;
+
+        [AccessedThroughProperty("DataLayoutControl2")]
+        private DevExpress.XtraDataLayout.DataLayoutControl _DataLayoutControl2;
+
+        [AccessedThroughProperty("TextEdit11")]
+        private DevExpress.XtraEditors.TextEdit _TextEdit11;
+
+        [AccessedThroughProperty("TextEdit12")]
+        private DevExpress.XtraEditors.TextEdit _TextEdit12;
+
+        [AccessedThroughProperty("LayoutControlGroup5")]
+        private DevExpress.XtraLayout.LayoutControlGroup _LayoutControlGroup5;
+
+        [AccessedThroughProperty("LayoutControlGroup20")]
+        private DevExpress.XtraLayout.LayoutControlGroup _LayoutControlGroup20;
+
+        [AccessedThroughProperty("EmptySpaceItem3")]
+        private DevExpress.XtraLayout.EmptySpaceItem _EmptySpaceItem3;
+
+        [AccessedThroughProperty("LayoutControlItem31")]
+        private DevExpress.XtraLayout.LayoutControlItem _LayoutControlItem31;
+
+        [AccessedThroughProperty("LayoutControlItem32")]
+        private DevExpress.XtraLayout.LayoutControlItem _LayoutControlItem32;
+
+        [AccessedThroughProperty("EmptySpaceItem2")]
+        private DevExpress.XtraLayout.EmptySpaceItem _EmptySpaceItem2;
+
+        [AccessedThroughProperty("EmptySpaceItem4")]
+        private DevExpress.XtraLayout.EmptySpaceItem _EmptySpaceItem4;
+
+        [AccessedThroughProperty("ButtonEdit1")]
+        private DevExpress.XtraEditors.ButtonEdit _ButtonEdit1;
+
+        [AccessedThroughProperty("ComboBoxEdit1")]
+        private DevExpress.XtraEditors.ComboBoxEdit _ComboBoxEdit1;
+
+        [AccessedThroughProperty("ComboBoxEdit2")]
+        private DevExpress.XtraEditors.ComboBoxEdit _ComboBoxEdit2;
+
+        [AccessedThroughProperty("TextEdit2")]
+        private DevExpress.XtraEditors.FontEdit _TextEdit2;
+
+        [AccessedThroughProperty("TextEdit1")]
+        private DevExpress.XtraEditors.FontEdit _TextEdit1;
+
+        [AccessedThroughProperty("ComboBoxEdit3")]
+        private DevExpress.XtraEditors.ComboBoxEdit _ComboBoxEdit3;
+
+        [AccessedThroughProperty("CheckEdit1")]
+        private DevExpress.XtraEditors.CheckEdit _CheckEdit1;
+
+        [AccessedThroughProperty("TextEdit3")]
+        private DevExpress.XtraEditors.TextEdit _TextEdit3;
+
+        [AccessedThroughProperty("CheckEdit2")]
+        private DevExpress.XtraEditors.CheckEdit _CheckEdit2;
+
+        [AccessedThroughProperty("ComboBoxEdit4")]
+        private DevExpress.XtraEditors.ColorPickEdit _ComboBoxEdit4;
+
+        [AccessedThroughProperty("TextEdit4")]
+        private DevExpress.XtraEditors.TextEdit _TextEdit4;
+
+        [AccessedThroughProperty("SimpleButton1")]
+        private DevExpress.XtraEditors.SimpleButton _SimpleButton1;
+
+        [AccessedThroughProperty("CheckEdit3")]
+        private DevExpress.XtraEditors.CheckEdit _CheckEdit3;
+
+        [AccessedThroughProperty("TextEdit5")]
+        private DevExpress.XtraEditors.TextEdit _TextEdit5;
+
+        [AccessedThroughProperty("TextEdit6")]
+        private DevExpress.XtraEditors.TextEdit _TextEdit6;
+
+        [AccessedThroughProperty("TextEdit7")]
+        private DevExpress.XtraEditors.TextEdit _TextEdit7;
+
+        [AccessedThroughProperty("TextEdit8")]
+        private DevExpress.XtraEditors.TextEdit _TextEdit8;
+
+        [AccessedThroughProperty("MemoEdit2")]
+        private DevExpress.XtraEditors.MemoEdit _MemoEdit2;
+
+        [AccessedThroughProperty("ButtonEdit2")]
+        private DevExpress.XtraEditors.ButtonEdit _ButtonEdit2;
+
+        [AccessedThroughProperty("SpinEdit1")]
+        private DevExpress.XtraEditors.SpinEdit _SpinEdit1;
+
+        [AccessedThroughProperty("TextEdit9")]
+        private DevExpress.XtraEditors.TextEdit _TextEdit9;
+
+        [AccessedThroughProperty("TextEdit10")]
+        private DevExpress.XtraEditors.TextEdit _TextEdit10;
+
+        [AccessedThroughProperty("CheckEdit4")]
+        private DevExpress.XtraEditors.CheckEdit _CheckEdit4;
+
+        [AccessedThroughProperty("ButtonEdit3")]
+        private DevExpress.XtraEditors.ButtonEdit _ButtonEdit3;
+
+        [AccessedThroughProperty("ButtonEdit4")]
+        private DevExpress.XtraEditors.ButtonEdit _ButtonEdit4;
+
+        [AccessedThroughProperty("CheckEdit6")]
+        private DevExpress.XtraEditors.CheckEdit _CheckEdit6;
+
+        [AccessedThroughProperty("ComboBoxEdit5")]
+        private DevExpress.XtraEditors.ComboBoxEdit _ComboBoxEdit5;
+
+        [AccessedThroughProperty("CheckEdit7")]
+        private DevExpress.XtraEditors.CheckEdit _CheckEdit7;
+
+        [AccessedThroughProperty("TextEdit13")]
+        private DevExpress.XtraEditors.TextEdit _TextEdit13;
+
+        [AccessedThroughProperty("TextEdit14")]
+        private DevExpress.XtraEditors.TextEdit _TextEdit14;
+
+        [AccessedThroughProperty("TextEdit15")]
+        private DevExpress.XtraEditors.TextEdit _TextEdit15;
+
+        [AccessedThroughProperty("TextEdit16")]
+        private DevExpress.XtraEditors.TextEdit _TextEdit16;
+
+        [AccessedThroughProperty("TextEdit17")]
+        private DevExpress.XtraEditors.TextEdit _TextEdit17;
+
+        [AccessedThroughProperty("TextEdit18")]
+        private DevExpress.XtraEditors.TextEdit _TextEdit18;
+
+        [AccessedThroughProperty("TextEdit19")]
+        private DevExpress.XtraEditors.TextEdit _TextEdit19;
+
+        [AccessedThroughProperty("TextEdit20")]
+        private DevExpress.XtraEditors.TextEdit _TextEdit20;
+
+        [AccessedThroughProperty("TextEdit21")]
+        private DevExpress.XtraEditors.TextEdit _TextEdit21;
+
+        [AccessedThroughProperty("TextEdit22")]
+        private DevExpress.XtraEditors.TextEdit _TextEdit22;
+
+        [AccessedThroughProperty("TextEdit23")]
+        private DevExpress.XtraEditors.TextEdit _TextEdit23;
+
+        [AccessedThroughProperty("SimpleButton2")]
+        private DevExpress.XtraEditors.SimpleButton _SimpleButton2;
+
+        [AccessedThroughProperty("CheckEdit8")]
+        private DevExpress.XtraEditors.CheckEdit _CheckEdit8;
+
+        [AccessedThroughProperty("CheckEdit9")]
+        private DevExpress.XtraEditors.CheckEdit _CheckEdit9;
+
+        [AccessedThroughProperty("TextEdit24")]
+        private DevExpress.XtraEditors.TextEdit _TextEdit24;
+
+        [AccessedThroughProperty("CheckEdit10")]
+        private DevExpress.XtraEditors.CheckEdit _CheckEdit10;
+
+        [AccessedThroughProperty("TextEdit25")]
+        private DevExpress.XtraEditors.TextEdit _TextEdit25;
+
+        [AccessedThroughProperty("TextEdit26")]
+        private DevExpress.XtraEditors.TextEdit _TextEdit26;
+
+        [AccessedThroughProperty("SimpleButton3")]
+        private DevExpress.XtraEditors.SimpleButton _SimpleButton3;
+
+        [AccessedThroughProperty("TextEdit27")]
+        private DevExpress.XtraEditors.TextEdit _TextEdit27;
+
+        [AccessedThroughProperty("TextEdit28")]
+        private DevExpress.XtraEditors.TextEdit _TextEdit28;
+
+        [AccessedThroughProperty("SimpleButton4")]
+        private DevExpress.XtraEditors.SimpleButton _SimpleButton4;
+
+        [AccessedThroughProperty("CheckEdit5")]
+        private DevExpress.XtraEditors.CheckEdit _CheckEdit5;
+
+        [AccessedThroughProperty("TextEdit29")]
+        private DevExpress.XtraEditors.TextEdit _TextEdit29;
+
+        [AccessedThroughProperty("SimpleButton5")]
+        private DevExpress.XtraEditors.SimpleButton _SimpleButton5;
+
+        [AccessedThroughProperty("Checkphoto")]
+        private DevExpress.XtraEditors.CheckEdit _Checkphoto;
+
+        [AccessedThroughProperty("Checkdevic")]
+        private DevExpress.XtraEditors.CheckEdit _Checkdevic;
+
+        [AccessedThroughProperty("MemoEdit1")]
+        private DevExpress.XtraEditors.MemoEdit _MemoEdit1;
+
+        [AccessedThroughProperty("ComboBoxEdit6")]
+        private DevExpress.XtraEditors.ComboBoxEdit _ComboBoxEdit6;
+
+        [AccessedThroughProperty("Root")]
+        private DevExpress.XtraLayout.LayoutControlGroup _Root;
+
+        [AccessedThroughProperty("TabbedControlGroup1")]
+        private DevExpress.XtraLayout.TabbedControlGroup _TabbedControlGroup1;
+
+        [AccessedThroughProperty("LayoutControlGroup7")]
+        private DevExpress.XtraLayout.LayoutControlGroup _LayoutControlGroup7;
+
+        [AccessedThroughProperty("LayoutControlGroup17")]
+        private DevExpress.XtraLayout.LayoutControlGroup _LayoutControlGroup17;
+
+        [AccessedThroughProperty("LayoutControlItem54")]
+        private DevExpress.XtraLayout.LayoutControlItem _LayoutControlItem54;
+
+        [AccessedThroughProperty("LayoutControlItem27")]
+        private DevExpress.XtraLayout.LayoutControlItem _LayoutControlItem27;
+
+        [AccessedThroughProperty("LayoutControlItem52")]
+        private DevExpress.XtraLayout.LayoutControlItem _LayoutControlItem52;
+
+        [AccessedThroughProperty("LayoutControlItem11")]
+        private DevExpress.XtraLayout.LayoutControlItem _LayoutControlItem11;
+
+        [AccessedThroughProperty("LayoutControlItem57")]
+        private DevExpress.XtraLayout.LayoutControlItem _LayoutControlItem57;
+
+        [AccessedThroughProperty("LayoutControlGroup18")]
+        private DevExpress.XtraLayout.LayoutControlGroup _LayoutControlGroup18;
+
+        [AccessedThroughProperty("LayoutControlItem33")]
+        private DevExpress.XtraLayout.LayoutControlItem _LayoutControlItem33;
+
+        [AccessedThroughProperty("LayoutControlItem7")]
+        private DevExpress.XtraLayout.LayoutControlItem _LayoutControlItem7;
+
+        [AccessedThroughProperty("LayoutControlItem13")]
+        private DevExpress.XtraLayout.LayoutControlItem _LayoutControlItem13;
+
+        [AccessedThroughProperty("LayoutControlItem50")]
+        private DevExpress.XtraLayout.LayoutControlItem _LayoutControlItem50;
+
+        [AccessedThroughProperty("LayoutControlItem59")]
+        private DevExpress.XtraLayout.LayoutControlItem _LayoutControlItem59;
+
+        [AccessedThroughProperty("EmptySpaceItem5")]
+        private DevExpress.XtraLayout.EmptySpaceItem _EmptySpaceItem5;
+
+        [AccessedThroughProperty("LayoutControlItem20")]
+        private DevExpress.XtraLayout.LayoutControlItem _LayoutControlItem20;
+
+        [AccessedThroughProperty("LayoutControlGroup15")]
+        private DevExpress.XtraLayout.LayoutControlGroup _LayoutControlGroup15;
+
+        [AccessedThroughProperty("LayoutControlItem61")]
+        private DevExpress.XtraLayout.LayoutControlItem _LayoutControlItem61;
+
+        [AccessedThroughProperty("LayoutControlItem12")]
+        private DevExpress.XtraLayout.LayoutControlItem _LayoutControlItem12;
+
+        [AccessedThroughProperty("LayoutControlItem29")]
+        private DevExpress.XtraLayout.LayoutControlItem _LayoutControlItem29;
+
+        [AccessedThroughProperty("LayoutControlItem9")]
+        private DevExpress.XtraLayout.LayoutControlItem _LayoutControlItem9;
+
+        [AccessedThroughProperty("LayoutControlItem55")]
+        private DevExpress.XtraLayout.LayoutControlItem _LayoutControlItem55;
+
+        [AccessedThroughProperty("LayoutControlItem28")]
+        private DevExpress.XtraLayout.LayoutControlItem _LayoutControlItem28;
+
+        [AccessedThroughProperty("LayoutControlItem49")]
+        private DevExpress.XtraLayout.LayoutControlItem _LayoutControlItem49;
+
+        [AccessedThroughProperty("LayoutControlGroup19")]
+        private DevExpress.XtraLayout.LayoutControlGroup _LayoutControlGroup19;
+
+        [AccessedThroughProperty("LayoutControlItem8")]
+        private DevExpress.XtraLayout.LayoutControlItem _LayoutControlItem8;
+
+        [AccessedThroughProperty("LayoutControlItem5")]
+        private DevExpress.XtraLayout.LayoutControlItem _LayoutControlItem5;
+
+        [AccessedThroughProperty("LayoutControlItem4")]
+        private DevExpress.XtraLayout.LayoutControlItem _LayoutControlItem4;
+
+        [AccessedThroughProperty("LayoutControlItem1")]
+        private DevExpress.XtraLayout.LayoutControlItem _LayoutControlItem1;
+
+        [AccessedThroughProperty("LayoutControlGroup8")]
+        private DevExpress.XtraLayout.LayoutControlGroup _LayoutControlGroup8;
+
+        [AccessedThroughProperty("LayoutControlItem2")]
+        private DevExpress.XtraLayout.LayoutControlItem _LayoutControlItem2;
+
+        [AccessedThroughProperty("LayoutControlItem3")]
+        private DevExpress.XtraLayout.LayoutControlItem _LayoutControlItem3;
+
+        [AccessedThroughProperty("LayoutControlItem6")]
+        private DevExpress.XtraLayout.LayoutControlItem _LayoutControlItem6;
+
+        [AccessedThroughProperty("LayoutControlItem10")]
+        private DevExpress.XtraLayout.LayoutControlItem _LayoutControlItem10;
+
+        [AccessedThroughProperty("LayoutControlGroup1")]
+        private DevExpress.XtraLayout.LayoutControlGroup _LayoutControlGroup1;
+
+        [AccessedThroughProperty("LayoutControlItem16")]
+        private DevExpress.XtraLayout.LayoutControlItem _LayoutControlItem16;
+
+        [AccessedThroughProperty("LayoutControlItem15")]
+        private DevExpress.XtraLayout.LayoutControlItem _LayoutControlItem15;
+
+        [AccessedThroughProperty("LayoutControlItem17")]
+        private DevExpress.XtraLayout.LayoutControlItem _LayoutControlItem17;
+
+        [AccessedThroughProperty("LayoutControlItem14")]
+        private DevExpress.XtraLayout.LayoutControlItem _LayoutControlItem14;
+
+        [AccessedThroughProperty("LayoutControlItem18")]
+        private DevExpress.XtraLayout.LayoutControlItem _LayoutControlItem18;
+
+        [AccessedThroughProperty("LayoutControlItem22")]
+        private DevExpress.XtraLayout.LayoutControlItem _LayoutControlItem22;
+
+        [AccessedThroughProperty("LayoutControlItem23")]
+        private DevExpress.XtraLayout.LayoutControlItem _LayoutControlItem23;
+
+        [AccessedThroughProperty("LayoutControlGroup6")]
+        private DevExpress.XtraLayout.LayoutControlGroup _LayoutControlGroup6;
+
+        [AccessedThroughProperty("LayoutControlGroup3")]
+        private DevExpress.XtraLayout.LayoutControlGroup _LayoutControlGroup3;
+
+        [AccessedThroughProperty("LayoutControlItem47")]
+        private DevExpress.XtraLayout.LayoutControlItem _LayoutControlItem47;
+
+        [AccessedThroughProperty("LayoutControlItem19")]
+        private DevExpress.XtraLayout.LayoutControlItem _LayoutControlItem19;
+
+        [AccessedThroughProperty("LayoutControlItem25")]
+        private DevExpress.XtraLayout.LayoutControlItem _LayoutControlItem25;
+
+        [AccessedThroughProperty("LayoutControlItem26")]
+        private DevExpress.XtraLayout.LayoutControlItem _LayoutControlItem26;
+
+        [AccessedThroughProperty("LayoutControlItem21")]
+        private DevExpress.XtraLayout.LayoutControlItem _LayoutControlItem21;
+
+        [AccessedThroughProperty("LayoutControlItem34")]
+        private DevExpress.XtraLayout.LayoutControlItem _LayoutControlItem34;
+
+        [AccessedThroughProperty("LayoutControlItem56")]
+        private DevExpress.XtraLayout.LayoutControlItem _LayoutControlItem56;
+
+        [AccessedThroughProperty("LayoutControlItem24")]
+        private DevExpress.XtraLayout.LayoutControlItem _LayoutControlItem24;
+
+        [AccessedThroughProperty("LayoutControlGroup13")]
+        private DevExpress.XtraLayout.LayoutControlGroup _LayoutControlGroup13;
+
+        [AccessedThroughProperty("LayoutControlItem37")]
+        private DevExpress.XtraLayout.LayoutControlItem _LayoutControlItem37;
+
+        [AccessedThroughProperty("LayoutControlItem36")]
+        private DevExpress.XtraLayout.LayoutControlItem _LayoutControlItem36;
+
+        [AccessedThroughProperty("LayoutControlItem35")]
+        private DevExpress.XtraLayout.LayoutControlItem _LayoutControlItem35;
+
+        [AccessedThroughProperty("LayoutControlGroup12")]
+        private DevExpress.XtraLayout.LayoutControlGroup _LayoutControlGroup12;
+
+        [AccessedThroughProperty("LayoutControlItem45")]
+        private DevExpress.XtraLayout.LayoutControlItem _LayoutControlItem45;
+
+        [AccessedThroughProperty("LayoutControlItem44")]
+        private DevExpress.XtraLayout.LayoutControlItem _LayoutControlItem44;
+
+        [AccessedThroughProperty("LayoutControlItem43")]
+        private DevExpress.XtraLayout.LayoutControlItem _LayoutControlItem43;
+
+        [AccessedThroughProperty("LayoutControlItem42")]
+        private DevExpress.XtraLayout.LayoutControlItem _LayoutControlItem42;
+
+        [AccessedThroughProperty("LayoutControlGroup11")]
+        private DevExpress.XtraLayout.LayoutControlGroup _LayoutControlGroup11;
+
+        [AccessedThroughProperty("LayoutControlItem38")]
+        private DevExpress.XtraLayout.LayoutControlItem _LayoutControlItem38;
+
+        [AccessedThroughProperty("LayoutControlItem39")]
+        private DevExpress.XtraLayout.LayoutControlItem _LayoutControlItem39;
+
+        [AccessedThroughProperty("LayoutControlItem40")]
+        private DevExpress.XtraLayout.LayoutControlItem _LayoutControlItem40;
+
+        [AccessedThroughProperty("LayoutControlItem41")]
+        private DevExpress.XtraLayout.LayoutControlItem _LayoutControlItem41;
+
+        [AccessedThroughProperty("LayoutControlItem46")]
+        private DevExpress.XtraLayout.LayoutControlItem _LayoutControlItem46;
+
+        [AccessedThroughProperty("LayoutControlItem48")]
+        private DevExpress.XtraLayout.LayoutControlItem _LayoutControlItem48;
+
+        [AccessedThroughProperty("LayoutControlGroup4")]
+        private DevExpress.XtraLayout.LayoutControlGroup _LayoutControlGroup4;
+
+        [AccessedThroughProperty("LayoutControlItem30")]
+        private DevExpress.XtraLayout.LayoutControlItem _LayoutControlItem30;
+
+        [AccessedThroughProperty("LayoutControlGroup9")]
+        private DevExpress.XtraLayout.LayoutControlGroup _LayoutControlGroup9;
+
+        [AccessedThroughProperty("LayoutControlItem58")]
+        private DevExpress.XtraLayout.LayoutControlItem _LayoutControlItem58;
+
+        [AccessedThroughProperty("LayoutControlItem60")]
+        private DevExpress.XtraLayout.LayoutControlItem _LayoutControlItem60;
+
+        [AccessedThroughProperty("EmptySpaceItem6")]
+        private DevExpress.XtraLayout.EmptySpaceItem _EmptySpaceItem6;
+
+        [AccessedThroughProperty("EmptySpaceItem7")]
+        private DevExpress.XtraLayout.EmptySpaceItem _EmptySpaceItem7;
+
+        [AccessedThroughProperty("LayoutControlGroup21")]
+        private DevExpress.XtraLayout.LayoutControlGroup _LayoutControlGroup21;
+
+        [AccessedThroughProperty("LayoutControlItem53")]
+        private DevExpress.XtraLayout.LayoutControlItem _LayoutControlItem53;
+
+        [AccessedThroughProperty("LayoutControlItem51")]
+        private DevExpress.XtraLayout.LayoutControlItem _LayoutControlItem51;
+
+        [AccessedThroughProperty("EmptySpaceItem1")]
+        private DevExpress.XtraLayout.EmptySpaceItem _EmptySpaceItem1;
+
+        [AccessedThroughProperty("XtraOpenFileDialog1")]
+        private DevExpress.XtraEditors.XtraOpenFileDialog _XtraOpenFileDialog1;
+
+        [AccessedThroughProperty("PrintDialog1")]
+        private System.Windows.Forms.PrintDialog _PrintDialog1;
+
+        public setup()
+        {
+            base.Load += new System.EventHandler(setup_Load);
+            base.Closed += new System.EventHandler(setup_Closed);
+            InitializeComponent();
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode()]
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && components != null)
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
         // تم انشاء هذا الإجراء ضرورياً في تصميم ويندوز الفورمز
         // يمكن تعديله بإستعمال محرر ويندوز فورمز.
         [System.Diagnostics.DebuggerStepThrough()]

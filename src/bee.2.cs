@@ -61,7 +61,7 @@ namespace QuaveRen
             InitializeComponent();
         }
 
-        public static event SampleProcessingCompletedEventHandler SampleProcessingCompleted;
+        public static event SampleProcessingCompletedEventHandler SampleProcessingCompleted { add { SampleProcessingCompletedEvent += value; } remove { SampleProcessingCompletedEvent -= value; } }
 
         private void bee_Load(object sender, EventArgs e)
         {

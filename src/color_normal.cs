@@ -374,5 +374,68 @@ FROM  subitem where id=" + connect.color_mada);
         {
             Close();
         }
+
+        /// <summary>
+        /// Writes the rules of the grid as normal-range text into MemoEdit2 ("Copy" puts it into the
+        /// test's Normal Range), one line per rule: category, age condition, then the normal values,
+        /// e.g. "Male 1 - 12 years: 10 - 20". The symbols follow connect.valu_red: "Upto" is a lower
+        /// limit (>=) and "Less" an upper one (<=), for the age as for the value; a String value
+        /// (val_st) is the normal text itself. Rows with neither a lower limit nor a string are
+        /// skipped, as Save skips them.
+        /// </summary>
+        private void nr_string()
+        {
+            string[] genders = { "", "Male", "Female", "Child", "Female (Pregnant)", "Newborn", "Adults" };
+            string[] units = { "years", "months", "days" };
+            var lines = new List<string>();
+            for (int i = 0, loopTo = GridView1.RowCount - 1; i <= loopTo; i++)
+            {
+                string val_1 = nr_number(GridView1.GetRowCellValue(i, "val_1"));
+                string val_2 = nr_number(GridView1.GetRowCellValue(i, "val_2"));
+                string val_st = Convert.ToString(GridView1.GetRowCellValue(i, "val_st")).Trim();
+                string values;
+                if (val_st != "")
+                    values = val_st;
+                else if (val_1 == "")
+                    continue;
+                else
+                {
+                    switch ((int)Conversion.Val(nr_number(GridView1.GetRowCellValue(i, "ex_val"))))
+                    {
+                        case 1: values = ">= " + val_1; break;
+                        case 2: values = "<= " + val_1; break;
+                        case 3: values = "= " + val_1; break;
+                        default: values = val_2 == "" ? val_1 : val_1 + " - " + val_2; break;
+                    }
+                }
+
+                int gender = (int)Conversion.Val(nr_number(GridView1.GetRowCellValue(i, "gender")));
+                string head = gender > 0 && gender < genders.Length ? genders[gender] : "";
+                string age_1 = nr_number(GridView1.GetRowCellValue(i, "age_val1"));
+                string age_2 = nr_number(GridView1.GetRowCellValue(i, "age_val2"));
+                int ye_mo = (int)Conversion.Val(nr_number(GridView1.GetRowCellValue(i, "ye_mo")));
+                string unit = ye_mo >= 0 && ye_mo < units.Length ? units[ye_mo] : units[0];
+                if (age_1 != "")
+                {
+                    switch ((int)Conversion.Val(nr_number(GridView1.GetRowCellValue(i, "ex_age"))))
+                    {
+                        case 1: head += " " + age_1 + " - " + age_2 + " " + unit; break;
+                        case 2: head += " >= " + age_1 + " " + unit; break;
+                        case 3: head += " <= " + age_1 + " " + unit; break;
+                    }
+                }
+                head = head.Trim();
+                lines.Add(head == "" ? values : head + ": " + values);
+            }
+            MemoEdit2.Text = string.Join("\r\n", lines);
+        }
+
+        // A cell as text, "" when empty (a REAL limit keeps its short form: 0.1, not 0.100000001).
+        private static string nr_number(object value)
+        {
+            if (value == null || Information.IsDBNull(value))
+                return "";
+            return Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture).Trim();
+        }
     }
 }

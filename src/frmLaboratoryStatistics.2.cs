@@ -850,6 +850,249 @@ groupingExpression);
             }
         }
 
+        private void RefreshStatistics()
+        {
+            RefreshSection(LoadSummaryStatistics, LoadTestsStatistics, LoadDoctorsStatistics,
+                LoadTimelineStatistics, LoadDepartmentsStatistics, LoadRevenueStatistics);
+        }
+
+        private void RefreshSection(params Action<DateTime, DateTime>[] loaders)
+        {
+            try
+            {
+                foreach (Action<DateTime, DateTime> load in loaders)
+                    load(Conversions.ToDate(barEditFromDate.EditValue), Conversions.ToDate(barEditToDate.EditValue));
+            }
+            catch (Exception ex)
+            {
+                DevExpress.XtraEditors.XtraMessageBox.Show("حدث خطأ أثناء تحميل الإحصائيات." + Environment.NewLine + ex.Message, "إحصائيات المختبر", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
+            }
+        }
+
+        private DataTable ReadStatistics(string query, DateTime fromDate, DateTime toDate)
+        {
+            int periodDays = (int)Math.Round((toDate.Date - fromDate.Date).TotalDays) + 1;
+            DataTable dt = new DataTable();
+            using (SqlConnection conn = new SqlConnection(connect.strcon1))
+            using (SqlCommand cmd = new SqlCommand(query, conn))
+            {
+                cmd.Parameters.Add("@FromDate", SqlDbType.DateTime).Value = fromDate.Date;
+                cmd.Parameters.Add("@ToDate", SqlDbType.DateTime).Value = toDate.Date.AddDays(1);
+                cmd.Parameters.Add("@PreviousFrom", SqlDbType.DateTime).Value = fromDate.Date.AddDays(-periodDays);
+                cmd.Parameters.Add("@PreviousTo", SqlDbType.DateTime).Value = fromDate.Date;
+                cmd.Parameters.Add("@DaysCount", SqlDbType.Int).Value = periodDays;
+                new SqlDataAdapter(cmd).Fill(dt);
+            }
+            return dt;
+        }
+
+        private void LoadSummaryStatistics(DateTime fromDate, DateTime toDate)
+        {
+            DataRow r = ReadStatistics(@"
+SELECT
+    COUNT(*) AS ReportCount,
+    COUNT(DISTINCT nom_zm) AS PatientCount,
+    ISNULL(SUM(in_), 0) AS RevenueAmount,
+    ISNULL(SUM(CASE WHEN ReportStatus = 3 THEN 1 ELSE 0 END), 0) AS CompletedCount,
+    ISNULL(SUM(CASE WHEN ReportStatus IN (1, 2) THEN 1 ELSE 0 END), 0) AS PendingCount,
+    (SELECT COUNT(*) FROM test_be
+      WHERE date_ >= @FromDate AND date_ < @ToDate
+        AND NULLIF(LTRIM(RTRIM(ISNULL(val_, ''))), '') IS NOT NULL) AS TestCount
+FROM [181_h]
+WHERE date_ >= @FromDate AND date_ < @ToDate
+", fromDate, toDate).Rows[0];
+
+            lblTotalTestsValue.Elements[0].Text = Convert.ToString(r["TestCount"]);
+            lblTotalPatientsValue.Elements[0].Text = Convert.ToString(r["PatientCount"]);
+            lblTotalSamplesValue.Elements[0].Text = Convert.ToString(r["ReportCount"]);
+            lblAverageTestsValue.Elements[0].Text = Convert.ToString(r["RevenueAmount"]);
+            lblCompletedTestsValue.Elements[0].Text = Convert.ToString(r["CompletedCount"]);
+            lblPendingTestsValue.Elements[0].Text = Convert.ToString(r["PendingCount"]);
+
+            chartDailyTests.Series.Clear();
+            chartDailyTests.DataSource = ReadStatistics(@"
+SELECT CAST(date_ AS date) AS TestDate, COUNT(*) AS TestCount
+FROM test_be
+WHERE date_ >= @FromDate AND date_ < @ToDate
+  AND NULLIF(LTRIM(RTRIM(ISNULL(val_, ''))), '') IS NOT NULL
+GROUP BY CAST(date_ AS date)
+ORDER BY TestDate
+", fromDate, toDate);
+            Series s = new Series("عدد الفحوصات", ViewType.Bar);
+            s.ArgumentDataMember = "TestDate";
+            s.ValueDataMembers.AddRange(new string[] { "TestCount" });
+            chartDailyTests.Series.Add(s);
+        }
+
+        private void LoadTestsStatistics(DateTime fromDate, DateTime toDate)
+        {
+            DataTable dt = ReadStatistics(@"
+WITH CurrentTests AS
+(
+    SELECT name_main AS TestName, COUNT(*) AS TestCount
+    FROM test_be
+    WHERE date_ >= @FromDate AND date_ < @ToDate
+      AND NULLIF(LTRIM(RTRIM(ISNULL(val_, ''))), '') IS NOT NULL
+      AND NULLIF(LTRIM(RTRIM(ISNULL(name_main, ''))), '') IS NOT NULL
+    GROUP BY name_main
+),
+PreviousTests AS
+(
+    SELECT name_main AS TestName, COUNT(*) AS TestCount
+    FROM test_be
+    WHERE date_ >= @PreviousFrom AND date_ < @PreviousTo
+      AND NULLIF(LTRIM(RTRIM(ISNULL(val_, ''))), '') IS NOT NULL
+    GROUP BY name_main
+),
+Totals AS
+(
+    SELECT SUM(TestCount) AS TotalTests FROM CurrentTests
+)
+SELECT
+    ROW_NUMBER() OVER (ORDER BY c.TestCount DESC) AS Rank,
+    c.TestName,
+    c.TestCount,
+    CAST(c.TestCount * 100.0 / t.TotalTests AS decimal(10,2)) AS Percentage,
+    CAST(c.TestCount * 1.0 / @DaysCount AS decimal(10,2)) AS AveragePerDay,
+    ISNULL(p.TestCount, 0) AS PreviousCount,
+    CAST(
+        CASE
+            WHEN ISNULL(p.TestCount, 0) = 0 THEN 0
+            ELSE (c.TestCount - p.TestCount) * 100.0 / p.TestCount
+        END
+    AS decimal(10,2)) AS ChangePercentage
+FROM CurrentTests c
+CROSS JOIN Totals t
+LEFT JOIN PreviousTests p
+    ON p.TestName = c.TestName
+ORDER BY c.TestCount DESC
+", fromDate, toDate);
+
+            gridTestsStatistics.DataSource = dt;
+            gridTopTests.DataSource = dt;
+
+            chartTestsStatistics.Series.Clear();
+            chartTestsStatistics.DataSource = dt;
+            Series s = new Series("عدد الفحوصات", ViewType.Bar);
+            s.ArgumentDataMember = "TestName";
+            s.ValueDataMembers.AddRange(new string[] { "TestCount" });
+            chartTestsStatistics.Series.Add(s);
+        }
+
+        private void LoadDoctorsStatistics(DateTime fromDate, DateTime toDate)
+        {
+            DataTable dt = ReadStatistics(@"
+WITH DoctorStats AS
+(
+    SELECT
+        h.mndob AS DoctorName,
+        COUNT(DISTINCT h.nom_zm) AS PatientCount,
+        COUNT(tb.id) AS TestCount
+    FROM [181_h] h
+    LEFT JOIN test_be tb
+        ON tb.id_181 = h.id
+       AND NULLIF(LTRIM(RTRIM(ISNULL(tb.val_, ''))), '') IS NOT NULL
+    WHERE h.date_ >= @FromDate AND h.date_ < @ToDate
+      AND NULLIF(LTRIM(RTRIM(ISNULL(h.mndob, ''))), '') IS NOT NULL
+    GROUP BY h.mndob
+),
+Totals AS
+(
+    SELECT SUM(TestCount) AS TotalTests FROM DoctorStats
+)
+SELECT
+    ROW_NUMBER() OVER (ORDER BY d.TestCount DESC) AS Rank,
+    d.DoctorName,
+    d.PatientCount,
+    d.TestCount,
+    CAST(
+        CASE
+            WHEN d.PatientCount = 0 THEN 0
+            ELSE d.TestCount * 1.0 / d.PatientCount
+        END
+    AS decimal(10,2)) AS AverageTestsPerPatient,
+    CAST(
+        CASE
+            WHEN ISNULL(t.TotalTests, 0) = 0 THEN 0
+            ELSE d.TestCount * 100.0 / t.TotalTests
+        END
+    AS decimal(10,2)) AS Percentage,
+    (SELECT MIN(m.id) FROM mndob m WHERE m.name_ = d.DoctorName) AS DoctorID
+FROM DoctorStats d
+CROSS JOIN Totals t
+ORDER BY d.TestCount DESC
+", fromDate, toDate);
+
+            gridDoctorsStatistics.DataSource = dt;
+
+            chartDoctorsStatistics.Series.Clear();
+            chartDoctorsStatistics.DataSource = dt;
+            Series s = new Series("عدد المرضى", ViewType.Bar);
+            s.ArgumentDataMember = "DoctorName";
+            s.ValueDataMembers.AddRange(new string[] { "PatientCount" });
+            chartDoctorsStatistics.Series.Add(s);
+        }
+
+        private void barButtonThisMonth_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            SetCurrentMonthPeriod();
+            RefreshStatistics();
+        }
+
+        private void barButtonToday_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            barEditFromDate.EditValue = DateTime.Today;
+            barEditToDate.EditValue = DateTime.Today;
+            RefreshStatistics();
+        }
+
+        private void barButtonRefresh_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            RefreshStatistics();
+        }
+
+        private void barButtonClose_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            Close();
+        }
+
+        // The pages follow the text each element shows.
+        private void accordionStatistics_ElementClick(object sender, DevExpress.XtraBars.Navigation.ElementClickEventArgs e)
+        {
+            if (e.Element == accordionSummary)
+                navigationStatistics.SelectedPage = pageSummary;
+            else if (e.Element == accordionDepartments)
+                navigationStatistics.SelectedPage = pageTests;
+            else if (e.Element == accordionTests)
+                navigationStatistics.SelectedPage = pageDepartments;
+            else if (e.Element == accordionTimeline)
+                navigationStatistics.SelectedPage = pageDoctors;
+            else if (e.Element == accordionMony)
+                navigationStatistics.SelectedPage = pageRevenue;
+            else if (e.Element == accordionDoctors)
+                navigationStatistics.SelectedPage = pageTimeline;
+        }
+
+        private void cmbTimelineGrouping_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            RefreshSection(LoadTimelineStatistics);
+        }
+
+        private void chkComparePreviousPeriod_CheckedChanged(object sender, EventArgs e)
+        {
+            RefreshSection(LoadTimelineStatistics);
+        }
+
+        private void chkComparePreviousRevenue_CheckedChanged(object sender, EventArgs e)
+        {
+            RefreshSection(LoadRevenueStatistics);
+        }
+
+        private void cmbRevenueGrouping_EditValueChanged(object sender, EventArgs e)
+        {
+            RefreshSection(LoadRevenueStatistics);
+        }
+
         private void barButtonPrint_ItemClick(
             object sender,
             DevExpress.XtraBars.ItemClickEventArgs e)

@@ -1,3 +1,5 @@
+using System.Runtime.CompilerServices;
+
 namespace QuaveRen
 {
     public partial class frmLaboratoryStatistics : DevExpress.XtraBars.Ribbon.RibbonForm
@@ -2210,5 +2212,144 @@ namespace QuaveRen
             this.ResumeLayout(false);
             this.PerformLayout();
         }
+
+        public frmLaboratoryStatistics()
+        {
+            base.Load += frmLaboratoryStatistics_Load;
+            InitializeComponent();
+        }
+
+        [AccessedThroughProperty("ribbonStatistics")]
+        private DevExpress.XtraBars.Ribbon.RibbonControl _ribbonStatistics;
+        [AccessedThroughProperty("barEditToDate")]
+        private DevExpress.XtraBars.BarEditItem _barEditToDate;
+        [AccessedThroughProperty("RepositoryItemDateEdit3")]
+        private DevExpress.XtraEditors.Repository.RepositoryItemDateEdit _RepositoryItemDateEdit3;
+        [AccessedThroughProperty("barButtonThisMonth")]
+        private DevExpress.XtraBars.BarButtonItem _barButtonThisMonth;
+        [AccessedThroughProperty("barButtonRefresh")]
+        private DevExpress.XtraBars.BarButtonItem _barButtonRefresh;
+        [AccessedThroughProperty("barEditFromDate")]
+        private DevExpress.XtraBars.BarEditItem _barEditFromDate;
+        [AccessedThroughProperty("RepositoryItemDateEdit4")]
+        private DevExpress.XtraEditors.Repository.RepositoryItemDateEdit _RepositoryItemDateEdit4;
+        [AccessedThroughProperty("barButtonToday")]
+        private DevExpress.XtraBars.BarButtonItem _barButtonToday;
+        [AccessedThroughProperty("barCheckShowCharts")]
+        private DevExpress.XtraBars.BarEditItem _barCheckShowCharts;
+        [AccessedThroughProperty("RepositoryItemCheckEdit1")]
+        private DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit _RepositoryItemCheckEdit1;
+        [AccessedThroughProperty("barCheckShowComparison")]
+        private DevExpress.XtraBars.BarEditItem _barCheckShowComparison;
+        [AccessedThroughProperty("RepositoryItemCheckEdit2")]
+        private DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit _RepositoryItemCheckEdit2;
+        [AccessedThroughProperty("barButtonResetLayout")]
+        private DevExpress.XtraBars.BarButtonItem _barButtonResetLayout;
+        [AccessedThroughProperty("barButtonPrint")]
+        private DevExpress.XtraBars.BarButtonItem _barButtonPrint;
+        [AccessedThroughProperty("barButtonClose")]
+        private DevExpress.XtraBars.BarButtonItem _barButtonClose;
+        [AccessedThroughProperty("RibbonPage1")]
+        private DevExpress.XtraBars.Ribbon.RibbonPage _RibbonPage1;
+        [AccessedThroughProperty("ribbonPageGroupPeriod")]
+        private DevExpress.XtraBars.Ribbon.RibbonPageGroup _ribbonPageGroupPeriod;
+        [AccessedThroughProperty("ribbonPageGroupExport")]
+        private DevExpress.XtraBars.Ribbon.RibbonPageGroup _ribbonPageGroupExport;
+        [AccessedThroughProperty("ribbonPageGroupClose")]
+        private DevExpress.XtraBars.Ribbon.RibbonPageGroup _ribbonPageGroupClose;
+        [AccessedThroughProperty("RibbonPageGroup1")]
+        private DevExpress.XtraBars.Ribbon.RibbonPageGroup _RibbonPageGroup1;
+        [AccessedThroughProperty("ribbonStatusBarStatistics")]
+        private DevExpress.XtraBars.Ribbon.RibbonStatusBar _ribbonStatusBarStatistics;
+        [AccessedThroughProperty("splitMain")]
+        private DevExpress.XtraEditors.SplitContainerControl _splitMain;
+        [AccessedThroughProperty("accordionStatistics")]
+        private DevExpress.XtraBars.Navigation.AccordionControl _accordionStatistics;
+        [AccessedThroughProperty("AccordionControlElement2")]
+        private DevExpress.XtraBars.Navigation.AccordionControlElement _AccordionControlElement2;
+        [AccessedThroughProperty("accordionSummary")]
+        private DevExpress.XtraBars.Navigation.AccordionControlElement _accordionSummary;
+        [AccessedThroughProperty("accordionDepartments")]
+        private DevExpress.XtraBars.Navigation.AccordionControlElement _accordionDepartments;
+        [AccessedThroughProperty("accordionTests")]
+        private DevExpress.XtraBars.Navigation.AccordionControlElement _accordionTests;
+        [AccessedThroughProperty("accordionTimeline")]
+        private DevExpress.XtraBars.Navigation.AccordionControlElement _accordionTimeline;
+        [AccessedThroughProperty("accordionMony")]
+        private DevExpress.XtraBars.Navigation.AccordionControlElement _accordionMony;
+        [AccessedThroughProperty("accordionDoctors")]
+        private DevExpress.XtraBars.Navigation.AccordionControlElement _accordionDoctors;
+        [AccessedThroughProperty("navigationStatistics")]
+        private DevExpress.XtraBars.Navigation.NavigationFrame _navigationStatistics;
+        [AccessedThroughProperty("pageSummary")]
+        private DevExpress.XtraBars.Navigation.NavigationPage _pageSummary;
+        [AccessedThroughProperty("chartDailyTests")]
+        private DevExpress.XtraCharts.ChartControl _chartDailyTests;
+        [AccessedThroughProperty("pageTests")]
+        private DevExpress.XtraBars.Navigation.NavigationPage _pageTests;
+        [AccessedThroughProperty("splitTests")]
+        private DevExpress.XtraEditors.SplitContainerControl _splitTests;
+        [AccessedThroughProperty("pageDoctors")]
+        private DevExpress.XtraBars.Navigation.NavigationPage _pageDoctors;
+        [AccessedThroughProperty("SplitContainerControl1")]
+        private DevExpress.XtraEditors.SplitContainerControl _SplitContainerControl1;
+        [AccessedThroughProperty("gridDoctorsStatistics")]
+        private DevExpress.XtraGrid.GridControl _gridDoctorsStatistics;
+        [AccessedThroughProperty("viewDoctorsStatistics")]
+        private DevExpress.XtraGrid.Views.Grid.GridView _viewDoctorsStatistics;
+        [AccessedThroughProperty("GridColumn12")]
+        private DevExpress.XtraGrid.Columns.GridColumn _GridColumn12;
+        [AccessedThroughProperty("GridColumn13")]
+        private DevExpress.XtraGrid.Columns.GridColumn _GridColumn13;
+        [AccessedThroughProperty("GridColumn14")]
+        private DevExpress.XtraGrid.Columns.GridColumn _GridColumn14;
+        [AccessedThroughProperty("GridColumn15")]
+        private DevExpress.XtraGrid.Columns.GridColumn _GridColumn15;
+        [AccessedThroughProperty("GridColumn16")]
+        private DevExpress.XtraGrid.Columns.GridColumn _GridColumn16;
+        [AccessedThroughProperty("GridColumn17")]
+        private DevExpress.XtraGrid.Columns.GridColumn _GridColumn17;
+        [AccessedThroughProperty("GridColumn18")]
+        private DevExpress.XtraGrid.Columns.GridColumn _GridColumn18;
+        [AccessedThroughProperty("chartDoctorsStatistics")]
+        private DevExpress.XtraCharts.ChartControl _chartDoctorsStatistics;
+        [AccessedThroughProperty("pageTimeline")]
+        private DevExpress.XtraBars.Navigation.NavigationPage _pageTimeline;
+        [AccessedThroughProperty("gridTimeline")]
+        private DevExpress.XtraGrid.GridControl _gridTimeline;
+        [AccessedThroughProperty("viewTimeline")]
+        private DevExpress.XtraGrid.Views.Grid.GridView _viewTimeline;
+        [AccessedThroughProperty("GridColumn19")]
+        private DevExpress.XtraGrid.Columns.GridColumn _GridColumn19;
+        [AccessedThroughProperty("GridColumn20")]
+        private DevExpress.XtraGrid.Columns.GridColumn _GridColumn20;
+        [AccessedThroughProperty("GridColumn21")]
+        private DevExpress.XtraGrid.Columns.GridColumn _GridColumn21;
+        [AccessedThroughProperty("GridColumn22")]
+        private DevExpress.XtraGrid.Columns.GridColumn _GridColumn22;
+        [AccessedThroughProperty("GridColumn23")]
+        private DevExpress.XtraGrid.Columns.GridColumn _GridColumn23;
+        [AccessedThroughProperty("GridColumn24")]
+        private DevExpress.XtraGrid.Columns.GridColumn _GridColumn24;
+        [AccessedThroughProperty("GridColumn25")]
+        private DevExpress.XtraGrid.Columns.GridColumn _GridColumn25;
+        [AccessedThroughProperty("GridColumn26")]
+        private DevExpress.XtraGrid.Columns.GridColumn _GridColumn26;
+        [AccessedThroughProperty("chartTimeline")]
+        private DevExpress.XtraCharts.ChartControl _chartTimeline;
+        [AccessedThroughProperty("cmbTimelineGrouping")]
+        private DevExpress.XtraEditors.ComboBoxEdit _cmbTimelineGrouping;
+        [AccessedThroughProperty("pageDepartments")]
+        private DevExpress.XtraBars.Navigation.NavigationPage _pageDepartments;
+        [AccessedThroughProperty("SplitContainerControl2")]
+        private DevExpress.XtraEditors.SplitContainerControl _SplitContainerControl2;
+        [AccessedThroughProperty("gridDepartmentsStatistics")]
+        private DevExpress.XtraGrid.GridControl _gridDepartmentsStatistics;
+        [AccessedThroughProperty("viewDepartmentsStatistics")]
+        private DevExpress.XtraGrid.Views.Grid.GridView _viewDepartmentsStatistics;
+        [AccessedThroughProperty("GridColumn27")]
+        private DevExpress.XtraGrid.Columns.GridColumn _GridColumn27;
+        [AccessedThroughProperty("chartDepartmentsStatistics")]
+        private DevExpress.XtraCharts.ChartControl _chartDepartmentsStatistics;
     }
 }

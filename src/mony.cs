@@ -100,6 +100,38 @@ namespace QuaveRen
             Close();
         }
 
+        // From (BarEditItem1) and To (BarEditItem2): the report keeps the rows dated from the start
+        // of the From day to the end of the To day; an empty date leaves that side open.
+        private void BarEditItem1_EditValueChanged(object sender, EventArgs e)
+        {
+            object from_ = BarEditItem1.EditValue;
+            object to_ = BarEditItem2.EditValue;
+            var date_ = new DevExpress.Data.Filtering.OperandProperty("date_");
+            if (from_ is DateTime && to_ is DateTime)
+            {
+                GridView1.ViewCaption = ((DateTime)from_).ToShortDateString() + " - " + ((DateTime)to_).ToShortDateString();
+                GridView1.ActiveFilterString = (date_ >= ((DateTime)from_).Date).ToString() + " AND " + (date_ < ((DateTime)to_).Date.AddDays(1)).ToString();
+            }
+            else if (from_ is DateTime)
+            {
+                GridView1.ViewCaption = ((DateTime)from_).ToShortDateString() + " - ";
+                GridView1.ActiveFilterString = (date_ >= ((DateTime)from_).Date).ToString();
+            }
+            else if (to_ is DateTime)
+            {
+                GridView1.ViewCaption = " - " + ((DateTime)to_).ToShortDateString();
+                GridView1.ActiveFilterString = (date_ < ((DateTime)to_).Date.AddDays(1)).ToString();
+            }
+            else
+                return;
+            sum_();
+        }
+
+        private void BarEditItem2_EditValueChanged(object sender, EventArgs e)
+        {
+            BarEditItem1_EditValueChanged(sender, e);
+        }
+
         private void GridView1_CustomDrawFooterCell(object sender, FooterCellCustomDrawEventArgs e)
         {
             e.Appearance.TextOptions.HAlignment = HorzAlignment.Center;

@@ -1156,6 +1156,13 @@ ORDER BY id DESC");
             }
         }
 
+        // The date column shows the day only, like the date column of the cash report (format "d").
+        private void GridView1_CustomColumnDisplayText(object sender, CustomColumnDisplayTextEventArgs e)
+        {
+            if (Operators.CompareString(e.Column.FieldName, "date_", false) == 0 && e.Value is DateTime)
+                e.DisplayText = ((DateTime)e.Value).ToShortDateString();
+        }
+
         private void GridView1_CustomDrawFooterCell(object sender, FooterCellCustomDrawEventArgs e)
         {
             e.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;

@@ -1,3 +1,6 @@
+using System.Linq;
+using System.Runtime.CompilerServices;
+
 namespace QuaveRen
 {
     public partial class tree_master : DevExpress.XtraEditors.XtraForm
@@ -1203,5 +1206,201 @@ namespace QuaveRen
             this.ResumeLayout(false);
             this.PerformLayout();
         }
+
+        public tree_master()
+        {
+            base.Load += tree_master_Load;
+            InitializeComponent();
+            this.BarButtonItem1.ItemClick += BarButtonItem1_ItemClick;
+            this.BarButtonItem2.ItemClick += BarButtonItem2_ItemClick;
+            this.BarButtonItem3.ItemClick += BarButtonItem3_ItemClick;
+            this.BarButtonItem4.ItemClick += BarButtonItem4_ItemClick;
+            this.BarButtonItem5.ItemClick += BarButtonItem5_ItemClick;
+            this.BarButtonItem6.ItemClick += BarButtonItem6_ItemClick;
+            this.BarButtonItem7.ItemClick += BarButtonItem7_ItemClick;
+            this.BarButtonItem8.ItemClick += BarButtonItem8_ItemClick;
+            this.SimpleButton1.Click += SimpleButton1_Click;
+            this.SimpleButton2.Click += SimpleButton2_Click;
+            this.SimpleButton3.Click += SimpleButton3_Click;
+            this.SimpleButton4.Click += SimpleButton4_Click;
+            this.CheckEdit1.CheckedChanged += CheckEdit1_CheckedChanged;
+            this.RepositoryItemButtonEdit1.ButtonClick += RepositoryItemButtonEdit1_ButtonClick;
+            this.GridView1.ShownEditor += GridView1_ShownEditor;
+            this.GridView1.CustomDrawRowIndicator += GridView1_CustomDrawRowIndicator;
+            this.TreeList1.FocusedNodeChanged += TreeList1_FocusedNodeChanged;
+            this.TreeList1.AfterExpand += TreeList1_AfterExpand;
+            this.TreeList1.ShowingEditor += TreeList1_ShowingEditor;
+            this.TreeList1.MouseUp += TreeList1_MouseUp;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode()]
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && components != null)
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private System.ComponentModel.IContainer components;
+
+        [AccessedThroughProperty("BarButtonItem9")]
+        private DevExpress.XtraBars.BarButtonItem _BarButtonItem9;
+        [AccessedThroughProperty("BarButtonItem10")]
+        private DevExpress.XtraBars.BarButtonItem _BarButtonItem10;
+        [AccessedThroughProperty("BarButtonItem11")]
+        private DevExpress.XtraBars.BarButtonItem _BarButtonItem11;
+        [AccessedThroughProperty("RibbonPageGroup2")]
+        private DevExpress.XtraBars.Ribbon.RibbonPageGroup _RibbonPageGroup2;
+        [AccessedThroughProperty("RibbonPageGroup3")]
+        private DevExpress.XtraBars.Ribbon.RibbonPageGroup _RibbonPageGroup3;
+        [AccessedThroughProperty("GridColumn10")]
+        private DevExpress.XtraGrid.Columns.GridColumn _GridColumn10;
+        [AccessedThroughProperty("RepositoryItemCheckEdit1")]
+        private DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit _RepositoryItemCheckEdit1;
+        [AccessedThroughProperty("GridColumn11")]
+        private DevExpress.XtraGrid.Columns.GridColumn _GridColumn11;
+        [AccessedThroughProperty("chActive")]
+        private DevExpress.XtraEditors.CheckEdit _chActive;
+        [AccessedThroughProperty("EmptySpaceItem1")]
+        private DevExpress.XtraLayout.EmptySpaceItem _EmptySpaceItem1;
+        [AccessedThroughProperty("LayoutControlItem14")]
+        private DevExpress.XtraLayout.LayoutControlItem _LayoutControlItem14;
+        [AccessedThroughProperty("FontBar1")]
+        private DevExpress.XtraRichEdit.UI.FontBar _FontBar1;
+        [AccessedThroughProperty("RepositoryItemRichEditStyleEdit2")]
+        private DevExpress.XtraRichEdit.Design.RepositoryItemRichEditStyleEdit _RepositoryItemRichEditStyleEdit2;
+        [AccessedThroughProperty("RichEditBarController1")]
+        private DevExpress.XtraRichEdit.UI.RichEditBarController _RichEditBarController1;
+
+        internal DevExpress.XtraBars.Ribbon.RibbonControl RibbonControl1;
+        internal DevExpress.XtraBars.BarButtonItem BarButtonItem1;
+        internal DevExpress.XtraBars.BarButtonItem BarButtonItem2;
+        internal DevExpress.XtraBars.BarButtonItem BarButtonItem3;
+        internal DevExpress.XtraBars.BarButtonItem BarButtonItem4;
+        internal DevExpress.XtraBars.BarButtonItem BarButtonItem5;
+        internal DevExpress.XtraBars.BarButtonItem BarButtonItem6;
+        internal DevExpress.XtraBars.BarButtonItem BarButtonItem7;
+        internal DevExpress.XtraBars.BarButtonItem BarButtonItem8;
+        internal DevExpress.XtraBars.Ribbon.RibbonPage RibbonPage1;
+        internal DevExpress.XtraBars.Ribbon.RibbonPageGroup RibbonPageGroup1;
+        internal DevExpress.XtraTreeList.TreeList TreeList1;
+        internal DevExpress.XtraTreeList.Columns.TreeListColumn TreeListColumn1;
+        internal DevExpress.Utils.ImageCollection ImageCollection1;
+        internal DevExpress.XtraBars.Docking.DockManager DockManager1;
+        internal DevExpress.XtraBars.Docking.DockPanel DockPanel1;
+        internal DevExpress.XtraBars.Docking.ControlContainer DockPanel1_Container;
+        internal DevExpress.XtraBars.Docking.DockPanel DockPanel2;
+        internal DevExpress.XtraBars.Docking.ControlContainer DockPanel2_Container;
+        internal DevExpress.XtraDataLayout.DataLayoutControl DataLayoutControl1;
+        internal DevExpress.XtraEditors.DataNavigator DataNavigator1;
+        internal DevExpress.XtraGrid.GridControl GridControl1;
+        internal DevExpress.XtraGrid.Views.Grid.GridView GridView1;
+        internal DevExpress.XtraGrid.Columns.GridColumn GridColumn1;
+        internal DevExpress.XtraEditors.Repository.RepositoryItemRichTextEdit RepositoryItemRichTextEdit1;
+        internal DevExpress.XtraGrid.Columns.GridColumn GridColumn9;
+        internal DevExpress.XtraGrid.Columns.GridColumn GridColumn4;
+        internal DevExpress.XtraGrid.Columns.GridColumn GridColumn7;
+        internal DevExpress.XtraGrid.Columns.GridColumn GridColumn2;
+        internal DevExpress.XtraGrid.Columns.GridColumn GridColumn3;
+        internal DevExpress.XtraGrid.Columns.GridColumn GridColumn5;
+        internal DevExpress.XtraGrid.Columns.GridColumn GridColumn6;
+        internal DevExpress.XtraGrid.Columns.GridColumn GridColumn8;
+        internal DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit RepositoryItemButtonEdit1;
+        internal DevExpress.XtraEditors.TextEdit TextEdit1;
+        internal DevExpress.XtraEditors.TextEdit TextEdit4;
+        internal DevExpress.XtraEditors.SimpleButton SimpleButton1;
+        internal DevExpress.XtraEditors.SimpleButton SimpleButton2;
+        internal DevExpress.XtraEditors.LookUpEdit ComboBoxEdit1;
+        internal DevExpress.XtraEditors.SpinEdit TextEdit2;
+        internal DevExpress.XtraEditors.SpinEdit TextEdit3;
+        internal DevExpress.XtraEditors.TextEdit TextEdit5;
+        internal DevExpress.XtraEditors.CheckEdit CheckEdit1;
+        internal DevExpress.XtraEditors.SimpleButton SimpleButton3;
+        internal DevExpress.XtraEditors.SimpleButton SimpleButton4;
+        internal DevExpress.XtraLayout.LayoutControlGroup Root;
+        internal DevExpress.XtraLayout.LayoutControlGroup LayoutControlGroup1;
+        internal DevExpress.XtraLayout.LayoutControlItem LayoutControlItem10;
+        internal DevExpress.XtraLayout.LayoutControlItem LayoutControlItem2;
+        internal DevExpress.XtraLayout.LayoutControlItem LayoutControlItem3;
+        internal DevExpress.XtraLayout.LayoutControlItem LayoutControlItem4;
+        internal DevExpress.XtraLayout.LayoutControlItem LayoutControlItem5;
+        internal DevExpress.XtraLayout.LayoutControlItem LayoutControlItem11;
+        internal DevExpress.XtraLayout.LayoutControlItem LayoutControlItem6;
+        internal DevExpress.XtraLayout.LayoutControlGroup LayoutControlGroup2;
+        internal DevExpress.XtraLayout.LayoutControlItem LayoutControlItem8;
+        internal DevExpress.XtraLayout.LayoutControlItem LayoutControlItem7;
+        internal DevExpress.XtraLayout.LayoutControlItem LayoutControlItem1;
+        internal DevExpress.XtraLayout.LayoutControlItem LayoutControlItem12;
+        internal DevExpress.XtraLayout.LayoutControlItem LayoutControlItem13;
+        internal DevExpress.XtraLayout.LayoutControlItem LayoutControlItem9;
+        internal DevExpress.XtraBars.SkinRibbonGalleryBarItem SkinRibbonGalleryBarItem1;
+        internal DevExpress.XtraBars.PopupMenu PopupMenu1;
+        internal DevExpress.XtraBars.BarManager BarManager1;
+        internal DevExpress.XtraRichEdit.UI.FontBar FontBar2;
+        internal DevExpress.XtraRichEdit.UI.ChangeFontNameItem ChangeFontNameItem1;
+        internal DevExpress.XtraEditors.Repository.RepositoryItemFontEdit RepositoryItemFontEdit1;
+        internal DevExpress.XtraRichEdit.UI.ChangeFontSizeItem ChangeFontSizeItem1;
+        internal DevExpress.XtraRichEdit.Design.RepositoryItemRichEditFontSizeEdit RepositoryItemRichEditFontSizeEdit1;
+        internal DevExpress.XtraRichEdit.UI.FontSizeIncreaseItem FontSizeIncreaseItem1;
+        internal DevExpress.XtraRichEdit.UI.FontSizeDecreaseItem FontSizeDecreaseItem1;
+        internal DevExpress.XtraRichEdit.UI.ToggleFontBoldItem ToggleFontBoldItem1;
+        internal DevExpress.XtraRichEdit.UI.ToggleFontItalicItem ToggleFontItalicItem1;
+        internal DevExpress.XtraRichEdit.UI.ToggleFontUnderlineItem ToggleFontUnderlineItem1;
+        internal DevExpress.XtraRichEdit.UI.ToggleFontDoubleUnderlineItem ToggleFontDoubleUnderlineItem1;
+        internal DevExpress.XtraRichEdit.UI.ToggleFontStrikeoutItem ToggleFontStrikeoutItem1;
+        internal DevExpress.XtraRichEdit.UI.ToggleFontDoubleStrikeoutItem ToggleFontDoubleStrikeoutItem1;
+        internal DevExpress.XtraRichEdit.UI.ToggleFontSuperscriptItem ToggleFontSuperscriptItem1;
+        internal DevExpress.XtraRichEdit.UI.ToggleFontSubscriptItem ToggleFontSubscriptItem1;
+        internal DevExpress.XtraRichEdit.UI.ChangeFontColorItem ChangeFontColorItem1;
+        internal DevExpress.XtraRichEdit.UI.ChangeFontBackColorItem ChangeFontBackColorItem1;
+        internal DevExpress.XtraRichEdit.UI.ChangeTextCaseItem ChangeTextCaseItem1;
+        internal DevExpress.XtraRichEdit.UI.MakeTextUpperCaseItem MakeTextUpperCaseItem1;
+        internal DevExpress.XtraRichEdit.UI.MakeTextLowerCaseItem MakeTextLowerCaseItem1;
+        internal DevExpress.XtraRichEdit.UI.ToggleTextCaseItem ToggleTextCaseItem1;
+        internal DevExpress.XtraRichEdit.UI.ClearFormattingItem ClearFormattingItem1;
+        internal DevExpress.XtraRichEdit.UI.ShowFontFormItem ShowFontFormItem1;
+        internal DevExpress.XtraBars.BarDockControl barDockControlTop;
+        internal DevExpress.XtraBars.BarDockControl barDockControlBottom;
+        internal DevExpress.XtraBars.BarDockControl barDockControlLeft;
+        internal DevExpress.XtraBars.BarDockControl barDockControlRight;
+        internal DevExpress.XtraRichEdit.UI.PasteItem PasteItem1;
+        internal DevExpress.XtraRichEdit.UI.CutItem CutItem1;
+        internal DevExpress.XtraRichEdit.UI.CopyItem CopyItem1;
+        internal DevExpress.XtraRichEdit.UI.PasteSpecialItem PasteSpecialItem1;
+        internal DevExpress.XtraRichEdit.UI.ToggleBulletedListItem ToggleBulletedListItem1;
+        internal DevExpress.XtraRichEdit.UI.ToggleNumberingListItem ToggleNumberingListItem1;
+        internal DevExpress.XtraRichEdit.UI.ToggleMultiLevelListItem ToggleMultiLevelListItem1;
+        internal DevExpress.XtraRichEdit.UI.DecreaseIndentItem DecreaseIndentItem1;
+        internal DevExpress.XtraRichEdit.UI.IncreaseIndentItem IncreaseIndentItem1;
+        internal DevExpress.XtraRichEdit.UI.ToggleParagraphAlignmentLeftItem ToggleParagraphAlignmentLeftItem1;
+        internal DevExpress.XtraRichEdit.UI.ToggleParagraphAlignmentCenterItem ToggleParagraphAlignmentCenterItem1;
+        internal DevExpress.XtraRichEdit.UI.ToggleParagraphAlignmentRightItem ToggleParagraphAlignmentRightItem1;
+        internal DevExpress.XtraRichEdit.UI.ToggleParagraphAlignmentJustifyItem ToggleParagraphAlignmentJustifyItem1;
+        internal DevExpress.XtraRichEdit.UI.ToggleShowWhitespaceItem ToggleShowWhitespaceItem1;
+        internal DevExpress.XtraRichEdit.UI.ChangeParagraphLineSpacingItem ChangeParagraphLineSpacingItem1;
+        internal DevExpress.XtraRichEdit.UI.SetSingleParagraphSpacingItem SetSingleParagraphSpacingItem1;
+        internal DevExpress.XtraRichEdit.UI.SetSesquialteralParagraphSpacingItem SetSesquialteralParagraphSpacingItem1;
+        internal DevExpress.XtraRichEdit.UI.SetDoubleParagraphSpacingItem SetDoubleParagraphSpacingItem1;
+        internal DevExpress.XtraRichEdit.UI.ShowLineSpacingFormItem ShowLineSpacingFormItem1;
+        internal DevExpress.XtraRichEdit.UI.AddSpacingBeforeParagraphItem AddSpacingBeforeParagraphItem1;
+        internal DevExpress.XtraRichEdit.UI.RemoveSpacingBeforeParagraphItem RemoveSpacingBeforeParagraphItem1;
+        internal DevExpress.XtraRichEdit.UI.AddSpacingAfterParagraphItem AddSpacingAfterParagraphItem1;
+        internal DevExpress.XtraRichEdit.UI.RemoveSpacingAfterParagraphItem RemoveSpacingAfterParagraphItem1;
+        internal DevExpress.XtraRichEdit.UI.ChangeParagraphBackColorItem ChangeParagraphBackColorItem1;
+        internal DevExpress.XtraRichEdit.UI.ShowParagraphFormItem ShowParagraphFormItem1;
+        internal DevExpress.XtraRichEdit.UI.ChangeStyleItem ChangeStyleItem1;
+        internal DevExpress.XtraRichEdit.Design.RepositoryItemRichEditStyleEdit RepositoryItemRichEditStyleEdit1;
+        internal DevExpress.XtraRichEdit.UI.ShowEditStyleFormItem ShowEditStyleFormItem1;
+        internal DevExpress.XtraRichEdit.UI.FindItem FindItem1;
+        internal DevExpress.XtraRichEdit.UI.ReplaceItem ReplaceItem1;
+        internal DevExpress.XtraBars.BarEditItem BarEditItem1;
+
+        private System.Data.DataTable ttgrid = new System.Data.DataTable();
+        private System.Data.DataSet ttset = new System.Data.DataSet();
+        private System.Data.SqlClient.SqlDataAdapter mySqlDataAdapter;
+        private int new_update;
+        private string[] arrAlpha = "abcdefghijklmnopqrstuvwxyz".Select(c => c.ToString()).ToArray();
     }
 }

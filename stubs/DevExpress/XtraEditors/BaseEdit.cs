@@ -1,0 +1,184 @@
+// Stand-in for DevExpress.XtraEditors.BaseEdit and DevExpress.XtraEditors.Repository.RepositoryItem:
+// an editor control carrying EditValue (bindable: raises EditValueChanged) and its settings object.
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.Utils;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.Repository;
+
+namespace DevExpress.XtraEditors
+{
+    public class BaseEdit : Control
+    {
+        private RepositoryItem properties;
+        private object editValue;
+        private bool forwardingFocus;
+
+        public BaseEdit()
+        {
+            SetStyle(ControlStyles.Selectable, true);
+        }
+
+        protected override Size DefaultSize => new Size(100, 20);
+
+        // The settings object; editors made by RepositoryItem.CreateEditor share the item they came from.
+        public RepositoryItem Properties
+        {
+            get { if (properties == null) Hook(CreateRepositoryItem()); return properties; }
+        }
+
+        protected virtual RepositoryItem CreateRepositoryItem() => new RepositoryItem();
+
+        private void Hook(RepositoryItem item)
+        {
+            if (properties != null)
+            {
+                properties.PropertiesChanged -= ItemChanged;
+                properties.Appearance.Changed -= ItemChanged;
+            }
+            properties = item;
+            item.PropertiesChanged += ItemChanged;
+            item.Appearance.Changed += ItemChanged;
+        }
+
+        private void ItemChanged(object sender, EventArgs e) => RefreshFromProperties();
+
+        // Shows the settings and the value anew.
+        protected void RefreshFromProperties() { OnPropertiesChanged(); ApplyAppearance(); UpdateDisplay(); }
+
+        internal void UseRepositoryItem(RepositoryItem item) { Hook(item); RefreshFromProperties(); }
+
+        // Called when a setting in Properties changes.
+        protected virtual void OnPropertiesChanged() { }
+
+        // The inner WinForms control that shows the value (text box, check box, picture box).
+        protected virtual Control InnerControl => null;
+
+        protected virtual void ApplyAppearance()
+        {
+            var inner = InnerControl;
+            if (inner == null) return;
+            var a = Properties.Appearance;
+            if (a.Options.UseFont) inner.Font = a.Font;
+            if (a.Options.UseForeColor) inner.ForeColor = a.ForeColor;
+            if (a.Options.UseBackColor) inner.BackColor = a.BackColor;
+        }
+
+        // Shows the current value in the inner control.
+        protected virtual void UpdateDisplay() { }
+
+        // Brings a value to the editor's own type (DateEdit: DateTime, SpinEdit: decimal ...).
+        protected virtual object NormalizeValue(object value) => value;
+
+        public object StyleController { get; set; }
+        public object MenuManager { get; set; }
+        public bool EnterMoveNextControl { get; set; }
+        public bool IsModified { get; set; }
+        public bool ReadOnly { get => Properties.ReadOnly; set => Properties.ReadOnly = value; }
+
+        [Bindable(true)]
+        public virtual object EditValue
+        {
+            get => editValue;
+            set { SetEditValue(value, false); }
+        }
+
+        // byUser: the change comes from typing or picking in the editor (marks it modified).
+        protected void SetEditValue(object value, bool byUser)
+        {
+            value = NormalizeValue(value);
+            if (Equals(editValue, value) && (value == null || editValue?.GetType() == value.GetType())) { UpdateDisplay(); return; }
+            var changing = new ChangingEventArgs(editValue, value);
+            OnEditValueChanging(changing);
+            if (changing.Cancel) { UpdateDisplay(); return; }
+            editValue = changing.NewValue;
+            IsModified = byUser;
+            UpdateDisplay();
+            OnEditValueChanged();
+        }
+
+        public event ChangingEventHandler EditValueChanging;
+
+        protected virtual void OnEditValueChanging(ChangingEventArgs e)
+        {
+            EditValueChanging?.Invoke(this, e);
+            Properties.RaiseEditValueChanging(this, e);
+        }
+
+        public event EventHandler EditValueChanged;
+
+        protected virtual void OnEditValueChanged()
+        {
+            EditValueChanged?.Invoke(this, EventArgs.Empty);
+            Properties.RaiseEditValueChanged(this, EventArgs.Empty);
+        }
+
+        // Text shown for the current value.
+        public virtual string DisplayText => Properties.GetDisplayText(EditValue);
+
+        protected override void OnValidated(EventArgs e) { base.OnValidated(e); IsModified = false; }
+
+        // The inner control's input and focus events are the editor's own.
+        protected void Forward(Control inner)
+        {
+            inner.KeyDown += (s, e) =>
+            {
+                OnKeyDown(e);
+                if (!e.Handled && EnterMoveNextControl && e.KeyCode == Keys.Enter && !e.Shift && !e.Control && !e.Alt)
+                {
+                    e.Handled = e.SuppressKeyPress = true;
+                    (Parent ?? this).SelectNextControl(this, true, true, true, true);
+                }
+            };
+            inner.KeyUp += (s, e) => OnKeyUp(e);
+            inner.KeyPress += (s, e) => OnKeyPress(e);
+            inner.Click += (s, e) => OnClick(e);
+            inner.DoubleClick += (s, e) => OnDoubleClick(e);
+            inner.MouseDown += (s, e) => OnMouseDown(Translate(inner, e));
+            inner.MouseUp += (s, e) => OnMouseUp(Translate(inner, e));
+            inner.GotFocus += (s, e) => { forwardingFocus = true; try { OnGotFocus(e); } finally { forwardingFocus = false; } };
+            inner.LostFocus += (s, e) => OnLostFocus(e);
+        }
+
+        private MouseEventArgs Translate(Control inner, MouseEventArgs e)
+            => new MouseEventArgs(e.Button, e.Clicks, e.X + inner.Left, e.Y + inner.Top, e.Delta);
+
+        protected override void OnGotFocus(EventArgs e)
+        {
+            var inner = InnerControl;
+            if (!forwardingFocus && inner != null && inner.CanFocus) { inner.Focus(); return; }
+            base.OnGotFocus(e);
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && properties != null)
+            {
+                properties.PropertiesChanged -= ItemChanged;
+                properties.Appearance.Changed -= ItemChanged;
+            }
+            base.Dispose(disposing);
+        }
+    }
+}
+
+namespace DevExpress.XtraEditors.Repository
+{
+    public partial class RepositoryItem : Component
+    {
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+
+        // A new working editor for this item (the editor uses this item's settings and raises its events).
+        public virtual BaseEdit CreateEditor() => Attach(new BaseEdit());
+
+        // Text a grid cell or bar item shows for a value.
+        public virtual string GetDisplayText(object editValue)
+            => editValue == null || editValue is DBNull ? "" : DisplayFormat.GetDisplayText(editValue);
+
+        public event EventHandler EditValueChanged;
+
+        internal void RaiseEditValueChanged(object sender, EventArgs e) => EditValueChanged?.Invoke(sender, e);
+    }
+}

@@ -1,0 +1,41 @@
+// Stand-in for DevExpress.XtraEditors.XtraForm, XtraUserControl and WindowsFormsSettings: plain WinForms forms that take the default font.
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace DevExpress.XtraEditors
+{
+    public static class WindowsFormsSettings
+    {
+        // Font new forms and editors start with (null: the WinForms default).
+        public static Font DefaultFont { get; set; }
+    }
+
+    // The form's icons (kept; the window icon stays the WinForms one).
+    public class FormIconOptions
+    {
+        public Image Image { get; set; }
+        public Image LargeImage { get; set; }
+    }
+
+    public class XtraForm : Form
+    {
+        private Font startFont;
+
+        public FormIconOptions IconOptions { get; } = new FormIconOptions();
+
+        public XtraForm()
+        {
+            if (WindowsFormsSettings.DefaultFont != null) Font = WindowsFormsSettings.DefaultFont;
+            startFont = Font;
+        }
+
+        protected override void OnLoad(EventArgs e)
+        {
+            // A font left as the form started takes the default font set since (e.g. by the main form's settings).
+            var f = WindowsFormsSettings.DefaultFont;
+            if (f != null && !f.Equals(Font) && (Font.Equals(startFont) || Font.Equals(Control.DefaultFont))) Font = f;
+            base.OnLoad(e);
+        }
+    }
+}

@@ -1,0 +1,1 @@
+public class X { [Xunit.Fact] public void A() { Xunit.Assert.True(true); } }
