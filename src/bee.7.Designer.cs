@@ -1391,15 +1391,16 @@ namespace QuaveRen
             LayoutControlItem18.Control = GridControl2;
             LayoutControlItem18.Location = new System.Drawing.Point(0, 30);
             LayoutControlItem18.Name = "LayoutControlItem18";
-            LayoutControlItem18.Size = new System.Drawing.Size(265, 563);
+            LayoutControlItem18.Size = new System.Drawing.Size(265, 673);
             LayoutControlItem18.TextVisible = false;
             // 
             // LayoutControlGroup11
             // 
+            LayoutControlGroup11.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
             LayoutControlGroup11.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] { LayoutControlItem12, LayoutControlItem17, LayoutControlItem37 });
-            LayoutControlGroup11.Location = new System.Drawing.Point(0, 593);
+            LayoutControlGroup11.Location = new System.Drawing.Point(0, 703);
             LayoutControlGroup11.Name = "LayoutControlGroup11";
-            LayoutControlGroup11.Size = new System.Drawing.Size(265, 110);
+            LayoutControlGroup11.Size = new System.Drawing.Size(265, 0);
             LayoutControlGroup11.Text = " ";
             // 
             // LayoutControlItem12
@@ -1639,7 +1640,7 @@ namespace QuaveRen
             // 
             // LayoutControlGroup4
             // 
-            LayoutControlGroup4.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] { LayoutControlItem14, LayoutControlItem1, LayoutControlItem2, LayoutControlItem3, LayoutControlItem27, LayoutControlItem4, LayoutControlItem5, LayoutControlItem6, LayoutControlItem9, LayoutControlItem13, LayoutControlItem8, LayoutControlItem21, LayoutControlItem7 });
+            LayoutControlGroup4.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] { LayoutControlItem14, LayoutControlItem1, LayoutControlItem2, LayoutControlItem3, LayoutControlItem27, LayoutControlItem4, LayoutControlItem5, LayoutControlItem6, LayoutControlItem9, LayoutControlItem13, LayoutControlItem8, LayoutControlItem21, LayoutControlItem7, LayoutControlItem15 });
             LayoutControlGroup4.Location = new System.Drawing.Point(0, 0);
             LayoutControlGroup4.Name = "LayoutControlGroup4";
             LayoutControlGroup4.Size = new System.Drawing.Size(272, 703);
@@ -1750,6 +1751,13 @@ namespace QuaveRen
             LayoutControlItem7.Text = "Code";
             LayoutControlItem7.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
             // 
+            // LayoutControlItem15
+            // 
+            LayoutControlItem15.Location = new System.Drawing.Point(0, 360);
+            LayoutControlItem15.Name = "LayoutControlItem15";
+            LayoutControlItem15.Size = new System.Drawing.Size(248, 301);
+            LayoutControlItem15.TextVisible = false;
+            // 
             // DockPanel4
             // 
             DockPanel4.Controls.Add(DockPanel4_Container);
@@ -1782,7 +1790,7 @@ namespace QuaveRen
             DataLayoutControl3.Location = new System.Drawing.Point(0, 0);
             DataLayoutControl3.Name = "DataLayoutControl3";
             DataLayoutControl3.Root = LayoutControlGroup2;
-            DataLayoutControl3.Size = new System.Drawing.Size(292, 503);
+            DataLayoutControl3.Size = new System.Drawing.Size(292, 541);
             DataLayoutControl3.TabIndex = 0;
             // 
             // ButtonEdit1
@@ -1834,7 +1842,7 @@ namespace QuaveRen
             LayoutControlGroup2.GroupBordersVisible = false;
             LayoutControlGroup2.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] { LayoutControlGroup9, LayoutControlItem35, LayoutControlItem36, EmptySpaceItem1 });
             LayoutControlGroup2.Name = "LayoutControlGroup2";
-            LayoutControlGroup2.Size = new System.Drawing.Size(292, 503);
+            LayoutControlGroup2.Size = new System.Drawing.Size(292, 541);
             LayoutControlGroup2.TextVisible = false;
             // 
             // LayoutControlGroup9
@@ -1842,7 +1850,7 @@ namespace QuaveRen
             LayoutControlGroup9.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] { LayoutControlItem28, LayoutControlItem43, LayoutControlItem44 });
             LayoutControlGroup9.Location = new System.Drawing.Point(0, 0);
             LayoutControlGroup9.Name = "LayoutControlGroup9";
-            LayoutControlGroup9.Size = new System.Drawing.Size(272, 128);
+            LayoutControlGroup9.Size = new System.Drawing.Size(272, 126);
             LayoutControlGroup9.Text = "Report No.";
             // 
             // LayoutControlItem28
@@ -1872,7 +1880,7 @@ namespace QuaveRen
             // LayoutControlItem35
             // 
             LayoutControlItem35.Control = ComboBoxEdit2;
-            LayoutControlItem35.Location = new System.Drawing.Point(0, 128);
+            LayoutControlItem35.Location = new System.Drawing.Point(0, 126);
             LayoutControlItem35.Name = "LayoutControlItem35";
             LayoutControlItem35.Size = new System.Drawing.Size(272, 30);
             LayoutControlItem35.Text = "Case";
@@ -1880,16 +1888,16 @@ namespace QuaveRen
             // LayoutControlItem36
             // 
             LayoutControlItem36.Control = MemoEdit11;
-            LayoutControlItem36.Location = new System.Drawing.Point(0, 158);
+            LayoutControlItem36.Location = new System.Drawing.Point(0, 156);
             LayoutControlItem36.Name = "LayoutControlItem36";
             LayoutControlItem36.Size = new System.Drawing.Size(272, 140);
             LayoutControlItem36.Text = "Biopsy";
             // 
             // EmptySpaceItem1
             // 
-            EmptySpaceItem1.Location = new System.Drawing.Point(0, 298);
+            EmptySpaceItem1.Location = new System.Drawing.Point(0, 296);
             EmptySpaceItem1.Name = "EmptySpaceItem1";
-            EmptySpaceItem1.Size = new System.Drawing.Size(272, 185);
+            EmptySpaceItem1.Size = new System.Drawing.Size(272, 225);
             // 
             // DataLayoutControl5
             // 
@@ -1898,10 +1906,10 @@ namespace QuaveRen
             DataLayoutControl5.Controls.Add(TextEdit18);
             DataLayoutControl5.Controls.Add(ToggleSwitch1);
             DataLayoutControl5.Dock = System.Windows.Forms.DockStyle.Bottom;
-            DataLayoutControl5.Location = new System.Drawing.Point(0, 503);
+            DataLayoutControl5.Location = new System.Drawing.Point(0, 541);
             DataLayoutControl5.Name = "DataLayoutControl5";
             DataLayoutControl5.Root = LayoutControlGroup8;
-            DataLayoutControl5.Size = new System.Drawing.Size(292, 220);
+            DataLayoutControl5.Size = new System.Drawing.Size(292, 182);
             DataLayoutControl5.TabIndex = 1;
             // 
             // TextEdit16
@@ -1910,7 +1918,6 @@ namespace QuaveRen
             TextEdit16.EnterMoveNextControl = true;
             TextEdit16.Location = new System.Drawing.Point(110, 24);
             TextEdit16.Name = "TextEdit16";
-            TextEdit16.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo) });
             TextEdit16.Size = new System.Drawing.Size(158, 26);
             TextEdit16.TabIndex = 0;
             // 
@@ -1920,7 +1927,6 @@ namespace QuaveRen
             TextEdit17.EnterMoveNextControl = true;
             TextEdit17.Location = new System.Drawing.Point(110, 54);
             TextEdit17.Name = "TextEdit17";
-            TextEdit17.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo) });
             TextEdit17.Size = new System.Drawing.Size(158, 26);
             TextEdit17.TabIndex = 1;
             // 
@@ -1930,7 +1936,6 @@ namespace QuaveRen
             TextEdit18.EnterMoveNextControl = true;
             TextEdit18.Location = new System.Drawing.Point(110, 84);
             TextEdit18.Name = "TextEdit18";
-            TextEdit18.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo) });
             TextEdit18.Size = new System.Drawing.Size(158, 26);
             TextEdit18.TabIndex = 2;
             // 
@@ -1946,7 +1951,7 @@ namespace QuaveRen
             LayoutControlGroup8.EnableIndentsWithoutBorders = DevExpress.Utils.DefaultBoolean.True;
             LayoutControlGroup8.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] { LayoutControlItem22, LayoutControlItem23, LayoutControlItem31, LayoutControlItem25 });
             LayoutControlGroup8.Name = "LayoutControlGroup8";
-            LayoutControlGroup8.Size = new System.Drawing.Size(292, 220);
+            LayoutControlGroup8.Size = new System.Drawing.Size(292, 182);
             LayoutControlGroup8.Text = "Amount";
             // 
             // LayoutControlItem22
@@ -2435,13 +2440,13 @@ namespace QuaveRen
             LayoutControlItem40.Control = GalleryControlAttachments;
             LayoutControlItem40.Location = new System.Drawing.Point(0, 0);
             LayoutControlItem40.Name = "LayoutControlItem40";
-            LayoutControlItem40.Size = new System.Drawing.Size(527, 484);
+            LayoutControlItem40.Size = new System.Drawing.Size(527, 525);
             LayoutControlItem40.TextVisible = false;
             // 
             // LayoutControlItem34
             // 
             LayoutControlItem34.Control = btnAddAttachment;
-            LayoutControlItem34.Location = new System.Drawing.Point(0, 484);
+            LayoutControlItem34.Location = new System.Drawing.Point(0, 525);
             LayoutControlItem34.Name = "LayoutControlItem34";
             LayoutControlItem34.Size = new System.Drawing.Size(87, 36);
             LayoutControlItem34.TextVisible = false;
@@ -2449,7 +2454,7 @@ namespace QuaveRen
             // LayoutControlItem39
             // 
             LayoutControlItem39.Control = btnCaptureAttachment;
-            LayoutControlItem39.Location = new System.Drawing.Point(87, 484);
+            LayoutControlItem39.Location = new System.Drawing.Point(87, 525);
             LayoutControlItem39.Name = "LayoutControlItem39";
             LayoutControlItem39.Size = new System.Drawing.Size(87, 36);
             LayoutControlItem39.TextVisible = false;
@@ -2457,7 +2462,7 @@ namespace QuaveRen
             // LayoutControlItem32
             // 
             LayoutControlItem32.Control = btnOpenAttachment;
-            LayoutControlItem32.Location = new System.Drawing.Point(174, 484);
+            LayoutControlItem32.Location = new System.Drawing.Point(174, 525);
             LayoutControlItem32.Name = "LayoutControlItem32";
             LayoutControlItem32.Size = new System.Drawing.Size(87, 36);
             LayoutControlItem32.TextVisible = false;
@@ -2465,7 +2470,7 @@ namespace QuaveRen
             // LayoutControlItem33
             // 
             LayoutControlItem33.Control = btnSaveAttachment;
-            LayoutControlItem33.Location = new System.Drawing.Point(261, 484);
+            LayoutControlItem33.Location = new System.Drawing.Point(261, 525);
             LayoutControlItem33.Name = "LayoutControlItem33";
             LayoutControlItem33.Size = new System.Drawing.Size(87, 36);
             LayoutControlItem33.TextVisible = false;
@@ -2473,7 +2478,7 @@ namespace QuaveRen
             // LayoutControlItem30
             // 
             LayoutControlItem30.Control = btnDeleteAttachment;
-            LayoutControlItem30.Location = new System.Drawing.Point(348, 484);
+            LayoutControlItem30.Location = new System.Drawing.Point(348, 525);
             LayoutControlItem30.Name = "LayoutControlItem30";
             LayoutControlItem30.Size = new System.Drawing.Size(87, 36);
             LayoutControlItem30.TextVisible = false;
@@ -2481,15 +2486,15 @@ namespace QuaveRen
             // LayoutControlItem26
             // 
             LayoutControlItem26.Control = btnRefreshAttachments;
-            LayoutControlItem26.Location = new System.Drawing.Point(435, 484);
+            LayoutControlItem26.Location = new System.Drawing.Point(435, 525);
             LayoutControlItem26.Name = "LayoutControlItem26";
-            LayoutControlItem26.Size = new System.Drawing.Size(87, 36);
+            LayoutControlItem26.Size = new System.Drawing.Size(92, 36);
             LayoutControlItem26.TextVisible = false;
             // 
             // LayoutControlItem41
             // 
             LayoutControlItem41.Control = MemoEditAttachmentNotes;
-            LayoutControlItem41.Location = new System.Drawing.Point(0, 520);
+            LayoutControlItem41.Location = new System.Drawing.Point(0, 561);
             LayoutControlItem41.Name = "LayoutControlItem41";
             LayoutControlItem41.Size = new System.Drawing.Size(527, 94);
             LayoutControlItem41.Text = "Notes";
@@ -2497,7 +2502,7 @@ namespace QuaveRen
             // LayoutControlItem42
             // 
             LayoutControlItem42.Control = CheckEditPrintWithReport;
-            LayoutControlItem42.Location = new System.Drawing.Point(0, 614);
+            LayoutControlItem42.Location = new System.Drawing.Point(0, 655);
             LayoutControlItem42.Name = "LayoutControlItem42";
             LayoutControlItem42.Size = new System.Drawing.Size(264, 36);
             LayoutControlItem42.TextVisible = false;
@@ -2505,14 +2510,10 @@ namespace QuaveRen
             // LayoutControlItem24
             // 
             LayoutControlItem24.Control = SimpleButton3;
-            LayoutControlItem24.Location = new System.Drawing.Point(264, 614);
+            LayoutControlItem24.Location = new System.Drawing.Point(264, 655);
             LayoutControlItem24.Name = "LayoutControlItem24";
             LayoutControlItem24.Size = new System.Drawing.Size(263, 36);
             LayoutControlItem24.TextVisible = false;
-            // 
-            // LayoutControlItem15
-            // 
-            LayoutControlItem15.Name = "LayoutControlItem15";
             // 
             // LayoutControlItem16
             // 

@@ -33,7 +33,7 @@ static class Catalogs
 
     static string ConnFor(string db)
     {
-        var b = new NpgsqlConnectionStringBuilder(PgConn) { Database = db, Enlist = false };
+        var b = new NpgsqlConnectionStringBuilder(PgConn) { Database = db, Enlist = false, IncludeErrorDetail = true };
         return b.ConnectionString;
     }
 

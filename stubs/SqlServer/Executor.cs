@@ -292,6 +292,7 @@ sealed class Executor
                 if (ti < 0) { tables.Add((m.Schema, m.TableOrig)); ti = tables.Count - 1; }
                 ci.TableNum = ti + 1;
             }
+            if (!ci.Nullable && rows.Any(r => r[i] == null)) ci.Nullable = true;
             cols.Add(ci);
         }
         if (w == null) return;
@@ -299,10 +300,10 @@ sealed class Executor
         foreach (var c in cols)
         {
             w.I32(0);
-            int flags = (c.Nullable ? 0x1 : 0) | (c.Updatable ? 0x4 : 0) | (c.Identity ? 0x10 : 0) | (c.Expression ? 0x20 : 0)
+            int flags = (c.Nullable ? 0x1 : 0) | (c.Updatable ? 0x8 : 0) | (c.Identity ? 0x10 : 0) | (c.Expression ? 0x20 : 0)
                         | (st.Browse && c.Key ? 0x4000 : 0);
             w.U16(flags);
-            Values.WriteTypeInfo(w, c.Type);
+            Values.WriteTypeInfo(w, c.Type, c.Nullable);
             w.BVarChar(c.Name);
         }
         if (st.Browse)
@@ -326,7 +327,7 @@ sealed class Executor
         foreach (var row in rows)
         {
             w.B(0xD1);
-            for (int i = 0; i < cols.Count; i++) Values.WriteValue(w, cols[i].Type, row[i]);
+            for (int i = 0; i < cols.Count; i++) Values.WriteValue(w, cols[i].Type, row[i], cols[i].Nullable);
         }
     }
 

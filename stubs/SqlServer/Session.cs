@@ -17,6 +17,7 @@ sealed class Session
     NpgsqlConnection? pg;
     readonly SessionState st = new();
     static int nextSpid = 51;
+    static readonly bool trace = Environment.GetEnvironmentVariable("SQLSERVER_TRACE") != null;
 
     public Session(TcpClient c) { client = c; io = c.GetStream(); st.Spid = Interlocked.Increment(ref nextSpid); }
 
@@ -41,10 +42,11 @@ sealed class Session
                     break;
                 }
                 w.Finish();
+                if (trace) Console.Error.WriteLine($"[sqlserver] {st.Spid} request 0x{m.Type:X2} status {m.Status}: reply {Convert.ToHexString(w.ToArray())}");
                 Tds.WriteMessage(io, TdsType.Reply, w.ToArray(), packetSize);
             }
         }
-        catch (IOException) { }
+        catch (IOException e) { if (Environment.GetEnvironmentVariable("SQLSERVER_TRACE") != null) Console.Error.WriteLine($"[sqlserver] session {st.Spid}: {e.Message}"); }
         catch (Exception e) { Console.Error.WriteLine($"[sqlserver] session {st.Spid}: {e}"); }
         finally
         {

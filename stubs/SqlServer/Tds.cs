@@ -149,7 +149,7 @@ sealed class TdsWriter
     // clears DONE_MORE on the last DONE token of the response (appending one when there is none)
     public void Finish()
     {
-        if (lastDonePos < 0) Done(0xFD, 0, 0, 0);
+        if (lastDonePos < 0 || lastDonePos + 13 != Ms.Length) Done(0xFD, 0, 0, 0);
         var buf = Ms.GetBuffer();
         buf[lastDonePos + 1] &= 0xFE;
     }

@@ -98,7 +98,7 @@ sealed class Translator
         "ELSE","END","ASC","DESC","INSERT","INTO","VALUES","UPDATE","SET","DELETE","OVER","PARTITION","ROWS","RANGE","UNBOUNDED",
         "PRECEDING","FOLLOWING","CURRENT","ROW","DEFAULT","PRIMARY","KEY","FOREIGN","REFERENCES","UNIQUE","CONSTRAINT","CHECK",
         "INDEX","TABLE","CREATE","ALTER","DROP","ADD","COLUMN","ESCAPE","FOR","OFFSET","FETCH","NEXT","ONLY","TRUE","FALSE",
-        "SOME","ANY","NULLS","FIRST","LAST","TRUNCATE","INCLUDE","CASCADE","NO","ACTION","WITHIN"
+        "SOME","ANY","NULLS","FIRST","LAST","TRUNCATE","INCLUDE","CASCADE","NO","ACTION","WITHIN","WITH"
     };
 
     static readonly HashSet<string> Funcs = new(StringComparer.OrdinalIgnoreCase)
@@ -300,6 +300,19 @@ sealed class Translator
                                     if (i + 1 < e && T[i + 1].Is("PERCENT")) i++;
                                     if (i + 2 < e && T[i + 1].Is("WITH") && T[i + 2].Is("TIES")) i += 2;
                                 }
+                                if (statement)
+                                {
+                                    // select list: expressions without an alias get no column name, as in SQL Server
+                                    int end = i + 1, d = 0;
+                                    for (; end < e; end++)
+                                    {
+                                        if (T[end].IsOp("(")) d++; else if (T[end].IsOp(")")) d--;
+                                        else if (d == 0 && T[end].K == TK.Word && T[end].U is "FROM" or "INTO" or "WHERE" or "GROUP" or "ORDER" or "HAVING" or "UNION" or "EXCEPT" or "INTERSECT" or "OPTION") break;
+                                    }
+                                    var items = Split(i + 1, end).Select(it => Range(it.s, it.e) + (NeedsAlias(it.s, it.e) ? " AS \"?column?\"" : ""));
+                                    o.Add(string.Join(", ", items));
+                                    i = end - 1;
+                                }
                                 break;
                             case "WITH" when next != null && next.IsOp("("):
                                 {
@@ -360,6 +373,26 @@ sealed class Translator
         if (limit != null) r += " LIMIT " + limit;
         if (forUpdate) r += " FOR UPDATE";
         return r;
+    }
+
+    bool NeedsAlias(int s, int e)
+    {
+        if (e - s == 1 && (T[s].IsOp("*") || T[s].K == TK.QIdent || (T[s].K == TK.Word && !Keywords.Contains(T[s].S)))) return false;
+        bool plain = true;
+        for (int j = s; j < e; j++)
+        {
+            bool name = T[j].K == TK.QIdent || (T[j].K == TK.Word && !Keywords.Contains(T[j].S)) || (T[j].IsOp("*") && j == e - 1);
+            if ((j - s) % 2 == 0 ? !name : !T[j].IsOp(".")) { plain = false; break; }
+        }
+        if (plain) return false;
+        var last = T[e - 1];
+        if (last.K == TK.QIdent || (last.K == TK.Word && !Keywords.Contains(last.S)))
+        {
+            var before = T[e - 2];
+            if (before.Is("AS") || before.IsOp(")") || before.K is TK.Str or TK.Num or TK.Var || before.K == TK.QIdent ||
+                (before.K == TK.Word && (!Keywords.Contains(before.S) || before.Is("END")))) return false;
+        }
+        return true;
     }
 
     static string PartName(Tok k)

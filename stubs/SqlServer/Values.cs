@@ -28,8 +28,16 @@ static class Values
 {
     static readonly DateTime Base1900 = new(1900, 1, 1);
 
-    public static void WriteTypeInfo(TdsWriter w, SqlType t)
+    // NOT NULL columns of fixed-length types go as INT4, BIT, FLT8 ... (the client reads them without a length byte)
+    static byte FixedType(SqlType t) => t.Name switch
     {
+        "int" => 0x38, "bigint" => 0x7F, "smallint" => 0x34, "tinyint" => 0x30, "bit" => 0x32,
+        "float" => 0x3E, "real" => 0x3B, "datetime" => 0x3D, _ => 0
+    };
+
+    public static void WriteTypeInfo(TdsWriter w, SqlType t, bool nullable)
+    {
+        if (!nullable && FixedType(t) != 0) { w.B(FixedType(t)); return; }
         switch (t.Name)
         {
             case "int": w.B(0x26); w.B(4); break;
@@ -55,8 +63,16 @@ static class Values
     public static bool IsPlp(SqlType t) => (t.Name == "varbinary" && (t.Len < 0 || t.Len > 8000)) ||
         (t.Name is "nvarchar" or "varchar" or "nchar" or "char" && (t.Len < 0 || t.Len > 4000));
 
-    public static void WriteValue(TdsWriter w, SqlType t, object? v)
+    public static void WriteValue(TdsWriter w, SqlType t, object? v, bool nullable)
     {
+        if (!nullable && FixedType(t) != 0)
+        {
+            var tmp = new TdsWriter();
+            WriteValue(tmp, t, v, true);
+            var b = tmp.ToArray();
+            w.Ms.Write(b, 1, b.Length - 1);
+            return;
+        }
         if (v == null || v is DBNull)
         {
             if (t.Name is "nvarchar" or "varchar" or "nchar" or "char" or "varbinary")

@@ -15,6 +15,7 @@ namespace DevExpress.Utils
         public bool UseBackColor { get; set; }
         public bool UseBorderColor { get; set; }
         public bool UseTextOptions { get; set; }
+        public bool HighPriority { get; set; }
     }
 
     public class TextOptions
@@ -28,9 +29,26 @@ namespace DevExpress.Utils
     {
         private Font font;
         private Color foreColor, backColor, backColor2, borderColor;
+        private Font deltaFont;
+        private int fontSizeDelta;
+        private FontStyle fontStyleDelta;
 
         // Setting a value also sets its Use option, as the designer code expects.
-        public Font Font { get => font ?? DevExpress.XtraEditors.WindowsFormsSettings.DefaultFont ?? System.Windows.Forms.Control.DefaultFont; set { font = value; Options.UseFont = value != null; OnChanged(); } }
+        // The font is enlarged by FontSizeDelta and has FontStyleDelta added.
+        public Font Font
+        {
+            get
+            {
+                var f = font ?? DevExpress.XtraEditors.WindowsFormsSettings.DefaultFont ?? System.Windows.Forms.Control.DefaultFont;
+                if (fontSizeDelta == 0 && fontStyleDelta == FontStyle.Regular) return f;
+                if (deltaFont == null || deltaFont.Name != f.Name || deltaFont.Size != f.Size + fontSizeDelta || deltaFont.Style != (f.Style | fontStyleDelta))
+                    deltaFont = new Font(f.FontFamily, System.Math.Max(1, f.Size + fontSizeDelta), f.Style | fontStyleDelta);
+                return deltaFont;
+            }
+            set { font = value; Options.UseFont = value != null; OnChanged(); }
+        }
+        public int FontSizeDelta { get => fontSizeDelta; set { fontSizeDelta = value; OnChanged(); } }
+        public FontStyle FontStyleDelta { get => fontStyleDelta; set { fontStyleDelta = value; OnChanged(); } }
         public Color ForeColor { get => foreColor; set { foreColor = value; Options.UseForeColor = !value.IsEmpty; OnChanged(); } }
         public Color BackColor { get => backColor; set { backColor = value; Options.UseBackColor = !value.IsEmpty; OnChanged(); } }
         public Color BackColor2 { get => backColor2; set { backColor2 = value; OnChanged(); } }
@@ -44,7 +62,7 @@ namespace DevExpress.Utils
         public TextOptions TextOptions { get; } = new TextOptions();
 
         // String format for the text options (used by controls that paint text).
-        public StringFormat GetStringFormat()
+        internal StringFormat GetStringFormat()
         {
             var f = new StringFormat();
             f.Alignment = ToAlign(TextOptions.HAlignment, StringAlignment.Near);
@@ -60,6 +78,14 @@ namespace DevExpress.Utils
             using (var brush = new SolidBrush(ForeColor.IsEmpty ? SystemColors.ControlText : ForeColor))
             using (var format = GetStringFormat())
                 cache.Graphics.DrawString(text ?? "", Font, brush, bounds, format);
+        }
+
+        public void FillRectangle(DevExpress.Utils.Drawing.GraphicsCache cache, Rectangle bounds)
+        {
+            if (bounds.Width <= 0 || bounds.Height <= 0 || BackColor.IsEmpty) return;
+            using (Brush brush = BackColor2.IsEmpty ? (Brush)new SolidBrush(BackColor)
+                : new System.Drawing.Drawing2D.LinearGradientBrush(bounds, BackColor, BackColor2, 90f))
+                cache.Graphics.FillRectangle(brush, bounds);
         }
 
         internal static StringAlignment ToAlign(HorzAlignment h, StringAlignment dflt)

@@ -30,13 +30,15 @@ namespace DevExpress.Drawing
         public float Right { get; set; }
         public float Top { get; set; }
         public float Bottom { get; set; }
+
+        public static implicit operator DXMargins(System.Drawing.Printing.Margins m) => m == null ? null : new DXMargins(m.Left, m.Right, m.Top, m.Bottom);
     }
 
     public sealed class DXImageFormat
     {
         private DXImageFormat(ImageFormat format) { Format = format; }
         public ImageFormat Format { get; }
-        public static explicit operator DXImageFormat(ImageFormat format) => new DXImageFormat(format);
+        public static implicit operator DXImageFormat(ImageFormat format) => new DXImageFormat(format);
     }
 }
 

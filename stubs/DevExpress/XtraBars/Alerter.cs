@@ -14,7 +14,6 @@ namespace DevExpress.XtraBars.Alerter
         public AlertInfo(string caption, string text) { Caption = caption; Text = text; }
         public string Caption { get; set; }
         public string Text { get; set; }
-        public string HotTrackedText { get; set; }
         public Image Image { get; set; }
     }
 
@@ -30,9 +29,7 @@ namespace DevExpress.XtraBars.Alerter
         public object Images { get; set; }
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
 
-        public void Show(Form owner, AlertInfo info) => Show(owner, info.Caption, info.Text, info.HotTrackedText, info.Image);
-
-        public void Show(Form owner, string caption, string text) => Show(owner, caption, text, "", null);
+        public void Show(Form owner, AlertInfo info) => Show(owner, info.Caption, info.Text, "", info.Image);
 
         public void Show(Form owner, string caption, string text, string hotTrackedText, Image image)
         {

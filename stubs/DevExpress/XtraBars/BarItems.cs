@@ -34,7 +34,6 @@ namespace DevExpress.XtraBars
     {
         public BarShortcut(Keys key) { Key = key; }
         public Keys Key { get; }
-        public bool IsExist => Key != Keys.None;
     }
 
     public class ImageUri
@@ -227,10 +226,8 @@ namespace DevExpress.XtraBars
         public bool Checked
         {
             get => isChecked;
-            set { if (isChecked == value) return; isChecked = value; UpdateViews(); CheckedChanged?.Invoke(this, new ItemClickEventArgs(this, null)); }
+            set { isChecked = value; UpdateViews(); }
         }
-
-        public event ItemClickEventHandler CheckedChanged;
 
         internal override void PerformClick(BarItemLink link)
         {
@@ -324,7 +321,6 @@ namespace DevExpress.XtraBars
 
         public RepositoryItem Edit { get => edit; set { edit = value; UpdateViews(); } }
         public int EditWidth { get; set; } = 100;
-        public int EditHeight { get; set; }
 
         [Bindable(true)]
         public object EditValue
@@ -372,7 +368,6 @@ namespace DevExpress.XtraBars
                     shownFor = edit;
                     editor = (edit ?? new RepositoryItemTextEdit()).CreateEditor();
                     editor.Width = EditWidth;
-                    if (EditHeight > 0) editor.Height = EditHeight;
                     editor.Margin = new Padding(3, 2, 3, 2);
                     syncing = true;
                     try { editor.EditValue = editValue; }

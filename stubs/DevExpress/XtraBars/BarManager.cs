@@ -39,14 +39,18 @@ namespace DevExpress.XtraBars
             if (keys == Keys.ControlKey || keys == Keys.ShiftKey || keys == Keys.Menu) return false;
             var keyData = keys | Control.ModifierKeys;
             var target = Control.FromChildHandle(m.HWnd);
+            // The focused form, the active MDI child of an MDI container, then the containing forms.
+            var forms = new List<Form>();
             var form = target?.FindForm();
-            while (form != null)
+            if (form?.ActiveMdiChild != null) forms.Add(form.ActiveMdiChild);
+            for (; form != null; form = form.MdiParent ?? (form.Parent as Control)?.FindForm())
+                if (!forms.Contains(form)) forms.Add(form);
+            owners.RemoveAll(w => !w.TryGetTarget(out var o) || o is Control c && c.IsDisposed);
+            foreach (var f in forms)
             {
                 var live = new List<IShortcutOwner>();
-                owners.RemoveAll(w => !w.TryGetTarget(out var o) || o is Control c && c.IsDisposed);
-                foreach (var w in owners) if (w.TryGetTarget(out var o) && o.Form == form) live.Add(o);
+                foreach (var w in owners) if (w.TryGetTarget(out var o) && o.Form == f) live.Add(o);
                 foreach (var o in live) if (Shortcuts.Process(o.Items, keyData)) return true;
-                form = form.MdiParent ?? (form.Parent as Control)?.FindForm();
             }
             return false;
         }

@@ -159,6 +159,7 @@ namespace DevExpress.XtraBars.Docking2010.Views
             var doc = new BaseDocument(form, control);
             Documents.Add(doc);
             form.MdiParent = Manager?.MdiParent;
+            if (form.MdiParent != null) form.WindowState = FormWindowState.Maximized;
             form.Show();
             return doc;
         }

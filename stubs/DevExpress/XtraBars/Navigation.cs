@@ -18,10 +18,8 @@ namespace DevExpress.XtraBars.Navigation
 
     public class HeaderElementInfo
     {
-        public HeaderElementInfo(HeaderElementType type) : this(type, HeaderElementAlignment.Left) { }
-        public HeaderElementInfo(HeaderElementType type, HeaderElementAlignment alignment) { ElementType = type; Alignment = alignment; }
-        public HeaderElementType ElementType { get; }
-        public HeaderElementAlignment Alignment { get; }
+        public HeaderElementInfo(HeaderElementType type) { }
+        public HeaderElementInfo(HeaderElementType type, HeaderElementAlignment alignment) { }
     }
 
     public delegate void ElementClickEventHandler(object sender, ElementClickEventArgs e);
@@ -54,7 +52,6 @@ namespace DevExpress.XtraBars.Navigation
         public string Name { get; set; }
         public ElementStyle Style { get; set; }
         public bool Expanded { get; set; }
-        public object Tag { get; set; }
         public AccordionControlElementCollection Elements { get; } = new AccordionControlElementCollection();
         public List<HeaderElementInfo> HeaderTemplate { get; } = new List<HeaderElementInfo>();
         public AccordionElementImageOptions ImageOptions { get; } = new AccordionElementImageOptions();
@@ -189,12 +186,6 @@ namespace DevExpress.XtraBars.Navigation
             set { selected = value; ShowSelected(); }
         }
 
-        public int SelectedPageIndex
-        {
-            get => Pages.IndexOf(SelectedPage);
-            set { if (value >= 0 && value < Pages.Count) SelectedPage = Pages[value]; }
-        }
-
         internal void ShowSelected()
         {
             var sel = SelectedPage;
@@ -205,7 +196,6 @@ namespace DevExpress.XtraBars.Navigation
 
     public class NavigationPageBase : Panel
     {
-        public string Caption { get; set; }
     }
 
     public class NavigationPage : NavigationPageBase

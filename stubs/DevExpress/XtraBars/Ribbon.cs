@@ -51,14 +51,25 @@ namespace DevExpress.XtraBars.Ribbon
             if (mergedChild == want) return;
             if (mergedChild != null) ribbon.UnMergeRibbon();
             mergedChild = want;
-            if (want != null) ribbon.MergeRibbon(want);
+            if (want != null)
+            {
+                ribbon.MergeRibbon(want);
+                child.FormClosed += ChildClosed;
+            }
+        }
+
+        private void ChildClosed(object sender, FormClosedEventArgs e)
+        {
+            ((Form)sender).FormClosed -= ChildClosed;
+            if (mergedChild != ((RibbonForm)sender).Ribbon) return;
+            ribbon.UnMergeRibbon();
+            mergedChild = null;
+            BeginInvoke(new Action(UpdateMerge));
         }
     }
 
     public class RibbonMergeEventArgs : EventArgs
     {
-        public RibbonMergeEventArgs(RibbonControl mergedChild) { MergedChild = mergedChild; }
-        public RibbonControl MergedChild { get; }
     }
 
     public delegate void RibbonMergeEventHandler(object sender, RibbonMergeEventArgs e);
@@ -160,7 +171,7 @@ namespace DevExpress.XtraBars.Ribbon
         {
             Pages = new RibbonPageCollection(this);
             Dock = DockStyle.Top;
-            Height = 124;
+            Height = 130;
             tabs = new TabControl { Dock = DockStyle.Fill };
             Controls.Add(tabs);
             ExpandCollapseItem = new BarButtonItem { Name = "ExpandCollapseItem" };
@@ -186,7 +197,6 @@ namespace DevExpress.XtraBars.Ribbon
         public RibbonPageCollection MergedPages => merged?.Pages ?? new RibbonPageCollection(null);
 
         public event RibbonMergeEventHandler Merge;
-        public event RibbonMergeEventHandler UnMerge;
 
         public RibbonPage SelectedPage
         {
@@ -224,7 +234,7 @@ namespace DevExpress.XtraBars.Ribbon
             foreach (var page in Pages)
             {
                 var tp = new TabPage(page.Text.Length > 0 ? page.Text : page.Name ?? "") { Tag = page, UseVisualStyleBackColor = true };
-                var flow = new FlowLayoutPanel { Dock = DockStyle.Fill, WrapContents = false, AutoScroll = true, Padding = new Padding(2) };
+                var flow = new FlowLayoutPanel { Dock = DockStyle.Fill, WrapContents = false, Padding = new Padding(2, 0, 2, 0) };
                 foreach (var group in page.Groups) flow.Controls.Add(new RibbonGroupPanel(this, group));
                 tp.Controls.Add(flow);
                 tabs.TabPages.Insert(at++, tp);
@@ -244,7 +254,7 @@ namespace DevExpress.XtraBars.Ribbon
                 mergedTabs.Add(tp);
             }
             child.Visible = false;
-            Merge?.Invoke(this, new RibbonMergeEventArgs(child));
+            Merge?.Invoke(this, new RibbonMergeEventArgs());
         }
 
         internal void UnMergeRibbon()
@@ -259,7 +269,6 @@ namespace DevExpress.XtraBars.Ribbon
             mergedTabs.Clear();
             merged = null;
             if (!child.IsDisposed) child.Visible = true;
-            UnMerge?.Invoke(this, new RibbonMergeEventArgs(child));
         }
 
         protected override void Dispose(bool disposing)
@@ -358,32 +367,21 @@ namespace DevExpress.XtraBars.Ribbon
         }
     }
 
+    // The strip under the form that belongs to a ribbon.
     public class RibbonStatusBar : Control
     {
-        private readonly StatusStrip strip = new StatusStrip { Dock = DockStyle.Fill, SizingGrip = false };
         private RibbonControl ribbon;
 
         public RibbonStatusBar()
         {
             Dock = DockStyle.Bottom;
             Height = 24;
-            Controls.Add(strip);
-            ItemLinks.Changed += (s, e) => Rebuild();
         }
-
-        public BarItemLinkCollection ItemLinks { get; } = new BarItemLinkCollection();
 
         public RibbonControl Ribbon
         {
             get => ribbon;
             set { ribbon = value; if (ribbon != null) ribbon.StatusBar = this; }
-        }
-
-        private void Rebuild()
-        {
-            foreach (var l in ItemLinks) l.Item.RemoveViews(this);
-            strip.Items.Clear();
-            foreach (var l in ItemLinks) strip.Items.Add(l.Item.CreateToolStripItem(l, this, false));
         }
     }
 
@@ -494,6 +492,5 @@ namespace DevExpress.XtraBars.Ribbon
 
     public class GalleryControlClient : Control
     {
-        public GalleryControl GalleryControl { get; set; }
     }
 }

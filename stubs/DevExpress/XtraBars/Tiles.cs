@@ -73,29 +73,18 @@ namespace DevExpress.XtraEditors
 
     public class TileItem : Component
     {
-        private bool visible = true, enabled = true;
         internal event EventHandler Changed;
 
         public TileItem() { Elements = new TileItemElementCollection(this); }
 
         public string Name { get; set; }
         public int Id { get; set; }
-        public object Tag { get; set; }
         public TileItemElementCollection Elements { get; }
         public TileItemAppearances AppearanceItem { get; } = new TileItemAppearances();
         public TileItemBorderVisibility BorderVisibility { get; set; }
         public TileItemContentAnimationType ContentAnimation { get; set; }
         public TileItemSize ItemSize { get; set; }
         public Padding Padding { get; set; }
-
-        public string Text
-        {
-            get => Elements.Count > 0 ? Elements[0].Text : "";
-            set { if (Elements.Count == 0) Elements.Add(new TileItemElement()); Elements[0].Text = value; }
-        }
-
-        public bool Visible { get => visible; set { visible = value; Repaint(); } }
-        public bool Enabled { get => enabled; set { enabled = value; Repaint(); } }
 
         public event TileItemClickEventHandler ItemClick;
         public event TileItemClickEventHandler ItemPress;
@@ -115,7 +104,6 @@ namespace DevExpress.XtraEditors
     public class TileGroup : Component
     {
         public string Name { get; set; }
-        public string Text { get; set; }
         public TileItemCollection Items { get; } = new TileItemCollection();
     }
 
@@ -148,9 +136,8 @@ namespace DevExpress.XtraEditors
         public int RowCount { get; set; } = 1;
 
         public event TileItemClickEventHandler ItemClick;
-        public event TileItemClickEventHandler ItemPress;
 
-        internal void OnItemPress(TileItem item) { item.RaiseItemPress(item); ItemPress?.Invoke(this, new TileItemEventArgs(item)); }
+        internal void OnItemPress(TileItem item) => item.RaiseItemPress(item);
         internal void OnItemClick(TileItem item) { item.RaiseItemClick(item); ItemClick?.Invoke(this, new TileItemEventArgs(item)); }
 
         private void Rebuild()
@@ -190,8 +177,6 @@ namespace DevExpress.XtraEditors
             TileGroup lastGroup = null;
             foreach (var v in views)
             {
-                if (!v.Item.Visible) { v.Visible = false; continue; }
-                v.Visible = true;
                 var group = Groups.FirstOrDefault(g => g.Items.Contains(v.Item));
                 if (lastGroup != null && group != lastGroup) x += 16;
                 lastGroup = group;
@@ -219,10 +204,9 @@ namespace DevExpress.XtraEditors
             Item = item;
             SetStyle(ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw | ControlStyles.UserPaint | ControlStyles.AllPaintingInWmPaint, true);
             Cursor = Cursors.Hand;
-            EventHandler changed = (s, e) => { Enabled = item.Enabled; Invalidate(); owner.PerformLayout(); };
+            EventHandler changed = (s, e) => Invalidate();
             item.Changed += changed;
             Disposed += (s, e) => item.Changed -= changed;
-            Enabled = item.Enabled;
         }
 
         internal TileItem Item { get; }

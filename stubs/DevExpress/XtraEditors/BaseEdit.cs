@@ -118,8 +118,6 @@ namespace DevExpress.XtraEditors
         // Text shown for the current value.
         public virtual string DisplayText => Properties.GetDisplayText(EditValue);
 
-        protected override void OnValidated(EventArgs e) { base.OnValidated(e); IsModified = false; }
-
         // The inner control's input and focus events are the editor's own.
         protected void Forward(Control inner)
         {
@@ -129,7 +127,7 @@ namespace DevExpress.XtraEditors
                 if (!e.Handled && EnterMoveNextControl && e.KeyCode == Keys.Enter && !e.Shift && !e.Control && !e.Alt)
                 {
                     e.Handled = e.SuppressKeyPress = true;
-                    (Parent ?? this).SelectNextControl(this, true, true, true, true);
+                    (FindForm() ?? Parent ?? this).SelectNextControl(inner, true, true, true, true);
                 }
             };
             inner.KeyUp += (s, e) => OnKeyUp(e);
@@ -148,8 +146,39 @@ namespace DevExpress.XtraEditors
         protected override void OnGotFocus(EventArgs e)
         {
             var inner = InnerControl;
-            if (!forwardingFocus && inner != null && inner.CanFocus) { inner.Focus(); return; }
+            if (!forwardingFocus && inner != null && inner.CanFocus)
+            {
+                handingOff = true;
+                try { inner.Focus(); } finally { handingOff = false; }
+                return;
+            }
             base.OnGotFocus(e);
+        }
+
+        // Focus passing from the editor to its inner control is no focus change to the outside:
+        // Mono reports it as a second Enter and an extra LostFocus, and validates nested controls twice.
+        private bool handingOff, entered, validationPending, validatedPending;
+
+        protected override void OnLostFocus(EventArgs e) { if (!handingOff) base.OnLostFocus(e); }
+
+        protected override void OnEnter(EventArgs e) { if (entered) return; entered = true; base.OnEnter(e); }
+
+        protected override void OnLeave(EventArgs e) { if (!entered) return; entered = false; validationPending = true; base.OnLeave(e); }
+
+        protected override void OnValidating(CancelEventArgs e)
+        {
+            if (!validationPending) return;
+            base.OnValidating(e);
+            if (!e.Cancel) { validationPending = false; validatedPending = true; }
+        }
+
+        // After validation the value counts as unmodified.
+        protected override void OnValidated(EventArgs e)
+        {
+            if (!validatedPending) return;
+            validatedPending = false;
+            base.OnValidated(e);
+            IsModified = false;
         }
 
         protected override void Dispose(bool disposing)

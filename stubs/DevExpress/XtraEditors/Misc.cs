@@ -281,10 +281,7 @@ namespace DevExpress.XtraEditors
             set { var m = Manager; if (m != null) { m.Position = value; UpdateInfo(); } }
         }
 
-        protected override BindingManagerBase Manager
-        {
-            get { if (manager == null) Attach(); return manager; }
-        }
+        protected override BindingManagerBase Manager => manager;
 
         private void Attach()
         {

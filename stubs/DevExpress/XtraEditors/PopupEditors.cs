@@ -348,6 +348,7 @@ namespace DevExpress.XtraEditors
         }
 
         protected override object ParseEditText(string text) => NormalizeValue(text);
+        protected override string GetEditText() => DisplayText;
 
         protected override Control CreatePopupControl()
         {
@@ -394,6 +395,7 @@ namespace DevExpress.XtraEditors
         }
 
         protected override object ParseEditText(string text) => NormalizeValue(text);
+        protected override string GetEditText() => DisplayText;
 
         protected override void UpdateDisplay()
         {

@@ -340,6 +340,8 @@ namespace DevExpress.XtraEditors.Repository
 
         public bool ShowCaretInReadOnly { get; set; } = true;
 
+        public override BaseEdit CreateEditor() => Attach(new RichTextEdit());
+
         // A cell shows the plain text of RTF content.
         public override string GetDisplayText(object editValue)
         {

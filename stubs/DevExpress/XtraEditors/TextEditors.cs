@@ -14,7 +14,7 @@ namespace DevExpress.XtraEditors
     public class TextEdit : BaseEdit
     {
         internal readonly TextBox box = new TextBox();
-        private bool updatingBox, fromBox;
+        private bool updatingBox, fromBox, editing;
 
         public TextEdit()
         {
@@ -23,8 +23,8 @@ namespace DevExpress.XtraEditors
             Controls.Add(box);
             Forward(box);
             box.TextChanged += Box_TextChanged;
-            box.Enter += (s, e) => UpdateDisplay();
-            box.Leave += (s, e) => { CommitText(); UpdateDisplay(); };
+            box.Enter += (s, e) => { editing = true; UpdateDisplay(); };
+            box.Leave += (s, e) => { CommitText(); editing = false; UpdateDisplay(); };
             box.KeyPress += Box_KeyPress;
             RefreshFromProperties();
         }
@@ -68,7 +68,7 @@ namespace DevExpress.XtraEditors
         protected override void UpdateDisplay()
         {
             if (fromBox) return;
-            string t = box.Focused ? GetEditText() : DisplayText;
+            string t = editing ? GetEditText() : DisplayText;
             if (box.Text != t)
             {
                 updatingBox = true;
@@ -100,7 +100,7 @@ namespace DevExpress.XtraEditors
         protected void CommitText()
         {
             if (updatingBox || box.ReadOnly) return;
-            if (box.Text == (box.Focused ? GetEditText() : DisplayText)) return;
+            if (box.Text == (editing ? GetEditText() : DisplayText)) return;
             fromBox = true;
             try { SetEditValue(ParseEditText(box.Text), true); } finally { fromBox = false; }
         }
@@ -127,9 +127,18 @@ namespace DevExpress.XtraEditors
         public MemoEdit()
         {
             box.Multiline = true;
+            box.AutoSize = false;
             box.AcceptsReturn = true;
             box.WordWrap = true;
             box.ScrollBars = ScrollBars.Vertical;
+            OnResize(EventArgs.Empty);
+        }
+
+        // Mono keeps a docked text box at its single-line height: the memo's box is sized to fill by hand.
+        protected override void OnResize(EventArgs e)
+        {
+            base.OnResize(e);
+            box.Height = ClientSize.Height;
         }
 
         public new RepositoryItemMemoEdit Properties => (RepositoryItemMemoEdit)base.Properties;

@@ -24,8 +24,17 @@ namespace DevExpress.XtraEditors
 
         public FormIconOptions IconOptions { get; } = new FormIconOptions();
 
+        // The form's look: colours and font set here apply to the form.
+        public DevExpress.Utils.AppearanceObject Appearance { get; } = new DevExpress.Utils.AppearanceObject();
+
         public XtraForm()
         {
+            Appearance.Changed += (s, e) =>
+            {
+                if (Appearance.Options.UseForeColor) ForeColor = Appearance.ForeColor;
+                if (Appearance.Options.UseBackColor) BackColor = Appearance.BackColor;
+                if (Appearance.Options.UseFont) Font = Appearance.Font;
+            };
             if (WindowsFormsSettings.DefaultFont != null) Font = WindowsFormsSettings.DefaultFont;
             startFont = Font;
         }

@@ -118,6 +118,8 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public virtual void SaveLayoutToRegistry(string path, OptionsLayoutGrid options) { }
 
+        public void RestoreLayoutFromRegistry(string path) => RestoreLayoutFromRegistry(path, null);
+
         public virtual void RestoreLayoutFromRegistry(string path, OptionsLayoutGrid options) { }
     }
 
@@ -892,7 +894,11 @@ namespace DevExpress.XtraGrid.Views.Base
             ed.Bounds = bounds;
             ed.RightToLeft = GridControl.RightToLeft;
             HookEditorKeys(ed);
-            ed.Leave += (s, a) => { if (activeEditor == ed) CloseEditorCore(true); };
+            // Focus moving elsewhere in the form ends the edit; focus going to another window (an editor's popup) does not.
+            ed.Leave += (s, a) => Defer(() =>
+            {
+                if (activeEditor == ed && !ed.ContainsFocus && GridControl?.FindForm()?.ContainsFocus == true) CloseEditorCore(true);
+            });
             editorModified = false;
             editorRowHandle = rowHandle;
             editorColumn = column;
@@ -931,37 +937,43 @@ namespace DevExpress.XtraGrid.Views.Base
             c.ControlAdded += (s, a) => HookEditorKeys(a.Control);
         }
 
+        // Runs an action after the current event (the editor is not disposed inside its own key handler).
+        private void Defer(Action a)
+        {
+            if (GridControl != null && GridControl.IsHandleCreated) GridControl.BeginInvoke(a);
+            else a();
+        }
+
         private void OnEditorKeyDown(object sender, KeyEventArgs e)
         {
             if (activeEditor == null) return;
+            var ed = activeEditor;
+            var col = editorColumn;
             bool multiline = sender is TextBoxBase tb && tb.Multiline;
             switch (e.KeyCode)
             {
                 case Keys.Escape:
-                    editorModified = false;
-                    CloseEditorCore(false);
                     e.Handled = true;
+                    e.SuppressKeyPress = true;
+                    Defer(() => { if (activeEditor != ed) return; editorModified = false; CloseEditorCore(false); });
                     break;
                 case Keys.Enter when !(multiline && (e.Shift || e.Control)):
                     e.Handled = true;
                     e.SuppressKeyPress = true;
-                    var col = editorColumn;
-                    CloseEditorCore(true);
-                    OnEditorEnter(col);
+                    Defer(() => { if (activeEditor != ed) return; CloseEditorCore(true); if (activeEditor == null) OnEditorEnter(col); });
                     break;
                 case Keys.Tab:
                     e.Handled = true;
                     e.SuppressKeyPress = true;
-                    var c2 = editorColumn;
-                    CloseEditorCore(true);
-                    MoveFocusedColumn(c2, e.Shift ? -1 : 1);
+                    bool back = e.Shift;
+                    Defer(() => { if (activeEditor != ed) return; CloseEditorCore(true); if (activeEditor == null) MoveFocusedColumn(col, back ? -1 : 1); });
                     break;
                 case Keys.Up:
                 case Keys.Down:
                     if (multiline) break;
                     e.Handled = true;
-                    CloseEditorCore(true);
-                    OnKeyDown(new KeyEventArgs(e.KeyData));
+                    var keys = e.KeyData;
+                    Defer(() => { if (activeEditor != ed) return; CloseEditorCore(true); if (activeEditor == null) OnKeyDown(new KeyEventArgs(keys)); });
                     break;
             }
         }

@@ -407,7 +407,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             for (int pass = 0; pass < 2; pass++)
             {
                 var b = bounds;
-                if (needV) b.Width -= vs.Width;
+                if (needV) { b.Width -= vs.Width; if (L.Rtl) b.X += vs.Width; }
                 if (needH) b.Height -= hs.Height;
                 L.Bounds = b;
                 int y = b.Top;
@@ -469,7 +469,6 @@ namespace DevExpress.XtraGrid.Views.Grid
             var hb = new Rectangle(bounds.Left + (L.Rtl && needV ? vs.Width : 0), bounds.Bottom - hs.Height, bounds.Width - (needV ? vs.Width : 0), hs.Height);
             if (hs.Visible != needH) hs.Visible = needH;
             if (needH && hs.Bounds != hb) hs.Bounds = hb;
-            if (L.Rtl && needV) L.Bounds.X += vs.Width;
             if (needH)
             {
                 int total = DisplayColumns.Sum(c => c.Width);

@@ -73,6 +73,8 @@ namespace DevExpress.XtraLayout
 
         public void BeginInit() { initCount++; }
 
+        internal bool Initializing => initCount > 0;
+
         public void EndInit()
         {
             if (initCount > 0) initCount--;
@@ -130,9 +132,11 @@ namespace DevExpress.XtraLayout
             }
             else
             {
+                // Even side indents; a captioned frame keeps the rest of the height above its items.
                 inL = (design.Width - contentW) / 2;
-                int inB = Math.Min(inL, design.Height - contentH);
-                inT = design.Height - contentH - inB;
+                inT = Math.Min(inL, design.Height - contentH);
+                if (group.GroupBordersVisible && group.TextVisible && group.ParentTabbed == null)
+                    inT = Math.Max(inT, design.Height - contentH - inL);
             }
             double sx = target.Width / (double)design.Width, sy = target.Height / (double)design.Height;
 
@@ -245,10 +249,10 @@ namespace DevExpress.XtraLayout
             label.Text = item.Text;
             label.Font = a.Options.UseFont ? a.Font : Font;
             label.ForeColor = a.Options.UseForeColor ? a.ForeColor : ForeColor;
-            bool near = !a.Options.UseTextOptions || a.TextOptions.HAlignment != HorzAlignment.Far && a.TextOptions.HAlignment != HorzAlignment.Center;
-            label.TextAlign = item is SimpleLabelItem || item.TextLocation == Locations.Top
-                ? (near ? ContentAlignment.MiddleLeft : a.TextOptions.HAlignment == HorzAlignment.Center ? ContentAlignment.MiddleCenter : ContentAlignment.MiddleRight)
-                : ContentAlignment.MiddleLeft;
+            // Near is the reading start: the right side when right-to-left (set explicitly, Mono does not mirror it).
+            var h = a.Options.UseTextOptions ? a.TextOptions.HAlignment : HorzAlignment.Near;
+            label.TextAlign = h == HorzAlignment.Center ? ContentAlignment.MiddleCenter
+                : (h == HorzAlignment.Far) != Rtl ? ContentAlignment.MiddleRight : ContentAlignment.MiddleLeft;
             label.RightToLeft = Rtl ? RightToLeft.Yes : RightToLeft.No;
             label.Visible = !hidden;
             return label;

@@ -159,16 +159,14 @@ namespace DevExpress.XtraLayout
 
     public class LayoutTabPageChangedEventArgs : EventArgs
     {
-        public LayoutTabPageChangedEventArgs(LayoutControlGroup prevPage, LayoutControlGroup page) { PrevPage = prevPage; Page = page; }
+        public LayoutTabPageChangedEventArgs(LayoutControlGroup page) { Page = page; }
         public LayoutControlGroup Page { get; }
-        public LayoutControlGroup PrevPage { get; }
     }
 
     public class LayoutTabPageChangingEventArgs : CancelEventArgs
     {
-        public LayoutTabPageChangingEventArgs(LayoutControlGroup prevPage, LayoutControlGroup page) { PrevPage = prevPage; Page = page; }
+        public LayoutTabPageChangingEventArgs(LayoutControlGroup page) { Page = page; }
         public LayoutControlGroup Page { get; }
-        public LayoutControlGroup PrevPage { get; }
     }
 
     // Shown as a TabControl with one tab per page group.
@@ -199,14 +197,16 @@ namespace DevExpress.XtraLayout
         // fromTabs: the user picked the tab, so the TabControl already shows it.
         internal bool Select(LayoutControlGroup page, bool fromTabs)
         {
-            var prev = SelectedTabPage;
-            if (page == prev) { selected = page; return true; }
-            var changing = new LayoutTabPageChangingEventArgs(prev, page);
+            if (page == SelectedTabPage) { selected = page; return true; }
+            // While the form is being built the page is only recorded.
+            var owner = Owner;
+            if (owner == null || owner.Initializing) { selected = page; return true; }
+            var changing = new LayoutTabPageChangingEventArgs(page);
             SelectedPageChanging?.Invoke(this, changing);
             if (changing.Cancel) return false;
             selected = page;
             if (!fromTabs) Changed();
-            SelectedPageChanged?.Invoke(this, new LayoutTabPageChangedEventArgs(prev, page));
+            SelectedPageChanged?.Invoke(this, new LayoutTabPageChangedEventArgs(page));
             return true;
         }
     }

@@ -252,7 +252,8 @@ namespace DevExpress.XtraReports.Native
         }
     }
 
-    // Font files for PDFsharp: fontconfig names the file that stands for a family (fc-match), as System.Drawing does here.
+    // Font files for PDFsharp: the file fontconfig chooses for a family (fc-match), as System.Drawing does here;
+    // without fc-match, a DejaVu or any other TrueType file under /usr/share/fonts.
     internal sealed class PdfFonts : IFontResolver
     {
         private static bool installed;
@@ -271,28 +272,42 @@ namespace DevExpress.XtraReports.Native
         public FontResolverInfo ResolveTypeface(string familyName, bool bold, bool italic)
         {
             string pattern = familyName + ":" + (bold ? "bold" : "regular") + (italic ? ":italic" : "");
+            string file;
             lock (files)
             {
-                if (!files.TryGetValue(pattern, out string file))
-                    files[pattern] = file = Match(pattern);
-                return new FontResolverInfo(file);
+                if (!files.TryGetValue(pattern, out file))
+                    files[pattern] = file = Match(pattern) ?? Fallback(bold, italic);
             }
+            string name = Path.GetFileNameWithoutExtension(file);
+            return new FontResolverInfo(file, bold && name.IndexOf("Bold", StringComparison.OrdinalIgnoreCase) < 0,
+                italic && name.IndexOf("Italic", StringComparison.OrdinalIgnoreCase) < 0 && name.IndexOf("Oblique", StringComparison.OrdinalIgnoreCase) < 0);
         }
 
         public byte[] GetFont(string faceName) => File.ReadAllBytes(faceName);
 
         private static string Match(string pattern)
         {
-            var psi = new ProcessStartInfo("fc-match", "-f %{file} \"" + pattern.Replace("\"", "") + "\"")
+            try
             {
-                UseShellExecute = false, RedirectStandardOutput = true, CreateNoWindow = true
-            };
-            using (Process p = Process.Start(psi))
-            {
-                string file = p.StandardOutput.ReadToEnd().Trim();
-                p.WaitForExit();
-                return file;
+                var psi = new ProcessStartInfo("fc-match", "-f %{file} \"" + pattern.Replace("\"", "") + "\"")
+                {
+                    UseShellExecute = false, RedirectStandardOutput = true, CreateNoWindow = true
+                };
+                using (Process p = Process.Start(psi))
+                {
+                    string file = p.StandardOutput.ReadToEnd().Trim();
+                    p.WaitForExit();
+                    return File.Exists(file) ? file : null;
+                }
             }
+            catch (Exception) { return null; }
+        }
+
+        private static string Fallback(bool bold, bool italic)
+        {
+            string[] all = Directory.GetFiles("/usr/share/fonts", "*.ttf", SearchOption.AllDirectories);
+            string wanted = "DejaVuSans" + (bold && italic ? "-BoldOblique" : bold ? "-Bold" : italic ? "-Oblique" : "") + ".ttf";
+            return all.FirstOrDefault(f => Path.GetFileName(f) == wanted) ?? all.FirstOrDefault(f => Path.GetFileName(f) == "DejaVuSans.ttf") ?? all.First();
         }
     }
 }

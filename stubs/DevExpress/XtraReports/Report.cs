@@ -405,3 +405,8 @@ namespace DevExpress.XtraReports.UI
         public ReportDesignTool(XtraReport report) { this.report = report; }
     }
 }
+
+namespace DevExpress.XtraReports.Parameters
+{
+    internal static class __NamespaceMarker_DevExpress_XtraReports_Parameters { }
+}

@@ -224,9 +224,15 @@ namespace DevExpress.XtraRichEdit.UI
 
     public class ChangeParagraphBackColorItem : ChangeFontBackColorItem { }
 
-    public class ChangeTextCaseItem : RichEditCommandItem
+    // Drop-downs of other rich-edit items.
+    public class ChangeTextCaseItem : BarSubItem, IRichEditCommand
     {
-        internal override void Execute(RichEditControl c) => ChangeCase(c, s => s == s.ToUpperInvariant() ? s.ToLowerInvariant() : s.ToUpperInvariant());
+        public RichEditControl Control { get; set; }
+    }
+
+    public class ChangeParagraphLineSpacingItem : BarSubItem, IRichEditCommand
+    {
+        public RichEditControl Control { get; set; }
     }
 
     public class MakeTextUpperCaseItem : RichEditCommandItem { internal override void Execute(RichEditControl c) => ChangeCase(c, s => s.ToUpperInvariant()); }
@@ -284,7 +290,6 @@ namespace DevExpress.XtraRichEdit.UI
     // Line and paragraph spacing, whitespace marks and style forms have no RichTextBox counterpart: these items
     // show and enable like the others but change nothing.
     public class ToggleShowWhitespaceItem : RichEditCheckItem { internal override void Apply(RichEditControl c, bool on) { } }
-    public class ChangeParagraphLineSpacingItem : RichEditCommandItem { internal override void Execute(RichEditControl c) { } }
     public class SetSingleParagraphSpacingItem : RichEditCommandItem { internal override void Execute(RichEditControl c) { } }
     public class SetSesquialteralParagraphSpacingItem : RichEditCommandItem { internal override void Execute(RichEditControl c) { } }
     public class SetDoubleParagraphSpacingItem : RichEditCommandItem { internal override void Execute(RichEditControl c) { } }
