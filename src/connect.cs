@@ -74,7 +74,7 @@ namespace QuaveRen
                 }
                 else
                 {
-                    connect.strcon1 = "Server=" + QuaveRen.My.MySettings.Default.server_name + ",1433;Network Library=DBMSSOCN;Initial Catalog=" + QuaveRen.My.MySettings.Default.data_name + ";User Id=" + QuaveRen.My.MySettings.Default.username + ";Password=" + QuaveRen.My.MySettings.Default.pasword + ";";
+                    connect.strcon1 = "Server=" + QuaveRen.My.MySettings.Default.server_name + ",1433;Initial Catalog=" + QuaveRen.My.MySettings.Default.data_name + ";User Id=" + QuaveRen.My.MySettings.Default.username + ";Password=" + QuaveRen.My.MySettings.Default.pasword + ";";
                 }
                 using (SqlConnection sqlConnection = new SqlConnection(connect.strcon1))
                 {

@@ -427,6 +427,9 @@ namespace QuaveRen
             BarButtonItem20.ImageOptions.LargeImage = (System.Drawing.Image)resources.GetObject("BarButtonItem20.ImageOptions.LargeImage");
             BarButtonItem20.Name = "BarButtonItem20";
             BarButtonItem20.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.SmallWithText;
+            BarButtonItem20.Caption = "Send SMS";
+            BarButtonItem20.Tag = "12";
+            BarButtonItem20.ItemClick += BarButtonItem20_ItemClick;
             //
             // BarEditItem3
             //
@@ -488,6 +491,7 @@ namespace QuaveRen
             RibbonPageGroup3.ItemLinks.Add(BarButtonItem13);
             RibbonPageGroup3.ItemLinks.Add(BarButtonItem14);
             RibbonPageGroup3.ItemLinks.Add(BarButtonItem6);
+            RibbonPageGroup3.ItemLinks.Add(BarButtonItem20);
             RibbonPageGroup3.ItemsLayout = DevExpress.XtraBars.Ribbon.RibbonPageGroupItemsLayout.ThreeRows;
             RibbonPageGroup3.Name = "RibbonPageGroup3";
             //

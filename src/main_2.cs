@@ -552,6 +552,12 @@ namespace QuaveRen
 
         }
 
+        private void BarButtonItem20_ItemClick(System.Object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            connect.command_click = BarButtonItem20.Tag.ToString();
+            new send_sms().ShowAsTabbedDocument(TabbedView1);
+        }
+
         private void main_2_Closing(object sender, CancelEventArgs e)
         {
             PipeManager.MessageReceived -= OnMessageReceived;

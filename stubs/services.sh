@@ -1,11 +1,16 @@
 #!/usr/bin/env bash
 # Starts what QuaveRen needs from stubs/ on this machine: PostgreSQL (behind the SQL Server stand-in),
-# the SQL Server stand-in on 127.0.0.1:1433, and a display (Xvfb) when none is set.
+# the SQL Server stand-in on 127.0.0.1:1433, a display (Xvfb) when none is set, the web portal (8085),
+# update host (8086) and AI endpoint (8087) stand-ins, and the GSM modem stand-in on $QR_STATE/ttyMODEM
+# (start mono with LD_PRELOAD=$QR_MODEM_LIB so SerialPort can open it). QR_BIN: folder of the built
+# QuaveRen.exe and LabDevice.exe that the update host serves.
 # Source it (". stubs/services.sh") so DISPLAY stays set; it leaves running services alone.
 # State lives under $QR_STATE (default /tmp/quaveren).
 QR_ROOT=$(cd "$(dirname "${BASH_SOURCE[0]}")/.." && pwd)
 QR_STATE=${QR_STATE:-/tmp/quaveren}
 QR_PGPORT=${QR_PGPORT:-55432}
+QR_BIN=${QR_BIN:-$QR_ROOT/src/bin/Debug/net48}
+QR_MODEM_LIB=$QR_STATE/libptysignals.so
 mkdir -p "$QR_STATE"
 
 qr_wait_port() { # port seconds
@@ -31,7 +36,42 @@ qr_start_display() {
   sleep 1
 }
 
+qr_start_webportal() {
+  (echo > /dev/tcp/127.0.0.1/8085) 2>/dev/null && return 0
+  python3 "$QR_ROOT/stubs/WebPortal/webportal.py" --port 8085 --root "$QR_STATE/webportal" >"$QR_STATE/webportal.log" 2>&1 &
+  qr_wait_port 8085 10
+}
+
+qr_start_updatehost() {
+  (echo > /dev/tcp/127.0.0.1/8086) 2>/dev/null && return 0
+  local files=()
+  [ -f "$QR_BIN/QuaveRen.exe" ] && files+=(--program "$QR_BIN/QuaveRen.exe")
+  [ -f "$QR_BIN/LabDevice.exe" ] && files+=(--device "$QR_BIN/LabDevice.exe")
+  python3 "$QR_ROOT/stubs/UpdateHost/updatehost.py" "${files[@]}" --port 8086 --root "$QR_STATE/updatehost" >"$QR_STATE/updatehost.log" 2>&1 &
+  qr_wait_port 8086 10
+}
+
+qr_start_ai() {
+  (echo > /dev/tcp/127.0.0.1/8087) 2>/dev/null && return 0
+  python3 "$QR_ROOT/stubs/AI/ai.py" --port 8087 >"$QR_STATE/ai.log" 2>&1 &
+  qr_wait_port 8087 10
+}
+
+qr_start_modem() {
+  [ -f "$QR_MODEM_LIB" ] || cc -shared -fPIC -o "$QR_MODEM_LIB" "$QR_ROOT/stubs/Modem/ptysignals.c" -ldl || return 1
+  [ -e "$QR_STATE/ttyMODEM" ] && kill -0 "$(cat "$QR_STATE/modem.pid" 2>/dev/null)" 2>/dev/null && return 0
+  rm -f "$QR_STATE/ttyMODEM"
+  python3 "$QR_ROOT/stubs/Modem/modem.py" --link "$QR_STATE/ttyMODEM" --log "$QR_STATE/modem/sms.log" >"$QR_STATE/modem.log" 2>&1 &
+  echo $! > "$QR_STATE/modem.pid"
+  for _ in $(seq 1 10); do [ -e "$QR_STATE/ttyMODEM" ] && return 0; sleep 1; done
+  echo "modem link $QR_STATE/ttyMODEM did not appear" >&2; return 1
+}
+
 qr_start_services() {
   qr_start_postgres || return 1
   qr_start_display
+  qr_start_webportal || return 1
+  qr_start_updatehost || return 1
+  qr_start_ai || return 1
+  qr_start_modem || return 1
 }

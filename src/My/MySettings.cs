@@ -253,7 +253,7 @@ namespace QuaveRen.My
         }
 
         [UserScopedSetting]
-        [DefaultSettingValue("سنة")]
+        [DefaultSettingValue("Year(s)")]
         public string age_year
         {
             get { return (string)this["age_year"]; }

@@ -10,10 +10,10 @@
 # Usage: python3 modem.py [--link /tmp/quaveren/ttyMODEM] [--log /tmp/quaveren/modem/sms.log]
 import argparse
 import binascii
+import errno
 import fcntl
 import os
 import select
-import termios
 import time
 import tty
 
@@ -69,20 +69,16 @@ def decode_submit(pdu):
 
 
 class Modem:
-    def __init__(self, fd, device, log):
-        self.fd, self.device, self.log = fd, device, log
+    def __init__(self, fd, log):
+        self.fd, self.log = fd, log
         self.echo, self.text_mode, self.charset = True, False, "GSM"
         self.line, self.pdu, self.length, self.reference = b"", None, 0, 0
 
     def send(self, text):
-        data = text.encode("latin-1")
-        while data:
-            try:
-                data = data[os.write(self.fd, data):]
-            except BlockingIOError:
-                # Nobody reads the port (send_sms never does): drop what waits unread, as a line does.
-                termios.tcflush(self.device, termios.TCIFLUSH)
-
+        try:
+            os.write(self.fd, text.encode("latin-1"))
+        except (BlockingIOError, OSError):
+            pass                # port closed, or its input full because nobody reads: lost, as on a line
     def feed(self, data):
         for byte in data:
             ch = bytes([byte])
@@ -171,19 +167,25 @@ def main():
     args = parser.parse_args()
     os.makedirs(os.path.dirname(args.log), exist_ok=True)
     master, slave = os.openpty()
-    tty.setraw(slave)            # keep our end of the device open: the port stays usable between opens
+    tty.setraw(slave)
     if os.path.lexists(args.link):
         os.remove(args.link)
     os.symlink(os.ttyname(slave), args.link)
+    # The device is closed between sessions, as a serial port is: the kernel then drops what was left
+    # unread, and reading the master fails with EIO until send_sms opens the port again.
+    os.close(slave)
     fcntl.fcntl(master, fcntl.F_SETFL, fcntl.fcntl(master, fcntl.F_GETFL) | os.O_NONBLOCK)
-    modem = Modem(master, slave, args.log)
+    modem = Modem(master, args.log)
     while True:
         select.select([master], [], [])
         try:
             modem.feed(os.read(master, 4096))
         except BlockingIOError:
             pass
-
+        except OSError as e:
+            if e.errno != errno.EIO:
+                raise
+            time.sleep(0.1)
 
 if __name__ == "__main__":
     main()

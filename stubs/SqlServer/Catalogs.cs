@@ -347,12 +347,13 @@ DO $$ BEGIN
 END $$;
 
 CREATE OR REPLACE VIEW sys.objects AS
-  SELECT c.relname::text COLLATE sys.ci AS name, c.oid::integer AS object_id, c.relnamespace::integer AS schema_id,
+  SELECT coalesce(obj_description(c.oid, 'pg_class'), c.relname::text) COLLATE sys.ci AS name, c.oid::integer AS object_id, c.relnamespace::integer AS schema_id,
          (CASE c.relkind WHEN 'r' THEN 'U' WHEN 'v' THEN 'V' ELSE 'IT' END)::text COLLATE sys.ci AS type
   FROM pg_class c JOIN pg_namespace n ON n.oid = c.relnamespace WHERE n.nspname = 'dbo' AND c.relkind IN ('r', 'v');
 CREATE OR REPLACE VIEW sys.tables AS SELECT name, object_id, schema_id, type FROM sys.objects WHERE type = 'U';
 CREATE OR REPLACE VIEW sys.columns AS
-  SELECT a.attrelid::integer AS object_id, a.attname::text COLLATE sys.ci AS name, a.attnum::integer AS column_id,
+  SELECT a.attrelid::integer AS object_id,
+         coalesce(nullif(split_part(col_description(a.attrelid, a.attnum), '|', 2), ''), a.attname::text) COLLATE sys.ci AS name, a.attnum::integer AS column_id,
          NOT a.attnotnull AS is_nullable, a.attidentity <> '' AS is_identity
   FROM pg_attribute a JOIN pg_class c ON c.oid = a.attrelid JOIN pg_namespace n ON n.oid = c.relnamespace
   WHERE n.nspname = 'dbo' AND c.relkind = 'r' AND a.attnum > 0 AND NOT a.attisdropped;

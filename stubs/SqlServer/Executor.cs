@@ -19,6 +19,13 @@ sealed class SessionState
     public int Spid = 51;
 }
 
+sealed class Finally : IDisposable
+{
+    readonly Action a;
+    public Finally(Action a) { this.a = a; }
+    public void Dispose() => a();
+}
+
 sealed class Executor
 {
     readonly Catalog cat;
@@ -30,6 +37,7 @@ sealed class Executor
     int tryDepth;
     SqlError? caught;
     public SqlError? LastError;
+    public Action<NpgsqlCommand?>? Running;     // the statement now running on PostgreSQL (cancelled on attention)
 
     public Executor(Catalog c, NpgsqlConnection conn, TdsWriter? writer, SessionState? state = null)
     {
@@ -126,8 +134,9 @@ sealed class Executor
         {
             using var c = new NpgsqlCommand(cmd.Sql, pg);
             foreach (var p in Bind(cmd)) c.Parameters.Add(p);
-            var v = c.ExecuteScalar();
-            return v is DBNull ? null : v;
+            Running?.Invoke(c);
+            try { var v = c.ExecuteScalar(); return v is DBNull ? null : v; }
+            finally { Running?.Invoke(null); }
         });
     }
 
@@ -229,6 +238,8 @@ sealed class Executor
         {
             using var cmd = new NpgsqlCommand(pc.Sql, pg);
             foreach (var p in Bind(pc)) cmd.Parameters.Add(p);
+            Running?.Invoke(cmd);
+            using var done = new Finally(() => Running?.Invoke(null));
             using var r = cmd.ExecuteReader(fmt ? CommandBehavior.SchemaOnly : CommandBehavior.Default);
             if (r.FieldCount > 0)
             {

@@ -17,6 +17,8 @@ sealed class Session
     NpgsqlConnection? pg;
     readonly SessionState st = new();
     static int nextSpid = 51;
+    volatile NpgsqlCommand? running;
+    volatile bool busy, attention;
     static readonly bool trace = Environment.GetEnvironmentVariable("SQLSERVER_TRACE") != null;
 
     public Session(TcpClient c) { client = c; io = c.GetStream(); st.Spid = Interlocked.Increment(ref nextSpid); }
@@ -27,11 +29,13 @@ sealed class Session
         {
             if (!PreLogin()) return;
             if (!Login()) return;
+            new Thread(Watch) { IsBackground = true }.Start();
             while (true)
             {
                 var m = Tds.ReadMessage(io);
                 if (m == null) break;
                 var w = new TdsWriter();
+                attention = false; busy = true;
                 try { Handle(m, w); }
                 catch (NpgsqlException e) when (e is not PostgresException)
                 {
@@ -40,6 +44,15 @@ sealed class Session
                     w.Finish();
                     Tds.WriteMessage(io, TdsType.Reply, w.ToArray(), packetSize);
                     break;
+                }
+                busy = false;
+                if (attention)
+                {
+                    // the client sent ATTENTION while the request ran: the statement was cancelled, acknowledge it alone
+                    var a = Tds.ReadMessage(io);
+                    if (a == null) break;
+                    w = new TdsWriter();
+                    w.Done(0xFD, TdsWriter.DoneAttn, 0, 0);
                 }
                 w.Finish();
                 if (trace) Console.Error.WriteLine($"[sqlserver] {st.Spid} request 0x{m.Type:X2} status {m.Status}: reply {Convert.ToHexString(w.ToArray())}");
@@ -53,6 +66,24 @@ sealed class Session
             try { pg?.Dispose(); } catch (Exception) { }
             client.Dispose();
         }
+    }
+
+    void Watch()
+    {
+        try
+        {
+            while (client.Connected)
+            {
+                Thread.Sleep(50);
+                if (busy && !attention && client.Available > 0)
+                {
+                    attention = true;
+                    if (trace) Console.Error.WriteLine($"[sqlserver] {st.Spid} attention while running: {running?.CommandText}");
+                    try { running?.Cancel(); } catch (Exception) { }
+                }
+            }
+        }
+        catch (ObjectDisposedException) { }
     }
 
     // ------------------------------------------------------------- PRELOGIN and TLS
@@ -176,7 +207,7 @@ sealed class Session
             return;
         }
         if (m.Reset || m.ResetSkipTran) Reset(!m.ResetSkipTran);
-        var ex = new Executor(cat!, pg!, w, st);
+        var ex = new Executor(cat!, pg!, w, st) { Running = c => running = c };
         switch (m.Type)
         {
             case TdsType.SqlBatch:

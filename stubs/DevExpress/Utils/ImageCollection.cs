@@ -7,7 +7,7 @@ namespace DevExpress.Utils
 {
     public class ImageCollectionStreamer
     {
-        public List<Image> Images { get; } = new List<Image>();
+        internal List<Image> Images { get; } = new List<Image>();
     }
 
     public class ImageCollectionImages : List<Image>
@@ -45,6 +45,6 @@ namespace DevExpress.Utils.Svg
     // A vector image; here it carries a rendered bitmap.
     public class SvgImage
     {
-        public Image Image { get; set; }
+        internal Image Image { get; set; }
     }
 }

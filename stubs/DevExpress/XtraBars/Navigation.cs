@@ -70,11 +70,16 @@ namespace DevExpress.XtraBars.Navigation
             Controls.Add(tree);
             tree.ImageList = images;
             Elements.Changed += (s, e) => Rebuild();
-            tree.NodeMouseClick += (s, e) =>
+            // A click anywhere on a node's row (Mono hit-tests only the text) raises ElementClick.
+            tree.MouseUp += (s, e) =>
             {
                 if (e.Button != MouseButtons.Left) return;
-                var el = (AccordionControlElement)e.Node.Tag;
-                if (el.Style != ElementStyle.Group && el.Elements.Count == 0 && AllowItemSelection) tree.SelectedNode = e.Node;
+                var node = tree.GetNodeAt(e.Location);
+                for (var n = tree.TopNode; node == null && n != null; n = n.NextVisibleNode)
+                    if (e.Y >= n.Bounds.Top && e.Y < n.Bounds.Top + tree.ItemHeight) node = n;
+                if (node == null) return;
+                var el = (AccordionControlElement)node.Tag;
+                if (el.Style != ElementStyle.Group && el.Elements.Count == 0 && AllowItemSelection) tree.SelectedNode = node;
                 ElementClick?.Invoke(this, new ElementClickEventArgs(el));
             };
             tree.BeforeSelect += (s, e) =>

@@ -284,7 +284,7 @@ namespace DevExpress.XtraBars.Ribbon
         private const int ContentHeight = 74;
         private readonly RibbonPageGroup group;
         private readonly Label caption;
-        private readonly List<KeyValuePair<Control, bool>> items = new List<KeyValuePair<Control, bool>>();
+        private readonly List<Tuple<Control, BarItem, bool>> items = new List<Tuple<Control, BarItem, bool>>();
 
         public RibbonGroupPanel(RibbonControl ribbon, RibbonPageGroup group)
         {
@@ -297,10 +297,10 @@ namespace DevExpress.XtraBars.Ribbon
             {
                 var item = link.Item;
                 if (item == null) continue;
-                bool large = (item.RibbonStyle & RibbonItemStyles.Large) != 0 || item.RibbonStyle == RibbonItemStyles.Default && item is BarButtonItem && group.ItemLinks.Count <= 2;
+                bool large = (item.RibbonStyle & RibbonItemStyles.Large) != 0 || item.RibbonStyle == RibbonItemStyles.Default && item.ImageOptions.LargeImage != null;
                 var c = item.CreateRibbonControl(link, ribbon, large, () => group.Enabled);
                 ribbon.Viewed(item);
-                items.Add(new KeyValuePair<Control, bool>(c, large));
+                items.Add(Tuple.Create(c, item, large));
                 Controls.Add(c);
             }
             EventHandler state = (s, e) => { caption.Text = group.Text; Visible = group.Visible; PerformLayout(); };
@@ -324,12 +324,12 @@ namespace DevExpress.XtraBars.Ribbon
         {
             var result = new List<KeyValuePair<Control, Rectangle>>();
             int x = 4, row = 0, colWidth = 0, rowH = ContentHeight / Rows;
-            foreach (var kv in items)
+            foreach (var t in items)
             {
-                var c = kv.Key;
-                if (!c.Visible && c.Parent == this && IsHandleCreated) continue;
+                var c = t.Item1;
+                if (!t.Item2.IsVisible) continue;
                 var pref = c.GetPreferredSize(Size.Empty);
-                if (kv.Value)
+                if (t.Item3)
                 {
                     if (row > 0) { x += colWidth + 2; row = 0; colWidth = 0; }
                     result.Add(new KeyValuePair<Control, Rectangle>(c, new Rectangle(x, 2, Math.Max(pref.Width, 56), ContentHeight)));
@@ -364,6 +364,8 @@ namespace DevExpress.XtraBars.Ribbon
                 kv.Key.Bounds = r;
             }
             caption.Bounds = new Rectangle(0, ContentHeight + 4, Width, 16);
+            // Items shown or hidden change the group's width.
+            if (Width != width) Width = width;
         }
     }
 

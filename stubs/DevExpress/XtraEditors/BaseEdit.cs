@@ -104,7 +104,6 @@ namespace DevExpress.XtraEditors
         protected virtual void OnEditValueChanging(ChangingEventArgs e)
         {
             EditValueChanging?.Invoke(this, e);
-            Properties.RaiseEditValueChanging(this, e);
         }
 
         public event EventHandler EditValueChanged;
@@ -112,11 +111,10 @@ namespace DevExpress.XtraEditors
         protected virtual void OnEditValueChanged()
         {
             EditValueChanged?.Invoke(this, EventArgs.Empty);
-            Properties.RaiseEditValueChanged(this, EventArgs.Empty);
         }
 
         // Text shown for the current value.
-        public virtual string DisplayText => Properties.GetDisplayText(EditValue);
+        protected string DisplayText => Properties.GetDisplayText(EditValue);
 
         // The inner control's input and focus events are the editor's own.
         protected void Forward(Control inner)
@@ -205,9 +203,5 @@ namespace DevExpress.XtraEditors.Repository
         // Text a grid cell or bar item shows for a value.
         public virtual string GetDisplayText(object editValue)
             => editValue == null || editValue is DBNull ? "" : DisplayFormat.GetDisplayText(editValue);
-
-        public event EventHandler EditValueChanged;
-
-        internal void RaiseEditValueChanged(object sender, EventArgs e) => EditValueChanged?.Invoke(sender, e);
     }
 }

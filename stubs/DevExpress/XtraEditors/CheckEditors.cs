@@ -90,15 +90,7 @@ namespace DevExpress.XtraEditors
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemToggleSwitch();
         protected override string CaptionText => IsOn ? Properties.OnText : Properties.OffText;
 
-        public bool IsOn { get => Checked; set => Checked = value; }
-
-        public event EventHandler Toggled;
-
-        protected override void OnEditValueChanged()
-        {
-            base.OnEditValueChanged();
-            Toggled?.Invoke(this, EventArgs.Empty);
-        }
+        public bool IsOn => Checked;
     }
 
     // EditValue is an Image or the bytes of one (as read from a database).
@@ -138,8 +130,6 @@ namespace DevExpress.XtraEditors
                 else EditValue = value;
             }
         }
-
-        protected override void OnEditValueChanged() { base.OnEditValueChanged(); }
 
         protected override void UpdateDisplay()
         {

@@ -150,11 +150,10 @@ namespace DevExpress.XtraEditors
 
         public string FileName { get; set; } = "";
         public string Filter { get; set; } = "";
-        public string Title { get; set; } = "";
 
         public DialogResult ShowDialog()
         {
-            using (var d = new OpenFileDialog { FileName = FileName, Filter = Filter, Title = Title })
+            using (var d = new OpenFileDialog { FileName = FileName, Filter = Filter })
             {
                 var r = d.ShowDialog();
                 if (r == DialogResult.OK) FileName = d.FileName;

@@ -17,14 +17,14 @@ namespace DevExpress.XtraEditors
 
         public new RepositoryItemPopupBase Properties => (RepositoryItemPopupBase)base.Properties;
 
-        public bool IsPopupOpen => dropDown != null && dropDown.Visible;
+        internal bool IsPopupOpen => dropDown != null && dropDown.Visible;
 
         // The control the popup shows, made anew each time it opens.
         protected abstract Control CreatePopupControl();
 
         protected virtual void OnPopupClosed(Control popup) { }
 
-        public void ShowPopup()
+        internal void ShowPopup()
         {
             if (IsPopupOpen || Properties.ReadOnly || !Enabled) return;
             var content = CreatePopupControl();
@@ -48,7 +48,7 @@ namespace DevExpress.XtraEditors
             if (IsHandleCreated) BeginInvoke((MethodInvoker)dd.Dispose); else dd.Dispose();
         }
 
-        public void ClosePopup() => dropDown?.Close();
+        internal void ClosePopup() => dropDown?.Close();
 
         protected override void Dispose(bool disposing)
         {
@@ -107,8 +107,6 @@ namespace DevExpress.XtraEditors
             }
             set => EditValue = value >= 0 && value < Properties.Items.Count ? Properties.Items[value] : null;
         }
-
-        public object SelectedItem { get => SelectedIndex < 0 ? null : Properties.Items[SelectedIndex]; set => EditValue = value; }
 
         protected override void OnEditValueChanged()
         {
@@ -179,10 +177,6 @@ namespace DevExpress.XtraEditors
                 if (Properties.RowText(row).StartsWith(text.Trim(), StringComparison.CurrentCultureIgnoreCase)) return Properties.RowValue(row);
             return EditValue;
         }
-
-        public object GetSelectedDataRow() => Properties.GetDataSourceRowByKeyValue(EditValue);
-
-        public object GetColumnValue(string fieldName) => RepositoryItemLookUpEditBase.Field(GetSelectedDataRow(), fieldName);
 
         // Columns the popup shows: (field, caption) pairs.
         protected virtual List<KeyValuePair<string, string>> PopupColumns()
@@ -331,12 +325,6 @@ namespace DevExpress.XtraEditors
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemDateEdit();
         protected override bool CommitWhileTyping => false;
 
-        public DateTime DateTime
-        {
-            get => EditValue is DateTime d ? d : EditValue is DateTimeOffset o ? o.DateTime : DateTime.MinValue;
-            set => EditValue = value;
-        }
-
         protected override object NormalizeValue(object value)
         {
             if (value is string s)
@@ -382,7 +370,7 @@ namespace DevExpress.XtraEditors
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemColorPickEdit();
         protected override bool CommitWhileTyping => false;
 
-        public Color Color { get => EditValue is Color c ? c : Color.Empty; set => EditValue = value; }
+        private Color Color => EditValue is Color c ? c : Color.Empty;
 
         protected override object NormalizeValue(object value)
         {

@@ -34,9 +34,6 @@ namespace DevExpress.XtraEditors.Repository
         internal event EventHandler PropertiesChanged;
         protected void OnPropertiesChanged() => PropertiesChanged?.Invoke(this, EventArgs.Empty);
 
-        public event ChangingEventHandler EditValueChanging;
-        internal void RaiseEditValueChanging(object sender, ChangingEventArgs e) => EditValueChanging?.Invoke(sender, e);
-
         protected BaseEdit Attach(BaseEdit editor) { editor.UseRepositoryItem(this); return editor; }
 
         internal static bool SameValue(object a, object b)
@@ -45,11 +42,6 @@ namespace DevExpress.XtraEditors.Repository
             if (a == null || b == null || a is DBNull || b is DBNull) return false;
             return string.Equals(Convert.ToString(a, CultureInfo.InvariantCulture), Convert.ToString(b, CultureInfo.InvariantCulture));
         }
-    }
-
-    public class RepositoryItemCollection : Collection<RepositoryItem>
-    {
-        public void AddRange(RepositoryItem[] items) { foreach (var i in items) Add(i); }
     }
 
     public class AdvancedModeOptions
@@ -127,9 +119,7 @@ namespace DevExpress.XtraEditors.Repository
         public BorderStyles ButtonsStyle { get; set; }
 
         public event ButtonPressedEventHandler ButtonClick;
-        public event ButtonPressedEventHandler ButtonPressed;
         internal void RaiseButtonClick(object sender, ButtonPressedEventArgs e) => ButtonClick?.Invoke(sender, e);
-        internal void RaiseButtonPressed(object sender, ButtonPressedEventArgs e) => ButtonPressed?.Invoke(sender, e);
 
         public override BaseEdit CreateEditor() => Attach(new ButtonEdit());
     }
@@ -141,7 +131,7 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemSpinEdit : RepositoryItemButtonEdit
     {
-        public decimal Increment { get; set; } = 1;
+        internal decimal Increment => 1;
         public override BaseEdit CreateEditor() => Attach(new SpinEdit());
     }
 
@@ -238,12 +228,6 @@ namespace DevExpress.XtraEditors.Repository
             return -1;
         }
 
-        public object GetDataSourceRowByKeyValue(object keyValue)
-        {
-            int i = GetIndexByKeyValue(keyValue);
-            return i < 0 ? null : List[i];
-        }
-
         public override string GetDisplayText(object editValue)
         {
             if (editValue == null || editValue is DBNull) return NullText ?? "";
@@ -268,7 +252,7 @@ namespace DevExpress.XtraEditors.Repository
     // EditValue is the checked values joined by ", "; the text shows their display texts.
     public class RepositoryItemCheckedComboBoxEdit : RepositoryItemLookUpEditBase
     {
-        public char SeparatorChar { get; set; } = ',';
+        internal char SeparatorChar => ',';
         public override BaseEdit CreateEditor() => Attach(new CheckedComboBoxEdit());
 
         internal static string[] SplitValues(object editValue, char sep)
@@ -299,7 +283,6 @@ namespace DevExpress.XtraEditors.Repository
         public string Caption { get => caption; set { caption = value; OnPropertiesChanged(); } }
         public object ValueChecked { get; set; } = true;
         public object ValueUnchecked { get; set; } = false;
-        public object ValueGrayed { get; set; }
         public StyleIndeterminate NullStyle { get; set; }
         public HorzAlignment GlyphAlignment { get; set; }
 
@@ -313,8 +296,8 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemToggleSwitch : RepositoryItemCheckEdit
     {
-        public string OnText { get; set; } = "On";
-        public string OffText { get; set; } = "Off";
+        internal string OnText => "On";
+        internal string OffText => "Off";
         public override BaseEdit CreateEditor() => Attach(new ToggleSwitch());
         public override string GetDisplayText(object editValue) => IsChecked(editValue) ? OnText : OffText;
     }

@@ -156,7 +156,6 @@ namespace DevExpress.XtraEditors
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemButtonEdit();
 
         public event ButtonPressedEventHandler ButtonClick;
-        public event ButtonPressedEventHandler ButtonPressed;
 
         protected override void OnPropertiesChanged()
         {
@@ -222,12 +221,10 @@ namespace DevExpress.XtraEditors
             }
         }
 
-        // A click on an editor button raises ButtonPressed and ButtonClick (on the editor and on its Properties).
+        // A click on an editor button raises ButtonClick (on the editor and on its Properties).
         protected virtual void OnEditorButtonClick(EditorButton button)
         {
             var e = new ButtonPressedEventArgs(button);
-            ButtonPressed?.Invoke(this, e);
-            Properties.RaiseButtonPressed(this, e);
             ButtonClick?.Invoke(this, e);
             Properties.RaiseButtonClick(this, e);
         }
@@ -240,7 +237,7 @@ namespace DevExpress.XtraEditors
         public new RepositoryItemSpinEdit Properties => (RepositoryItemSpinEdit)base.Properties;
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemSpinEdit();
 
-        public decimal Value { get => EditValue == null ? 0m : (decimal)EditValue; set => EditValue = value; }
+        private decimal Value => EditValue == null || EditValue is DBNull ? 0m : (decimal)EditValue;
 
         protected override object NormalizeValue(object value)
         {

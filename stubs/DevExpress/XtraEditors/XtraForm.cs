@@ -1,4 +1,4 @@
-// Stand-in for DevExpress.XtraEditors.XtraForm, XtraUserControl and WindowsFormsSettings: plain WinForms forms that take the default font.
+// Stand-in for DevExpress.XtraEditors.XtraForm and WindowsFormsSettings: a plain WinForms form that takes the default font.
 using System;
 using System.Drawing;
 using System.Windows.Forms;

@@ -162,7 +162,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
     public class ColumnView : BaseView
     {
-        public const int InvalidRowHandle = GridControl.InvalidRowHandle;
+        internal const int InvalidRowHandle = GridControl.InvalidRowHandle;
         internal static int requestCounter;
 
         internal readonly List<GridColumn> VisibleColumnsInternal = new List<GridColumn>();
@@ -223,9 +223,12 @@ namespace DevExpress.XtraGrid.Views.Base
             c.descriptor = null;
             if (c.requestedVisibleIndex >= 0 && !Initializing)
             {
+                // Placed after the visible columns that asked for a lower or equal index.
                 int idx = c.requestedVisibleIndex;
                 c.requestedVisibleIndex = -1;
-                SetVisibleIndex(c, idx);
+                int pos = VisibleColumnsInternal.Count(v => v.placedIndex <= idx);
+                SetVisibleIndex(c, pos);
+                c.placedIndex = idx;
             }
             OnColumnLayoutChanged(c.GroupIndex >= 0 || c.sortOrder != ColumnSortOrder.None);
         }
@@ -245,6 +248,12 @@ namespace DevExpress.XtraGrid.Views.Base
             Invalidate();
         }
 
+        // After a column is moved by its VisibleIndex, later placements count from the current positions.
+        internal void ResetPlacedIndexes()
+        {
+            for (int i = 0; i < VisibleColumnsInternal.Count; i++) VisibleColumnsInternal[i].placedIndex = i;
+        }
+
         internal override void OnEndInit()
         {
             // Visible indexes asked for during initialization: place the columns in that order.
@@ -255,6 +264,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 c.requestedVisibleIndex = -1;
                 SetVisibleIndex(c, idx);
             }
+            ResetPlacedIndexes();
             RefreshData();
         }
 
@@ -532,7 +542,7 @@ namespace DevExpress.XtraGrid.Views.Base
             return g.Count > 0 ? GetListValue(dataRows[g.Start], fieldName) : null;
         }
 
-        public object GetRowCellValue(int rowHandle, GridColumn column)
+        internal object GetRowCellValue(int rowHandle, GridColumn column)
             => column == null ? null : rowHandle >= 0
                 ? (ListIndexOf(rowHandle) < 0 ? null : GetListValue(dataRows[rowHandle], column))
                 : GetRowCellValue(rowHandle, column.FieldName);
@@ -558,7 +568,7 @@ namespace DevExpress.XtraGrid.Views.Base
             else SetValueCore(rowHandle, null, Descriptor(fieldName), value);
         }
 
-        public void SetRowCellValue(int rowHandle, GridColumn column, object value)
+        internal void SetRowCellValue(int rowHandle, GridColumn column, object value)
         {
             if (column == null) return;
             if (SetValueCore(rowHandle, column, column.IsUnbound ? null : Descriptor(column), value))
@@ -1055,7 +1065,7 @@ namespace DevExpress.XtraGrid.Views.Base
             FocusedRowHandle = focusedRowHandle;
         }
 
-        public int PrevFocusedRowHandle { get; }
+        internal int PrevFocusedRowHandle { get; }
         public int FocusedRowHandle { get; }
     }
 
@@ -1064,9 +1074,9 @@ namespace DevExpress.XtraGrid.Views.Base
     public class ValidateRowEventArgs : RowEventArgs
     {
         public ValidateRowEventArgs(int rowHandle, object row) : base(rowHandle) { Row = row; }
-        public object Row { get; }
+        internal object Row { get; }
         public bool Valid { get; set; } = true;
-        public string ErrorText { get; set; } = "Invalid row";
+        internal string ErrorText { get; set; } = "Invalid row";
     }
 
     public delegate void ValidateRowEventHandler(object sender, ValidateRowEventArgs e);
@@ -1103,7 +1113,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public int ListSourceRowIndex { get; }
         public object Value { get; set; }
         public bool IsGetData { get; }
-        public bool IsSetData => !IsGetData;
     }
 
     public delegate void CustomColumnDataEventHandler(object sender, CustomColumnDataEventArgs e);
@@ -1127,12 +1136,11 @@ namespace DevExpress.XtraGrid.Views.Base
         }
 
         public Utils.Drawing.GraphicsCache Cache { get; }
-        public Graphics Graphics => Cache.Graphics;
         public Rectangle Bounds { get; }
         public AppearanceObject Appearance { get; }
         public int RowHandle { get; }
         public GridColumn Column { get; }
-        public object CellValue { get; }
+        internal object CellValue { get; }
         public string DisplayText { get; set; }
         public bool Handled { get; set; }
 
@@ -1162,10 +1170,9 @@ namespace DevExpress.XtraGrid.Views.Base
         }
 
         public Utils.Drawing.GraphicsCache Cache { get; }
-        public Graphics Graphics => Cache.Graphics;
         public Rectangle Bounds { get; }
         public AppearanceObject Appearance { get; }
-        public int RowHandle { get; }
+        internal int RowHandle { get; }
         public object Info { get; }
         public bool Handled { get; set; }
 

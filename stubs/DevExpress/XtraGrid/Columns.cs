@@ -37,6 +37,7 @@ namespace DevExpress.XtraGrid.Columns
         internal ColumnView view;
         internal int requestedVisibleIndex = -1;   // VisibleIndex asked for while the view initializes / before the column joins a view
         internal int requestOrder;                 // order of those requests (ties keep the order they came in)
+        internal int placedIndex = -1;             // index asked for when the column was placed
         internal PropertyDescriptor descriptor;    // cached field accessor (reset when the data source changes)
         internal ColumnSortOrder sortOrder = ColumnSortOrder.None;
         internal string error;
@@ -89,6 +90,7 @@ namespace DevExpress.XtraGrid.Columns
                     return;
                 }
                 view.SetVisibleIndex(this, value);
+                view.ResetPlacedIndexes();
             }
         }
 
@@ -148,8 +150,6 @@ namespace DevExpress.XtraGrid.Columns
                 return Summary[0];
             }
         }
-
-        public ColumnView View => view;
 
         public override string ToString() => HeaderText;
     }

@@ -662,7 +662,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                     var a = Merge(rowA, c.Col.AppearanceCell, focusedA);
                     if (selected && focusedA != null && !c.Col.AppearanceCell.BackColor.IsEmpty) a.BackColor = focusedA.BackColor;
                     bool check = IsCheckCell(handle, c.Col, value);
-                    Action<RowCellCustomDrawEventArgs> draw = ea => DrawCell(ea.Graphics, ea.Bounds, ea.Appearance, ea.CellValue, ea.DisplayText, check, L.Rtl, ea.Column);
+                    Action<RowCellCustomDrawEventArgs> draw = ea => DrawCell(ea.Cache.Graphics, ea.Bounds, ea.Appearance, ea.CellValue, ea.DisplayText, check, L.Rtl, ea.Column);
                     var e = new RowCellCustomDrawEventArgs(cache, mcell, a, handle, c.Col, value, text, draw);
                     if (!print) CustomDrawCell?.Invoke(this, e);
                     if (!e.Handled) draw(e);
@@ -749,7 +749,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             var ir = L.M(new Rectangle(r.Left, r.Y, L.Indicator, r.Height));
             g.FillRectangle(SystemBrushes.Control, ir);
             using (var p = new Pen(Color.FromArgb(190, 190, 190))) g.DrawRectangle(p, ir.X, ir.Y, ir.Width - 1, ir.Height - 1);
-            var info = new IndicatorObjectInfoArgs { IsRowIndicator = true, DisplayText = "", Bounds = ir };
+            var info = new IndicatorObjectInfoArgs { IsRowIndicator = true, DisplayText = "" };
             var e = new RowIndicatorCustomDrawEventArgs(cache, ir, handle, info);
             CustomDrawRowIndicator?.Invoke(this, e);
             if (e.Handled) return;
@@ -838,7 +838,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 if (item.SummaryType == Data.SummaryItemType.None) continue;
                 var cell = L.M(new Rectangle(c.X, L.Footer.Y, c.W, L.Footer.Height));
                 var a = Merge(new AppearanceObject { ForeColor = Color.Black }, fa);
-                var info = new FooterCellInfoArgs { DisplayText = item.GetDisplayText(), Value = item.SummaryValue, Bounds = cell };
+                var info = new FooterCellInfoArgs { DisplayText = item.GetDisplayText() };
                 var e = new FooterCellCustomDrawEventArgs(cache, cell, a, c.Col, info);
                 if (!print) CustomDrawFooterCell?.Invoke(this, e);
                 if (e.Handled) continue;
@@ -920,7 +920,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                     if (hit.Col != null && hit.Col.OptionsColumn.AllowFocus) { focusedColumn = hit.Col; Invalidate(); }
                     var rc = new RowClickEventArgs(e, hit.Handle);
                     RowClick?.Invoke(this, rc);
-                    if (!rc.Handled && e.Button == MouseButtons.Left && !ctrl && !shift && e.Clicks == 1 && hit.Col != null)
+                    if (e.Button == MouseButtons.Left && !ctrl && !shift && e.Clicks == 1 && hit.Col != null)
                         ShowEditorAt(hit.Handle, hit.Col, hit.Cell, RowFont(false, hit.Col), null);
                     break;
                 case HitKind.GroupRow:
@@ -1153,7 +1153,6 @@ namespace DevExpress.XtraGrid.Views.Grid
     {
         public RowClickEventArgs(MouseEventArgs e, int rowHandle) : base(e.Button, e.Clicks, e.X, e.Y, e.Delta) { RowHandle = rowHandle; }
         public int RowHandle { get; }
-        public bool Handled { get; set; }
     }
 
     public delegate void RowClickEventHandler(object sender, RowClickEventArgs e);
@@ -1186,10 +1185,9 @@ namespace DevExpress.XtraGrid.Views.Grid
         }
 
         public GraphicsCache Cache { get; }
-        public Graphics Graphics => Cache.Graphics;
         public Rectangle Bounds { get; }
         public AppearanceObject Appearance { get; }
-        public GridColumn Column { get; }
+        internal GridColumn Column { get; }
         public FooterCellInfoArgs Info { get; }
         public bool Handled { get; set; }
     }
@@ -1206,11 +1204,11 @@ namespace DevExpress.XtraGrid.Views.Grid
             Info = info;
         }
 
-        public GraphicsCache Cache { get; }
-        public Rectangle Bounds { get; }
+        internal GraphicsCache Cache { get; }
+        internal Rectangle Bounds { get; }
         public int RowHandle { get; }
         public IndicatorObjectInfoArgs Info { get; }
-        public bool Handled { get; set; }
+        internal bool Handled { get; set; }
     }
 
     public delegate void RowIndicatorCustomDrawEventHandler(object sender, RowIndicatorCustomDrawEventArgs e);
@@ -1233,12 +1231,12 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
         }
 
         public GraphicsCache Cache { get; }
-        public Rectangle Bounds { get; }
+        internal Rectangle Bounds { get; }
         public Rectangle ButtonBounds { get; }
-        public string GroupText { get; set; }
-        public int RowHandle { get; }
-        public int Level { get; }
-        public object EditValue { get; }
+        internal string GroupText { get; }
+        internal int RowHandle { get; }
+        internal int Level { get; }
+        internal object EditValue { get; }
     }
 }
 
@@ -1248,8 +1246,6 @@ namespace DevExpress.XtraGrid.Drawing
     public class FooterCellInfoArgs
     {
         public string DisplayText { get; set; }
-        public object Value { get; set; }
-        public Rectangle Bounds { get; set; }
     }
 
     // A row indicator cell while it is drawn (CustomDrawRowIndicator's Info).
@@ -1257,6 +1253,5 @@ namespace DevExpress.XtraGrid.Drawing
     {
         public bool IsRowIndicator { get; set; }
         public string DisplayText { get; set; }
-        public Rectangle Bounds { get; set; }
     }
 }

@@ -391,7 +391,7 @@ namespace DevExpress.XtraTreeList
             Node = node;
         }
 
-        public TreeListNode OldNode { get; }
+        internal TreeListNode OldNode { get; }
         public TreeListNode Node { get; }
     }
 
@@ -494,7 +494,7 @@ namespace DevExpress.XtraTreeList.Nodes
 
         internal string DisplayText => treeList.TextOf(Row);
 
-        public TreeListNode ParentNode { get; internal set; }
+        internal TreeListNode ParentNode { get; set; }
 
         public TreeListNodes Nodes { get; }
 
