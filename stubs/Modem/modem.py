@@ -6,7 +6,9 @@
 # PDU ended by Ctrl-Z (Esc cancels). Each PDU received is appended to <log> (default
 # /tmp/quaveren/modem/sms.log) with its declared length, its decoded number and text, and the
 # modem's answer: +CMGS: <ref> when the PDU is well formed and its TPDU has the declared length,
-# +CMS ERROR: 304 otherwise.
+# +CMS ERROR: 304 otherwise (in text mode, AT+CMGF=1, the text is logged as it came).
+# A pseudo-terminal has no DTR/RTS lines, which send_sms sets: run mono with
+# LD_PRELOAD=libptysignals.so (ptysignals.c) so SerialPort.Open succeeds on it.
 # Usage: python3 modem.py [--link /tmp/quaveren/ttyMODEM] [--log /tmp/quaveren/modem/sms.log]
 import argparse
 import binascii
@@ -14,6 +16,7 @@ import errno
 import fcntl
 import os
 import select
+import termios
 import time
 import tty
 
@@ -77,8 +80,9 @@ class Modem:
     def send(self, text):
         try:
             os.write(self.fd, text.encode("latin-1"))
-        except (BlockingIOError, OSError):
+        except OSError:
             pass                # port closed, or its input full because nobody reads: lost, as on a line
+
     def feed(self, data):
         for byte in data:
             ch = bytes([byte])
@@ -168,24 +172,33 @@ def main():
     os.makedirs(os.path.dirname(args.log), exist_ok=True)
     master, slave = os.openpty()
     tty.setraw(slave)
+    device = os.ttyname(slave)
+    os.close(slave)
     if os.path.lexists(args.link):
         os.remove(args.link)
-    os.symlink(os.ttyname(slave), args.link)
-    # The device is closed between sessions, as a serial port is: the kernel then drops what was left
-    # unread, and reading the master fails with EIO until send_sms opens the port again.
-    os.close(slave)
+    os.symlink(device, args.link)
+    # Between sessions nobody has the device open, and reading the master fails with EIO. What was
+    # left unread then is dropped, as a serial line does with what comes while the port is closed.
     fcntl.fcntl(master, fcntl.F_SETFL, fcntl.fcntl(master, fcntl.F_GETFL) | os.O_NONBLOCK)
     modem = Modem(master, args.log)
+    in_session = False
     while True:
         select.select([master], [], [])
         try:
             modem.feed(os.read(master, 4096))
+            in_session = True
         except BlockingIOError:
             pass
         except OSError as e:
             if e.errno != errno.EIO:
                 raise
+            if in_session:
+                fd = os.open(device, os.O_RDWR | os.O_NOCTTY)
+                termios.tcflush(fd, termios.TCIFLUSH)
+                os.close(fd)
+                in_session = False
             time.sleep(0.1)
+
 
 if __name__ == "__main__":
     main()

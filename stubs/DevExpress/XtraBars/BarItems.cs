@@ -347,40 +347,62 @@ namespace DevExpress.XtraBars
             set => bindingContext = value;
         }
 
-        // Panel with the caption and the editor; the editor is made anew when Edit changes.
+        // The caption and the editor side by side; the editor is made anew when Edit changes.
+        private class EditorPanel : Panel
+        {
+            internal readonly Label Caption = new Label { AutoSize = true };
+            internal BaseEdit Editor;
+            internal EditorPanel() { Controls.Add(Caption); BackColor = Color.Transparent; }
+
+            public override Size GetPreferredSize(Size proposedSize)
+            {
+                int h = Math.Max(Editor?.Height ?? 0, 22);
+                int w = (Caption.Visible ? Caption.PreferredWidth + 4 : 0) + (Editor?.Width ?? 0) + 2;
+                return new Size(w, h);
+            }
+
+            protected override void OnLayout(LayoutEventArgs levent)
+            {
+                var size = GetPreferredSize(Size.Empty);
+                if (Size != size) { Size = size; return; }
+                int x = 0, cw = Caption.Visible ? Caption.PreferredWidth : 0;
+                bool rtl = RightToLeft == RightToLeft.Yes;
+                Caption.SetBounds(rtl ? Width - cw : 0, (Height - Caption.PreferredHeight) / 2, cw, Caption.PreferredHeight);
+                if (Caption.Visible) x = cw + 4;
+                if (Editor != null) Editor.Location = new Point(rtl ? Width - x - Editor.Width : x, (Height - Editor.Height) / 2);
+            }
+        }
+
         private Control CreateEditorPanel(BarItemLink link, object owner, bool large)
         {
-            var panel = new FlowLayoutPanel { AutoSize = true, AutoSizeMode = AutoSizeMode.GrowAndShrink, WrapContents = false, Margin = new Padding(1), BackColor = Color.Transparent };
-            var label = new Label { AutoSize = true, Margin = new Padding(3, 6, 3, 3) };
-            label.Click += (s, e) => PerformClick(link);
-            panel.Controls.Add(label);
+            var panel = new EditorPanel { Margin = new Padding(1) };
+            panel.Caption.Click += (s, e) => PerformClick(link);
             RepositoryItem shownFor = null;
-            BaseEdit editor = null;
             AddView(owner, () =>
             {
-                label.Text = Caption;
-                label.Image = ImageOptions.Small;
-                label.ImageAlign = ContentAlignment.MiddleLeft;
-                label.Visible = Caption.Length > 0;
-                if (shownFor != edit || editor == null)
+                panel.Caption.Text = Caption;
+                panel.Caption.Visible = Caption.Length > 0;
+                if (shownFor != edit || panel.Editor == null)
                 {
-                    if (editor != null) { editors.Remove(editor); panel.Controls.Remove(editor); editor.Dispose(); }
+                    var old = panel.Editor;
+                    if (old != null) { editors.Remove(old); panel.Controls.Remove(old); old.Dispose(); }
                     shownFor = edit;
-                    editor = (edit ?? new RepositoryItemTextEdit()).CreateEditor();
+                    var editor = (edit ?? new RepositoryItemTextEdit()).CreateEditor();
                     editor.Width = EditWidth;
-                    editor.Margin = new Padding(3, 2, 3, 2);
                     syncing = true;
                     try { editor.EditValue = editValue; }
                     finally { syncing = false; }
                     editor.EditValueChanged += (s, e) => { if (!syncing) EditValue = ((BaseEdit)s).EditValue; };
                     editor.Click += (s, e) => PerformClick(link);
                     editors.Add(editor);
+                    panel.Editor = editor;
                     panel.Controls.Add(editor);
                 }
                 panel.Enabled = Enabled;
                 panel.Visible = IsVisible;
+                panel.PerformLayout();
             });
-            panel.Disposed += (s, e) => { if (editor != null) editors.Remove(editor); };
+            panel.Disposed += (s, e) => { if (panel.Editor != null) editors.Remove(panel.Editor); };
             return panel;
         }
 
@@ -393,8 +415,9 @@ namespace DevExpress.XtraBars
 
         internal override ToolStripItem CreateToolStripItem(BarItemLink link, object owner, bool menu)
         {
-            var host = new ToolStripControlHost(CreateEditorPanel(link, owner, false));
-            AddView(owner, () => host.Available = IsVisible);
+            var panel = CreateEditorPanel(link, owner, false);
+            var host = new ToolStripControlHost(panel) { AutoSize = false, Size = panel.GetPreferredSize(Size.Empty) };
+            AddView(owner, () => { host.Size = panel.GetPreferredSize(Size.Empty); host.Available = IsVisible; });
             return host;
         }
     }

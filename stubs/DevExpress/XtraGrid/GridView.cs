@@ -162,10 +162,27 @@ namespace DevExpress.XtraGrid.Views.Grid
         public int FixedLineWidth { get; set; } = 2;
         public DrawFocusRectStyle FocusRectStyle { get; set; } = DrawFocusRectStyle.Default;
 
+        // The first GroupCount columns of SortInfo are the grouped columns.
         public int GroupCount
         {
             get => Initializing ? groupCount : GroupedColumnsInternal.Count;
-            set => groupCount = value;
+            set
+            {
+                groupCount = value;
+                if (!Initializing) ApplyGroupCount();
+            }
+        }
+
+        private void ApplyGroupCount()
+        {
+            for (int i = 0; i < SortInfo.Count && i < groupCount; i++)
+                if (SortInfo[i].Column != null) SortInfo[i].Column.GroupIndex = i;
+        }
+
+        internal override void OnEndInit()
+        {
+            if (groupCount > 0) ApplyGroupCount();
+            base.OnEndInit();
         }
 
         public string GroupFormat { get => groupFormat; set { groupFormat = value ?? ""; Invalidate(); } }
