@@ -102,6 +102,7 @@ namespace QuaveRen
                 return;
             var bmp = new Bitmap(GridControl.Width, GridControl.Height);
             GridControl.DrawToBitmap(bmp, new Rectangle(0, 0, bmp.Width, bmp.Height));
+            bmp.SetResolution(96f, 96f);
             XrPictureBox2.Image = bmp;
             // As tall as the picture is at the band's width, at most a page.
             XrPictureBox2.HeightF = Math.Min(XrPictureBox2.WidthF * bmp.Height / bmp.Width, 900F);

@@ -309,6 +309,7 @@ namespace QuaveRen
             {
                 var bmp = new Bitmap(GridControl.Width, GridControl.Height);
                 GridControl.DrawToBitmap(bmp, new Rectangle(0, 0, bmp.Width, bmp.Height));
+                bmp.SetResolution(96f, 96f);
                 XrPictureBox2.Image = bmp;
                 XrPictureBox2.HeightF = XrPictureBox2.WidthF * bmp.Height / bmp.Width;
             }

@@ -58,7 +58,8 @@ qr_start_ai() {
 }
 
 qr_start_modem() {
-  [ -f "$QR_MODEM_LIB" ] || cc -shared -fPIC -o "$QR_MODEM_LIB" "$QR_ROOT/stubs/Modem/ptysignals.c" -ldl || return 1
+  [ "$QR_MODEM_LIB" -nt "$QR_ROOT/stubs/Modem/ptysignals.c" ] ||
+    cc -shared -fPIC -o "$QR_MODEM_LIB" "$QR_ROOT/stubs/Modem/ptysignals.c" -ldl || return 1
   [ -e "$QR_STATE/ttyMODEM" ] && kill -0 "$(cat "$QR_STATE/modem.pid" 2>/dev/null)" 2>/dev/null && return 0
   rm -f "$QR_STATE/ttyMODEM"
   python3 "$QR_ROOT/stubs/Modem/modem.py" --link "$QR_STATE/ttyMODEM" --log "$QR_STATE/modem/sms.log" >"$QR_STATE/modem.log" 2>&1 &

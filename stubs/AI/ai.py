@@ -1,4 +1,3 @@
-#!/usr/bin/env python3
 # Stand-in for the AI chat-completions endpoint (setting `ai_endpoint`, default
 # http://127.0.0.1:8087/v1/chat/completions) that AIHelper.AnalyzeReport calls. No language model can
 # be had here, so the reply is worked out by rules from the request's own last user message (the

@@ -1,4 +1,3 @@
-#!/usr/bin/env python3
 # Stand-in for the GSM modem that send_sms talks to on the serial port named by the setting `com_modem`.
 # Opens a pseudo-terminal pair and links its device to a stable path (default /tmp/quaveren/ttyMODEM:
 # the value `com_modem` takes), then answers the AT commands on it as a modem in PDU mode does:

@@ -1,4 +1,3 @@
-#!/usr/bin/env python3
 # Stand-in for the update host (setting `update_host`, default http://127.0.0.1:8086): a plain web
 # server over a folder. At start it puts there what this machine can serve: mtt/QuaveRen.exe (the
 # built program, downloaded by the program update as QuaveRennew.exe), mtt/lastVlab.txt (that file's

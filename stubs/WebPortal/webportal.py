@@ -1,4 +1,3 @@
-#!/usr/bin/env python3
 # Stand-in for the laboratory's web portal (setting `web`, default http://127.0.0.1:8085).
 # POST /UploadReport.ashx takes the multipart upload of bee.upload_pdf_new (AccessCode, PatientName,
 # reportName, ReportDate, file), stores the PDF under <root>/reports/<id>.pdf with its fields in

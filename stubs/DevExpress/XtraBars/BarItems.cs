@@ -352,7 +352,7 @@ namespace DevExpress.XtraBars
         {
             internal readonly Label Caption = new Label { AutoSize = true };
             internal BaseEdit Editor;
-            internal EditorPanel() { Controls.Add(Caption); BackColor = Color.Transparent; }
+            internal EditorPanel() { Controls.Add(Caption); }
 
             public override Size GetPreferredSize(Size proposedSize)
             {
@@ -442,7 +442,6 @@ namespace DevExpress.XtraBars
         internal override Control CreateRibbonControl(BarItemLink link, object owner, bool large, Func<bool> groupEnabled)
         {
             var b = base.CreateRibbonControl(link, owner, large, groupEnabled);
-            if (Caption.Length == 0) Caption = "Skins";
             b.Click += (s, e) => CreateSkinMenu().Show(b, new Point(0, b.Height));
             return b;
         }

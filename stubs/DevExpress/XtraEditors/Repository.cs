@@ -96,7 +96,7 @@ namespace DevExpress.XtraEditors.Repository
             string mask = MaskFormat;
             if (Mask.UseMaskAsDisplayFormat && !string.IsNullOrEmpty(mask))
             {
-                if (IsNumericMask && decimal.TryParse(Convert.ToString(editValue), out var d)) return d.ToString(mask);
+                if (IsNumericMask && decimal.TryParse(Convert.ToString(editValue), out var d)) return mask.StartsWith("d", StringComparison.OrdinalIgnoreCase) ? decimal.ToInt64(decimal.Truncate(d)).ToString(mask) : d.ToString(mask);
                 if (editValue is DateTime dt) return dt.ToString(mask);
             }
             return base.GetDisplayText(editValue);
