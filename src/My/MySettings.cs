@@ -173,7 +173,7 @@ namespace QuaveRen.My
         }
 
         [UserScopedSetting]
-        [DefaultSettingValue("COM1")]
+        [DefaultSettingValue("/tmp/quaveren/ttyMODEM")]
         public string com_modem
         {
             get { return (string)this["com_modem"]; }

@@ -1,1 +1,0 @@
-public class X { [Xunit.Fact] public void A() { Xunit.Assert.True(true); } }
