@@ -222,6 +222,9 @@ namespace QuaveRen
                 GridView1.UpdateCurrentRow();
                 using (var builder = new SqlCommandBuilder(mySqlDataAdapter))
                     mySqlDataAdapter.Update(myTable);
+                // Read back, so new rows carry their ids and the values as stored.
+                myTable.Clear();
+                mySqlDataAdapter.Fill(myTable);
                 return true;
             }
             catch (Exception ex)

@@ -516,10 +516,18 @@ public partial class bee : DevExpress.XtraEditors.XtraForm
           File.WriteAllBytes(str2, FileData);
           // UseShellExecute opens the file with whatever program Windows associates with its
           // extension.
-          Process.Start(new ProcessStartInfo(str2)
+          try
           {
-            UseShellExecute = true
-          });
+            Process.Start(new ProcessStartInfo(str2)
+            {
+              UseShellExecute = true
+            });
+          }
+          catch (System.ComponentModel.Win32Exception)
+          {
+            // Mono 6.8 runs the file instead of opening it (mono#19836): hand it to the desktop's opener.
+            Process.Start("xdg-open", "\"" + str2 + "\"");
+          }
         }
       }
       catch (Exception ex)

@@ -427,7 +427,7 @@ namespace QuaveRen
             BarButtonItem20.ImageOptions.LargeImage = (System.Drawing.Image)resources.GetObject("BarButtonItem20.ImageOptions.LargeImage");
             BarButtonItem20.Name = "BarButtonItem20";
             BarButtonItem20.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.SmallWithText;
-            BarButtonItem20.Caption = "Send SMS";
+            BarButtonItem20.Caption = "إرسال SMS";
             BarButtonItem20.Tag = "12";
             BarButtonItem20.ItemClick += BarButtonItem20_ItemClick;
             //

@@ -258,7 +258,15 @@ namespace QuaveRen
             try
             {
                 string target = My.MySettingsProperty.Settings.web;
-                Process.Start(target);
+                try
+                {
+                    Process.Start(target);
+                }
+                catch (System.ComponentModel.Win32Exception)
+                {
+                    // Mono 6.8 opens no address itself (mono#19836): hand it to the desktop's opener.
+                    Process.Start("xdg-open", target);
+                }
 
             }
             catch (Exception ex)

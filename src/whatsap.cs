@@ -180,9 +180,18 @@ namespace QuaveRen
                 XtraMessageBox.Show("يجب ادخال رقم الهاتف", "تنبيه", MessageBoxButtons.OK);
                 return;
             }
+            string url = "https://wa.me/" + number + "?text=" + Uri.EscapeDataString(MemoEdit1.Text);
             try
             {
-                Process.Start("https://wa.me/" + number + "?text=" + Uri.EscapeDataString(MemoEdit1.Text));
+                try
+                {
+                    Process.Start(url);
+                }
+                catch (Win32Exception)
+                {
+                    // Mono on Linux opens no address itself: hand it to the desktop's opener.
+                    Process.Start("xdg-open", url);
+                }
                 Close();
             }
             catch (Exception ex)

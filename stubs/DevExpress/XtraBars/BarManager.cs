@@ -125,7 +125,7 @@ namespace DevExpress.XtraBars
             }
             foreach (var d in DockControls)
             {
-                var strips = d.Controls.OfType<ToolStrip>().Where(s => s.Visible).ToList();
+                var strips = d.Controls.OfType<ToolStrip>().ToList();
                 if (d.Dock == DockStyle.Top || d.Dock == DockStyle.Bottom) d.Height = strips.Sum(s => s.PreferredSize.Height);
                 else if (d.Dock == DockStyle.Left || d.Dock == DockStyle.Right) d.Width = strips.Sum(s => s.PreferredSize.Width);
             }

@@ -47,7 +47,18 @@ namespace DevExpress.XtraBars.Docking
         public DockingOptions DockingOptions { get; } = new DockingOptions();
 
         public void BeginInit() { }
-        public void EndInit() { }
+
+        // Docking order on the form: the controls named in TopZIndexControls (ribbon, bars) take their sides first,
+        // then the side panels, then the rest; a panel docked Fill comes last.
+        public void EndInit()
+        {
+            if (Form == null) return;
+            var all = Form.Controls.Cast<Control>().ToList();
+            var sides = all.OfType<DockPanel>().Where(p => RootPanels.Contains(p) && p.Dock != DockingStyle.Fill).ToList();
+            var tops = all.Where(c => TopZIndexControls.Contains(c.GetType().FullName) || c is Ribbon.RibbonControl || c is BarDockControl).ToList();
+            foreach (var c in sides.Concat(tops)) Form.Controls.SetChildIndex(c, all.Count - 1);
+            foreach (var p in RootPanels.Where(p => p.Parent == Form && p.Dock == DockingStyle.Fill)) Form.Controls.SetChildIndex(p, 0);
+        }
 
         // Writes each root panel's side, size and visibility under HKEY_CURRENT_USER\<path>.
         public void SaveLayoutToRegistry(string path)

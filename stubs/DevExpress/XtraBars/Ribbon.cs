@@ -43,11 +43,12 @@ namespace DevExpress.XtraBars.Ribbon
         internal void UpdateMerge()
         {
             if (ribbon == null) return;
-            var child = ActiveMdiChild as RibbonForm;
+            var child = ActiveMdiChild;
+            var childRibbon = child == null ? null : (child as RibbonForm)?.Ribbon ?? child.Controls.OfType<RibbonControl>().FirstOrDefault();
             var style = ribbon.MdiMergeStyle;
-            bool merge = child?.Ribbon != null && style != RibbonMdiMergeStyle.Never
+            bool merge = childRibbon != null && style != RibbonMdiMergeStyle.Never
                 && (style == RibbonMdiMergeStyle.Always || child.WindowState == FormWindowState.Maximized);
-            var want = merge ? child.Ribbon : null;
+            var want = merge ? childRibbon : null;
             if (mergedChild == want) return;
             if (mergedChild != null) ribbon.UnMergeRibbon();
             mergedChild = want;
@@ -61,7 +62,7 @@ namespace DevExpress.XtraBars.Ribbon
         private void ChildClosed(object sender, FormClosedEventArgs e)
         {
             ((Form)sender).FormClosed -= ChildClosed;
-            if (mergedChild != ((RibbonForm)sender).Ribbon) return;
+            if (mergedChild == null || mergedChild.FindForm() != sender) return;
             ribbon.UnMergeRibbon();
             mergedChild = null;
             BeginInvoke(new Action(UpdateMerge));
@@ -178,6 +179,10 @@ namespace DevExpress.XtraBars.Ribbon
             SearchEditItem = new BarEditItem { Name = "SearchEditItem" };
             ShortcutFilter.Register(this);
         }
+
+        // The ribbon keeps its own height, whatever size the designer gave it.
+        protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified)
+            => base.SetBoundsCore(x, y, width, 130, specified);
 
         public RibbonPageCollection Pages { get; }
         public BarItemCollection Items { get; } = new BarItemCollection();

@@ -46,5 +46,17 @@ namespace DevExpress.XtraEditors
             if (f != null && !f.Equals(Font) && (Font.Equals(startFont) || Font.Equals(Control.DefaultFont))) Font = f;
             base.OnLoad(e);
         }
+
+        // Mono's Application.Exit raises Closing again when a Closing handler calls it (as .NET's guard
+        // does not let happen), which would recurse without end: a form already closing is not asked twice.
+        private bool closing;
+
+        protected override void OnClosing(System.ComponentModel.CancelEventArgs e)
+        {
+            if (closing) return;
+            closing = true;
+            try { base.OnClosing(e); }
+            finally { closing = false; }
+        }
     }
 }

@@ -38,6 +38,8 @@ namespace DevExpress.XtraLayout
         private readonly Dictionary<Control, List<Frame>> frames = new Dictionary<Control, List<Frame>>();
         private readonly HashSet<Control> paintHooked = new HashSet<Control>();
         private readonly HashSet<BaseEdit> madeReadOnly = new HashSet<BaseEdit>();
+        // Height each control had before the layout first placed it (the designer's size).
+        private readonly Dictionary<Control, int> designedHeights = new Dictionary<Control, int>();
 
         private class Frame
         {
@@ -53,6 +55,7 @@ namespace DevExpress.XtraLayout
         {
             OptionsView = new LayoutOptionsView(this);
             SetStyle(ControlStyles.ResizeRedraw | ControlStyles.OptimizedDoubleBuffer, true);
+            AutoScroll = true;
             Root = new LayoutControlGroup { Name = "Root", GroupBordersVisible = false, TextVisible = false };
         }
 
@@ -96,10 +99,21 @@ namespace DevExpress.XtraLayout
             try
             {
                 foreach (var list in frames.Values) list.Clear();
-                Arrange(root, this, ClientRectangle, false);
+                // The layout stretches to the panel; below 3/4 of its designed size it scrolls instead of shrinking.
+                var design = root.Size;
+                int w = Math.Max(ClientSize.Width, design.Width * 3 / 4), h = Math.Max(ClientSize.Height, design.Height * 3 / 4);
+                var min = w > ClientSize.Width || h > ClientSize.Height ? new Size(w, h) : Size.Empty;
+                if (AutoScrollMinSize != min) AutoScrollMinSize = min;
+                Arrange(root, this, new Rectangle(AutoScrollPosition, new Size(w, h)), false);
                 ApplyReadOnly();
             }
             finally { arranging = false; }
+        }
+
+        protected override void OnScroll(ScrollEventArgs se)
+        {
+            base.OnScroll(se);
+            Invalidate();
         }
 
         protected override void OnRightToLeftChanged(EventArgs e)
@@ -139,6 +153,11 @@ namespace DevExpress.XtraLayout
                     inT = Math.Max(inT, design.Height - contentH - inL);
             }
             double sx = target.Width / (double)design.Width, sy = target.Height / (double)design.Height;
+            // Captions beside their controls share one width in a group (the widest), unless sized by hand.
+            int captionWidth = 0;
+            foreach (var li in items.OfType<LayoutControlItem>())
+                if (li.TextVisible && li.Text.Length > 0 && li.TextLocation != Locations.Top && li.TextAlignMode != TextAlignModeItem.CustomSize)
+                    captionWidth = Math.Max(captionWidth, TextRenderer.MeasureText(li.Text, li.AppearanceItemCaption.Options.UseFont ? li.AppearanceItemCaption.Font : Font).Width + 2);
 
             foreach (var item in items)
             {
@@ -147,16 +166,16 @@ namespace DevExpress.XtraLayout
                 r.Width = target.X + (int)Math.Round(d.Right * sx) - r.X;
                 r.Height = target.Y + (int)Math.Round(d.Bottom * sy) - r.Y;
                 if (Rtl) r.X = target.Right - (r.X - target.X) - r.Width;
-                PlaceItem(item, host, r, d.Height, hidden || item.IsHidden);
+                PlaceItem(item, host, r, d.Height, hidden || item.IsHidden, captionWidth);
             }
         }
 
-        private void PlaceItem(BaseLayoutItem item, Control host, Rectangle r, int designHeight, bool hidden)
+        private void PlaceItem(BaseLayoutItem item, Control host, Rectangle r, int designHeight, bool hidden, int captionWidth)
         {
             switch (item)
             {
                 case LayoutControlItem li:
-                    PlaceControlItem(li, host, r, designHeight, hidden);
+                    PlaceControlItem(li, host, r, designHeight, hidden, captionWidth);
                     break;
                 case LayoutControlGroup g:
                     if (!hidden && g.GroupBordersVisible)
@@ -185,13 +204,14 @@ namespace DevExpress.XtraLayout
             }
         }
 
-        private void PlaceControlItem(LayoutControlItem li, Control host, Rectangle r, int designHeight, bool hidden)
+        private void PlaceControlItem(LayoutControlItem li, Control host, Rectangle r, int designHeight, bool hidden, int captionWidth)
         {
             var c = li.Control;
             bool showText = li.TextVisible && li.Text.Length > 0;
             var label = showText || captions.ContainsKey(li) ? Caption(li, host, hidden || !showText) : null;
             if (c != null)
             {
+                if (!designedHeights.ContainsKey(c)) designedHeights[c] = c.Height;
                 if (c.Parent != host) host.Controls.Add(c);
                 if (li.AppliedHidden != hidden) { c.Visible = !hidden; li.AppliedHidden = hidden; }
                 if (li.AppliedEnabled != li.Enabled) { c.Enabled = li.Enabled; li.AppliedEnabled = li.Enabled; }
@@ -214,7 +234,7 @@ namespace DevExpress.XtraLayout
                 }
                 else
                 {
-                    int w = li.TextSize.Width > 0 ? li.TextSize.Width : TextRenderer.MeasureText(li.Text, font).Width + 2;
+                    int w = li.TextAlignMode == TextAlignModeItem.CustomSize && li.TextSize.Width > 0 ? li.TextSize.Width : captionWidth;
                     w = Math.Min(w, cell.Width / 2);
                     if (Rtl)
                     {
@@ -229,10 +249,10 @@ namespace DevExpress.XtraLayout
                 }
             }
             if (c == null) return;
-            // A single-line row keeps its designed height when the layout is stretched.
-            int designCell = designHeight - 4;
-            if (designHeight <= 40 && cell.Height > designCell && designCell > 0)
-                cell = new Rectangle(cell.X, cell.Y + (cell.Height - designCell) / 2, cell.Width, designCell);
+            // A control designed lower than its item (a one-line editor) keeps its height, centred in the item.
+            int own = designedHeights[c];
+            if (own > 0 && own + 10 < designHeight && cell.Height > own)
+                cell = new Rectangle(cell.X, cell.Y + (cell.Height - own) / 2, cell.Width, own);
             c.Bounds = cell;
         }
 
@@ -311,6 +331,7 @@ namespace DevExpress.XtraLayout
 
         private void AddFrame(Control host, Frame f)
         {
+            if (host == this) f.Bounds.Offset(-AutoScrollPosition.X, -AutoScrollPosition.Y);
             if (!frames.TryGetValue(host, out var list)) frames[host] = list = new List<Frame>();
             list.Add(f);
             if (host != this) HookPaint(host);
@@ -330,8 +351,11 @@ namespace DevExpress.XtraLayout
         private void PaintFrames(Control host, Graphics g)
         {
             if (!frames.TryGetValue(host, out var list)) return;
-            foreach (var f in list)
+            var scroll = host == this ? AutoScrollPosition : Point.Empty;
+            foreach (var stored in list)
             {
+                var f = new Frame { Bounds = stored.Bounds, Text = stored.Text, Line = stored.Line, Fore = stored.Fore, Border = stored.Border, Font = stored.Font };
+                f.Bounds.Offset(scroll);
                 using (var pen = new Pen(f.Border))
                 {
                     if (f.Line)
