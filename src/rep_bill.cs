@@ -10,8 +10,10 @@ using QuaveRen.My;
 
 namespace QuaveRen
 {
-    // The invoice: the bill's header picture (ImageBill) over the entry grid the caller hands in,
-    // printed as the grid draws itself (its groups collapsed by the caller).
+    // The invoice: the bill's header picture (ImageBill), the patient and report number, the entry
+    // grid the caller hands in as the grid prints (its groups, collapsed by the caller, name the
+    // tests), then total / paid / balance and the invoice note (memo_invoce). Patient and amounts
+    // are read from the form that holds the grid (bee or Cbee), by the names of its fields.
     [DesignerGenerated]
     public class rep_bill : XtraReport
     {
@@ -40,7 +42,16 @@ namespace QuaveRen
             this.TopMargin = new DevExpress.XtraReports.UI.TopMarginBand();
             this.XrPictureBox1 = new DevExpress.XtraReports.UI.XRPictureBox();
             this.Detail = new DevExpress.XtraReports.UI.DetailBand();
-            this.XrPictureBox2 = new DevExpress.XtraReports.UI.XRPictureBox();
+            this.XrLabel4 = new DevExpress.XtraReports.UI.XRLabel();
+            this.PrintableComponentContainer1 = new DevExpress.XtraReports.UI.PrintableComponentContainer();
+            this.SubBand1 = new DevExpress.XtraReports.UI.SubBand();
+            this.XrLabel1 = new DevExpress.XtraReports.UI.XRLabel();
+            this.XrLabel5 = new DevExpress.XtraReports.UI.XRLabel();
+            this.XrLabel2 = new DevExpress.XtraReports.UI.XRLabel();
+            this.XrLabel6 = new DevExpress.XtraReports.UI.XRLabel();
+            this.XrLabel3 = new DevExpress.XtraReports.UI.XRLabel();
+            this.XrLabel7 = new DevExpress.XtraReports.UI.XRLabel();
+            this.XrLabel8 = new DevExpress.XtraReports.UI.XRLabel();
             this.BottomMargin = new DevExpress.XtraReports.UI.BottomMarginBand();
             ((System.ComponentModel.ISupportInitialize)this).BeginInit();
             //
@@ -60,17 +71,62 @@ namespace QuaveRen
             //
             // Detail
             //
-            this.Detail.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { this.XrPictureBox2 });
-            this.Detail.HeightF = 20F;
+            this.Detail.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { this.XrLabel4, this.PrintableComponentContainer1 });
+            this.Detail.HeightF = 60F;
             this.Detail.Name = "Detail";
+            this.Detail.SubBands.AddRange(new DevExpress.XtraReports.UI.SubBand[] { this.SubBand1 });
             //
-            // XrPictureBox2 (the grid)
+            // XrLabel4 (patient and report number)
             //
-            this.XrPictureBox2.ImageAlignment = DevExpress.XtraPrinting.ImageAlignment.TopCenter;
-            this.XrPictureBox2.LocationFloat = new DevExpress.Utils.PointFloat(0F, 0F);
-            this.XrPictureBox2.Name = "XrPictureBox2";
-            this.XrPictureBox2.SizeF = new System.Drawing.SizeF(767F, 20F);
-            this.XrPictureBox2.Sizing = DevExpress.XtraPrinting.ImageSizeMode.ZoomImage;
+            this.XrLabel4.Font = new DevExpress.Drawing.DXFont("Arial", 11F, DevExpress.Drawing.DXFontStyle.Bold);
+            this.XrLabel4.LocationFloat = new DevExpress.Utils.PointFloat(0F, 0F);
+            this.XrLabel4.Name = "XrLabel4";
+            this.XrLabel4.SizeF = new System.Drawing.SizeF(767F, 30F);
+            this.XrLabel4.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
+            //
+            // PrintableComponentContainer1 (the grid)
+            //
+            this.PrintableComponentContainer1.LocationFloat = new DevExpress.Utils.PointFloat(0F, 40F);
+            this.PrintableComponentContainer1.Name = "PrintableComponentContainer1";
+            this.PrintableComponentContainer1.SizeF = new System.Drawing.SizeF(767F, 20F);
+            //
+            // SubBand1 (total, paid, balance, note)
+            //
+            this.SubBand1.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { this.XrLabel1, this.XrLabel5, this.XrLabel2, this.XrLabel6, this.XrLabel3, this.XrLabel7, this.XrLabel8 });
+            this.SubBand1.HeightF = 150F;
+            this.SubBand1.Name = "SubBand1";
+            this.XrLabel1.Font = new DevExpress.Drawing.DXFont("Arial", 10F, DevExpress.Drawing.DXFontStyle.Bold);
+            this.XrLabel1.LocationFloat = new DevExpress.Utils.PointFloat(467F, 10F);
+            this.XrLabel1.Name = "XrLabel1";
+            this.XrLabel1.SizeF = new System.Drawing.SizeF(150F, 25F);
+            this.XrLabel1.Text = "Total";
+            this.XrLabel5.LocationFloat = new DevExpress.Utils.PointFloat(617F, 10F);
+            this.XrLabel5.Name = "XrLabel5";
+            this.XrLabel5.SizeF = new System.Drawing.SizeF(150F, 25F);
+            this.XrLabel5.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
+            this.XrLabel2.Font = new DevExpress.Drawing.DXFont("Arial", 10F, DevExpress.Drawing.DXFontStyle.Bold);
+            this.XrLabel2.LocationFloat = new DevExpress.Utils.PointFloat(467F, 35F);
+            this.XrLabel2.Name = "XrLabel2";
+            this.XrLabel2.SizeF = new System.Drawing.SizeF(150F, 25F);
+            this.XrLabel2.Text = "Paid";
+            this.XrLabel6.LocationFloat = new DevExpress.Utils.PointFloat(617F, 35F);
+            this.XrLabel6.Name = "XrLabel6";
+            this.XrLabel6.SizeF = new System.Drawing.SizeF(150F, 25F);
+            this.XrLabel6.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
+            this.XrLabel3.Font = new DevExpress.Drawing.DXFont("Arial", 10F, DevExpress.Drawing.DXFontStyle.Bold);
+            this.XrLabel3.LocationFloat = new DevExpress.Utils.PointFloat(467F, 60F);
+            this.XrLabel3.Name = "XrLabel3";
+            this.XrLabel3.SizeF = new System.Drawing.SizeF(150F, 25F);
+            this.XrLabel3.Text = "Balance";
+            this.XrLabel7.LocationFloat = new DevExpress.Utils.PointFloat(617F, 60F);
+            this.XrLabel7.Name = "XrLabel7";
+            this.XrLabel7.SizeF = new System.Drawing.SizeF(150F, 25F);
+            this.XrLabel7.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
+            this.XrLabel8.LocationFloat = new DevExpress.Utils.PointFloat(0F, 95F);
+            this.XrLabel8.Multiline = true;
+            this.XrLabel8.Name = "XrLabel8";
+            this.XrLabel8.SizeF = new System.Drawing.SizeF(767F, 50F);
+            this.XrLabel8.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
             //
             // BottomMargin
             //
@@ -98,14 +154,20 @@ namespace QuaveRen
             catch (Exception ex)
             {
             }
-            if (GridControl == null || GridControl.Width <= 0 || GridControl.Height <= 0)
-                return;
-            var bmp = new Bitmap(GridControl.Width, GridControl.Height);
-            GridControl.DrawToBitmap(bmp, new Rectangle(0, 0, bmp.Width, bmp.Height));
-            bmp.SetResolution(96f, 96f);
-            XrPictureBox2.Image = bmp;
-            // As tall as the picture is at the band's width, at most a page.
-            XrPictureBox2.HeightF = Math.Min(XrPictureBox2.WidthF * bmp.Height / bmp.Width, 900F);
+            PrintableComponentContainer1.PrintableComponent = GridControl;
+            XrLabel4.Text = Field("TextEdit1") + "    No. " + Field("TextEdit15");
+            XrLabel5.Text = Field("TextEdit16");
+            XrLabel6.Text = Field("TextEdit17");
+            XrLabel7.Text = Field("TextEdit18");
+            XrLabel8.Text = MySettingsProperty.Settings.memo_invoce;
+        }
+
+        // The text of a field of the form that holds the grid.
+        private string Field(string name)
+        {
+            var form = GridControl?.FindForm();
+            var found = form == null ? new System.Windows.Forms.Control[0] : form.Controls.Find(name, true);
+            return found.Length == 0 ? "" : found[0].Text;
         }
 
         [field: AccessedThroughProperty("TopMargin")]
@@ -116,7 +178,25 @@ namespace QuaveRen
         internal virtual DevExpress.XtraReports.UI.BottomMarginBand BottomMargin { get; [MethodImpl(MethodImplOptions.Synchronized)] set; }
         [field: AccessedThroughProperty("XrPictureBox1")]
         internal virtual DevExpress.XtraReports.UI.XRPictureBox XrPictureBox1 { get; [MethodImpl(MethodImplOptions.Synchronized)] set; }
-        [field: AccessedThroughProperty("XrPictureBox2")]
-        internal virtual DevExpress.XtraReports.UI.XRPictureBox XrPictureBox2 { get; [MethodImpl(MethodImplOptions.Synchronized)] set; }
+        [field: AccessedThroughProperty("PrintableComponentContainer1")]
+        internal virtual DevExpress.XtraReports.UI.PrintableComponentContainer PrintableComponentContainer1 { get; [MethodImpl(MethodImplOptions.Synchronized)] set; }
+        [field: AccessedThroughProperty("SubBand1")]
+        internal virtual DevExpress.XtraReports.UI.SubBand SubBand1 { get; [MethodImpl(MethodImplOptions.Synchronized)] set; }
+        [field: AccessedThroughProperty("XrLabel1")]
+        internal virtual DevExpress.XtraReports.UI.XRLabel XrLabel1 { get; [MethodImpl(MethodImplOptions.Synchronized)] set; }
+        [field: AccessedThroughProperty("XrLabel2")]
+        internal virtual DevExpress.XtraReports.UI.XRLabel XrLabel2 { get; [MethodImpl(MethodImplOptions.Synchronized)] set; }
+        [field: AccessedThroughProperty("XrLabel3")]
+        internal virtual DevExpress.XtraReports.UI.XRLabel XrLabel3 { get; [MethodImpl(MethodImplOptions.Synchronized)] set; }
+        [field: AccessedThroughProperty("XrLabel4")]
+        internal virtual DevExpress.XtraReports.UI.XRLabel XrLabel4 { get; [MethodImpl(MethodImplOptions.Synchronized)] set; }
+        [field: AccessedThroughProperty("XrLabel5")]
+        internal virtual DevExpress.XtraReports.UI.XRLabel XrLabel5 { get; [MethodImpl(MethodImplOptions.Synchronized)] set; }
+        [field: AccessedThroughProperty("XrLabel6")]
+        internal virtual DevExpress.XtraReports.UI.XRLabel XrLabel6 { get; [MethodImpl(MethodImplOptions.Synchronized)] set; }
+        [field: AccessedThroughProperty("XrLabel7")]
+        internal virtual DevExpress.XtraReports.UI.XRLabel XrLabel7 { get; [MethodImpl(MethodImplOptions.Synchronized)] set; }
+        [field: AccessedThroughProperty("XrLabel8")]
+        internal virtual DevExpress.XtraReports.UI.XRLabel XrLabel8 { get; [MethodImpl(MethodImplOptions.Synchronized)] set; }
     }
 }

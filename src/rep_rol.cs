@@ -45,7 +45,7 @@ namespace QuaveRen
             this.SubBand1 = new DevExpress.XtraReports.UI.SubBand();
             this.BottomMargin = new DevExpress.XtraReports.UI.BottomMarginBand();
             this.XrPictureBox1 = new DevExpress.XtraReports.UI.XRPictureBox();
-            this.XrPictureBox2 = new DevExpress.XtraReports.UI.XRPictureBox();
+            this.PrintableComponentContainer1 = new DevExpress.XtraReports.UI.PrintableComponentContainer();
             this.XrTable1 = new DevExpress.XtraReports.UI.XRTable();
             this.XrTableRow1 = new DevExpress.XtraReports.UI.XRTableRow();
             this.XrTableRow2 = new DevExpress.XtraReports.UI.XRTableRow();
@@ -84,7 +84,7 @@ namespace QuaveRen
             //
             // Detail
             //
-            this.Detail.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { this.XrPictureBox1, this.XrTable1, this.XrBarCode1, this.XrPictureBox2 });
+            this.Detail.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { this.XrPictureBox1, this.XrTable1, this.XrBarCode1, this.PrintableComponentContainer1 });
             this.Detail.Dpi = 254F;
             this.Detail.HeightF = 650F;
             this.Detail.Name = "Detail";
@@ -202,14 +202,12 @@ namespace QuaveRen
             this.XrBarCode1.Symbology = code128Generator1;
             this.XrBarCode1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.BottomCenter;
             //
-            // XrPictureBox2 (the grid)
+            // PrintableComponentContainer1 (the grid)
             //
-            this.XrPictureBox2.Dpi = 254F;
-            this.XrPictureBox2.ImageAlignment = DevExpress.XtraPrinting.ImageAlignment.TopCenter;
-            this.XrPictureBox2.LocationFloat = new DevExpress.Utils.PointFloat(0F, 630F);
-            this.XrPictureBox2.Name = "XrPictureBox2";
-            this.XrPictureBox2.SizeF = new System.Drawing.SizeF(760F, 20F);
-            this.XrPictureBox2.Sizing = DevExpress.XtraPrinting.ImageSizeMode.ZoomImage;
+            this.PrintableComponentContainer1.Dpi = 254F;
+            this.PrintableComponentContainer1.LocationFloat = new DevExpress.Utils.PointFloat(0F, 630F);
+            this.PrintableComponentContainer1.Name = "PrintableComponentContainer1";
+            this.PrintableComponentContainer1.SizeF = new System.Drawing.SizeF(760F, 20F);
             //
             // SubBand1 (total, paid, balance, note)
             //
@@ -281,14 +279,15 @@ namespace QuaveRen
             this.PageWidth = 800;
             this.PaperKind = System.Drawing.Printing.PaperKind.Custom;
             this.ReportUnit = DevExpress.XtraReports.UI.ReportUnit.TenthsOfAMillimeter;
+            this.RollPaper = true;
             this.ShowPreviewMarginLines = false;
             this.Version = "22.2";
             ((System.ComponentModel.ISupportInitialize)this.XrTable1).EndInit();
             ((System.ComponentModel.ISupportInitialize)this).EndInit();
         }
 
-        // The paper's width comes from rool_wedth (mm); the controls keep their share of it, and
-        // the page is as long as the receipt.
+        // The paper's width comes from rool_wedth (mm); the controls keep their share of it. The
+        // page is as long as the receipt (roll paper).
         private void rep_rol_BeforePrint(object sender, CancelEventArgs e)
         {
             try
@@ -305,16 +304,7 @@ namespace QuaveRen
                 c.LeftF *= k;
                 c.WidthF *= k;
             }
-            if (GridControl != null && GridControl.Width > 0 && GridControl.Height > 0)
-            {
-                var bmp = new Bitmap(GridControl.Width, GridControl.Height);
-                GridControl.DrawToBitmap(bmp, new Rectangle(0, 0, bmp.Width, bmp.Height));
-                bmp.SetResolution(96f, 96f);
-                XrPictureBox2.Image = bmp;
-                XrPictureBox2.HeightF = XrPictureBox2.WidthF * bmp.Height / bmp.Width;
-            }
-            Detail.HeightF = XrPictureBox2.TopF + XrPictureBox2.HeightF;
-            PageHeight = (int)Math.Ceiling(40 + Detail.HeightF + SubBand1.HeightF);
+            PrintableComponentContainer1.PrintableComponent = GridControl;
         }
 
         [field: AccessedThroughProperty("TopMargin")]
@@ -327,8 +317,8 @@ namespace QuaveRen
         internal virtual DevExpress.XtraReports.UI.BottomMarginBand BottomMargin { get; [MethodImpl(MethodImplOptions.Synchronized)] set; }
         [field: AccessedThroughProperty("XrPictureBox1")]
         internal virtual DevExpress.XtraReports.UI.XRPictureBox XrPictureBox1 { get; [MethodImpl(MethodImplOptions.Synchronized)] set; }
-        [field: AccessedThroughProperty("XrPictureBox2")]
-        internal virtual DevExpress.XtraReports.UI.XRPictureBox XrPictureBox2 { get; [MethodImpl(MethodImplOptions.Synchronized)] set; }
+        [field: AccessedThroughProperty("PrintableComponentContainer1")]
+        internal virtual DevExpress.XtraReports.UI.PrintableComponentContainer PrintableComponentContainer1 { get; [MethodImpl(MethodImplOptions.Synchronized)] set; }
         [field: AccessedThroughProperty("XrTable1")]
         internal virtual DevExpress.XtraReports.UI.XRTable XrTable1 { get; [MethodImpl(MethodImplOptions.Synchronized)] set; }
         [field: AccessedThroughProperty("XrTableRow1")]

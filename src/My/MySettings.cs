@@ -12,6 +12,15 @@ namespace QuaveRen.My
             get { return defaultInstance; }
         }
 
+        // Mono writes a setting that still holds its default as an empty value, which reads back
+        // as "" after a restart: give every setting its value before saving so it is written out.
+        public override void Save()
+        {
+            foreach (SettingsProperty property in Properties)
+                this[property.Name] = this[property.Name];
+            base.Save();
+        }
+
         [UserScopedSetting]
         [DefaultSettingValue("")]
         public string after_name

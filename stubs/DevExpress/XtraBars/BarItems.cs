@@ -24,9 +24,8 @@ namespace DevExpress.XtraBars
 
     public class ItemClickEventArgs : EventArgs
     {
-        public ItemClickEventArgs(BarItem item, BarItemLink link) { Item = item; Link = link; }
+        public ItemClickEventArgs(BarItem item) { Item = item; }
         public BarItem Item { get; }
-        public BarItemLink Link { get; }
     }
 
     // A key combination that clicks an item on its form.
@@ -151,7 +150,7 @@ namespace DevExpress.XtraBars
         internal virtual void PerformClick(BarItemLink link)
         {
             if (!enabled) return;
-            ItemClick?.Invoke(this, new ItemClickEventArgs(this, link));
+            ItemClick?.Invoke(this, new ItemClickEventArgs(this));
         }
 
         internal void AddView(object owner, Action update)
@@ -293,6 +292,8 @@ namespace DevExpress.XtraBars
             var menu = new ContextMenuStrip();
             b.Click += (s, e) =>
             {
+                foreach (var l in ItemLinks) l.Item.RemoveViews(menu);
+                foreach (var old in menu.Items.Cast<ToolStripItem>().ToList()) old.Dispose();
                 menu.Items.Clear();
                 foreach (var l in ItemLinks) menu.Items.Add(l.Item.CreateToolStripItem(l, menu, true));
                 menu.Show(b, new Point(0, b.Height));
@@ -345,6 +346,13 @@ namespace DevExpress.XtraBars
         {
             get => bindingContext ?? (bindingContext = new BindingContext());
             set => bindingContext = value;
+        }
+
+        // Disposes its editor only when disposed by code: Mono's finalizer would touch the editor off the UI thread.
+        private class EditorHost : ToolStripControlHost
+        {
+            internal EditorHost(Control c) : base(c) { }
+            protected override void Dispose(bool disposing) { if (disposing) base.Dispose(disposing); }
         }
 
         // The caption and the editor side by side; the editor is made anew when Edit changes.
@@ -416,7 +424,7 @@ namespace DevExpress.XtraBars
         internal override ToolStripItem CreateToolStripItem(BarItemLink link, object owner, bool menu)
         {
             var panel = CreateEditorPanel(link, owner, false);
-            var host = new ToolStripControlHost(panel) { AutoSize = false, Size = panel.GetPreferredSize(Size.Empty) };
+            var host = new EditorHost(panel) { AutoSize = false, Size = panel.GetPreferredSize(Size.Empty) };
             AddView(owner, () => { host.Size = panel.GetPreferredSize(Size.Empty); host.Available = IsVisible; });
             return host;
         }
@@ -442,7 +450,12 @@ namespace DevExpress.XtraBars
         internal override Control CreateRibbonControl(BarItemLink link, object owner, bool large, Func<bool> groupEnabled)
         {
             var b = base.CreateRibbonControl(link, owner, large, groupEnabled);
-            b.Click += (s, e) => CreateSkinMenu().Show(b, new Point(0, b.Height));
+            b.Click += (s, e) =>
+            {
+                var menu = CreateSkinMenu();
+                menu.Closed += (m, a) => menu.BeginInvoke(new Action(menu.Dispose));
+                menu.Show(b, new Point(0, b.Height));
+            };
             return b;
         }
 

@@ -169,6 +169,8 @@ namespace DevExpress.XtraBars
         private void Fill()
         {
             foreach (var l in ItemLinks) l.Item.RemoveViews(this);
+            // Removed items are disposed here (Mono's finalizer of a control host would touch the UI thread).
+            foreach (var old in strip.Items.Cast<ToolStripItem>().ToList()) old.Dispose();
             strip.Items.Clear();
             foreach (var l in ItemLinks)
             {

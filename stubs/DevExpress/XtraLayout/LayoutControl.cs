@@ -195,8 +195,9 @@ namespace DevExpress.XtraLayout
                     PlaceTabbed(t, host, r, hidden);
                     break;
                 case SimpleLabelItem s:
-                    var label = Caption(s, host, hidden || !s.TextVisible);
-                    if (label.Visible) label.Bounds = r;
+                    bool hide = hidden || !s.TextVisible;
+                    var label = Caption(s, host, hide);
+                    if (!hide) label.Bounds = r;
                     break;
                 case SimpleSeparator _:
                     if (!hidden) AddFrame(host, new Frame { Bounds = r, Line = true, Border = SystemColors.ControlDark });

@@ -412,7 +412,9 @@ namespace DevExpress.XtraReports.UI
         {
             if (image == null) return;
             RectangleF box = Inner(ctx, r);
-            var natural = new SizeF(image.Width / image.HorizontalResolution * ctx.Dpi, image.Height / image.VerticalResolution * ctx.Dpi);
+            // Mono gives a new Bitmap a resolution of 0: such a picture counts as 96 dpi, as a screen picture.
+            float dpiX = image.HorizontalResolution > 0 ? image.HorizontalResolution : 96f, dpiY = image.VerticalResolution > 0 ? image.VerticalResolution : 96f;
+            var natural = new SizeF(image.Width / dpiX * ctx.Dpi, image.Height / dpiY * ctx.Dpi);
             SizeF size = natural;
             if (Sizing == ImageSizeMode.StretchImage || Sizing == ImageSizeMode.Tile) size = box.Size;
             else if (Sizing == ImageSizeMode.ZoomImage || (Sizing == ImageSizeMode.Squeeze && (natural.Width > box.Width || natural.Height > box.Height)))
@@ -426,6 +428,87 @@ namespace DevExpress.XtraReports.UI
             float x = Horizontal(a) == StringAlignment.Center ? box.X + (box.Width - size.Width) / 2 : Horizontal(a) == StringAlignment.Far ? box.Right - size.Width : box.X;
             float y = Vertical(a) == StringAlignment.Center ? box.Y + (box.Height - size.Height) / 2 : Vertical(a) == StringAlignment.Far ? box.Bottom - size.Height : box.Y;
             ctx.Page.Items.Add(new ImageItem { Image = image, Rect = new RectangleF(x, y, size.Width, size.Height) });
+        }
+    }
+
+    // A control printed inside a report, at the container's width: a grid prints its rows as its print options say
+    // (GridControl.PrintRows), any other control as Control.DrawToBitmap pictures it. The box grows to the picture.
+    public class PrintableComponentContainer : XRControl
+    {
+        private const float PictureDpi = 200f, MaxHeight = 3000f; // hundredths of an inch
+        private PrintContext pictureFor;
+        private Image picture;
+
+        public object PrintableComponent { get; set; }
+
+        private Image Picture(PrintContext ctx)
+        {
+            if (pictureFor == ctx) return picture;
+            pictureFor = ctx;
+            picture = null;
+            float width = WidthF / ctx.Dpi * 100f;
+            if (PrintableComponent is DevExpress.XtraGrid.GridControl grid)
+            {
+                using (var all = new Bitmap(Math.Max(1, (int)(width * PictureDpi / 100)), (int)(MaxHeight * PictureDpi / 100)))
+                {
+                    using (Graphics g = Graphics.FromImage(all))
+                    {
+                        g.Clear(Color.White);
+                        g.PageUnit = GraphicsUnit.Pixel;
+                        g.ScaleTransform(PictureDpi / 100, PictureDpi / 100);
+                        grid.PrintRows(g, new RectangleF(0, 0, width, MaxHeight), 0);
+                    }
+                    int used = UsedHeight(all);
+                    if (used == 0) return null;
+                    Bitmap rows = all.Clone(new Rectangle(0, 0, all.Width, used), all.PixelFormat);
+                    rows.SetResolution(PictureDpi, PictureDpi);
+                    picture = rows;
+                }
+            }
+            else if (PrintableComponent is System.Windows.Forms.Control c && c.Width > 0 && c.Height > 0)
+            {
+                var bmp = new Bitmap(c.Width, c.Height);
+                c.DrawToBitmap(bmp, new Rectangle(0, 0, c.Width, c.Height));
+                picture = bmp;
+            }
+            return picture;
+        }
+
+        // Rows down to the last one that is not white.
+        private static int UsedHeight(Bitmap bmp)
+        {
+            var data = bmp.LockBits(new Rectangle(0, 0, bmp.Width, bmp.Height), System.Drawing.Imaging.ImageLockMode.ReadOnly, System.Drawing.Imaging.PixelFormat.Format32bppArgb);
+            try
+            {
+                var row = new int[bmp.Width];
+                for (int y = bmp.Height - 1; y >= 0; y--)
+                {
+                    System.Runtime.InteropServices.Marshal.Copy(data.Scan0 + y * data.Stride, row, 0, row.Length);
+                    if (row.Any(p => p != -1)) return y + 1;
+                }
+                return 0;
+            }
+            finally { bmp.UnlockBits(data); }
+        }
+
+        // A picture at its own size, scaled down to the container's width when wider.
+        private SizeF PictureSize(PrintContext ctx)
+        {
+            Image p = Picture(ctx);
+            if (p == null) return SizeF.Empty;
+            float dpiX = p.HorizontalResolution > 0 ? p.HorizontalResolution : 96f, dpiY = p.VerticalResolution > 0 ? p.VerticalResolution : 96f;
+            var size = new SizeF(p.Width / dpiX * ctx.Dpi, p.Height / dpiY * ctx.Dpi);
+            float k = size.Width > WidthF ? WidthF / size.Width : 1f;
+            return new SizeF(size.Width * k, size.Height * k);
+        }
+
+        internal override float PrintHeight(PrintContext ctx) => Math.Max(HeightF, PictureSize(ctx).Height);
+
+        internal override void DrawContent(PrintContext ctx, RectangleF r)
+        {
+            SizeF size = PictureSize(ctx);
+            if (size.IsEmpty) return;
+            ctx.Page.Items.Add(new ImageItem { Image = Picture(ctx), Rect = new RectangleF(r.X, r.Y, size.Width, size.Height) });
         }
     }
 

@@ -4,6 +4,7 @@ using System;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraPrinting;
 
@@ -57,7 +58,7 @@ namespace DevExpress.XtraReports.Native
             this.pages = pages;
             this.settings = settings;
             Text = "Print Preview";
-            Size = new Size(900, 1000);
+            Size = new Size(900, Math.Min(1000, Screen.PrimaryScreen.WorkingArea.Height));
             StartPosition = FormStartPosition.CenterScreen;
             view = new FlowLayoutPanel
             {
@@ -86,8 +87,11 @@ namespace DevExpress.XtraReports.Native
         private void ShowPages()
         {
             view.SuspendLayout();
-            foreach (Control c in view.Controls) { (c as PictureBox)?.Image?.Dispose(); }
+            // The old pictures are disposed with their boxes, after they are taken off the view (a box still on it
+            // may be painted once more).
+            var old = view.Controls.OfType<PictureBox>().ToList();
             view.Controls.Clear();
+            foreach (PictureBox box in old) { box.Image?.Dispose(); box.Dispose(); }
             foreach (Page p in pages)
             {
                 Bitmap bmp = PageRender.ToBitmap(p, 96f * zoom);

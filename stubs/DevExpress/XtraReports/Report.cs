@@ -128,6 +128,8 @@ namespace DevExpress.XtraReports.UI
         public DXMargins Margins { get; set; }
         public bool ShowPreviewMarginLines { get; set; } = true;
         public bool ShowPrintMarginsWarning { get; set; } = true;
+        // One page as long as the content, for roll paper.
+        public bool RollPaper { get; set; }
         public float SnapGridSize { get; set; }
         public string Version { get; set; }
         public XRWatermark Watermark { get; } = new XRWatermark();
@@ -239,7 +241,8 @@ namespace DevExpress.XtraReports.UI
     {
         private readonly XtraReport report;
         private readonly PrintContext ctx;
-        private readonly float width, contentTop, contentBottom, left;
+        private readonly float width, contentTop, left, bottomMargin;
+        private float contentBottom;
         private float y, footerHeight;
 
         public ReportLayout(XtraReport report)
@@ -250,7 +253,8 @@ namespace DevExpress.XtraReports.UI
             left = m.Left;
             width = Math.Max(0, report.PageWidth - m.Left - m.Right);
             contentTop = m.Top;
-            contentBottom = report.PageHeight - m.Bottom;
+            contentBottom = report.RollPaper ? float.MaxValue : report.PageHeight - m.Bottom;
+            bottomMargin = m.Bottom;
         }
 
         private T Band<T>() where T : Band => report.Bands.OfType<T>().FirstOrDefault(b => b.Visible);
@@ -294,6 +298,13 @@ namespace DevExpress.XtraReports.UI
                     if (detail != null) Place(detail, row);
                     first = false;
                 }
+            }
+
+            // Roll paper ends below the content.
+            if (report.RollPaper)
+            {
+                contentBottom = y + footerHeight;
+                report.Pages[0].Height = contentBottom + bottomMargin;
             }
 
             // Bands on every page: margins and the page footer.
