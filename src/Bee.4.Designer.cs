@@ -161,7 +161,7 @@ public partial class bee : DevExpress.XtraEditors.XtraForm
                 return;
             }
 
-            var crt = GridView1.RowCount;
+            var crt = GridView1.DataRowCount;
             if (crt > 69)
             {
                 XtraMessageBox.Show("لايمكن اضافة المزيد من التقارير ");

@@ -2272,7 +2272,11 @@ namespace QuaveRen
             // Separators between a marker and its range are stripped. Example: "Male: 13-17"
             // leaves the body ": 13-17", which becomes "13-17". A leading "-" is stripped but a
             // trailing one is kept.
+            string trimmed = body;
             body = body.TrimStart(new[] { ' ', ':', '=', ',', ';', '-', '(', ')', '[', ']' });
+            // A "-" right before the first number is its sign: "-2 - 2" keeps its lower limit.
+            if (body.Length > 0 && char.IsDigit(body[0]) && trimmed.Length > body.Length && trimmed[trimmed.Length - body.Length - 1] == '-')
+                body = "-" + body;
             body = body.TrimEnd(new[] { ' ', ':', '=', ',', ';', '(', ')', '[', ']' });
 
             return NormalizeText(body);

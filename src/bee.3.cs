@@ -144,7 +144,7 @@ public partial class bee
         object val = ttgrid.Rows[namer]["val_"];
         if (val is null || Information.IsDBNull(val) || val.ToString().Trim() == "")
         {
-            value = 0;
+            value = 0d;
         }
         else if (Versioned.IsNumeric(val))
         {
@@ -224,8 +224,10 @@ public partial class bee
             }
             else
             {
-                tool.Print();
+                // Reset before printing: a print that throws (no printer) must not turn the next
+                // preview into a print.
                 prnt_prv = 0;
+                tool.Print();
             }
 
             GridView1.ClearColumnsFilter();
@@ -448,8 +450,8 @@ public partial class bee
                 else
                 {
                     tool.PrinterSettings.Copies = (short)My.MySettingsProperty.Settings.prn_add_inv;
-                    tool.Print();
                     prnt_prv = 0;
+                    tool.Print();
                 }
 
                 GridView1.ExpandAllGroups();

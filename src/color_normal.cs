@@ -381,13 +381,15 @@ FROM  subitem where id=" + connect.color_mada);
         /// e.g. "Male 1 - 12 years: 10 - 20". The symbols follow connect.valu_red: "Upto" is a lower
         /// limit (>=) and "Less" an upper one (<=), for the age as for the value; a String value
         /// (val_st) is the normal text itself. Rows with neither a lower limit nor a string are
-        /// skipped, as Save skips them.
+        /// skipped, as Save skips them. The rules of one category follow each other and only the
+        /// first names it (rules for any category come first), so NormalRangeInterpreter reads each
+        /// category as one section: "Male 1 - 12 years: 5 - 10" then ">= 13 years: 10 - 20".
         /// </summary>
         private void nr_string()
         {
             string[] genders = { "", "Male", "Female", "Child", "Female (Pregnant)", "Newborn", "Adults" };
             string[] units = { "years", "months", "days" };
-            var lines = new List<string>();
+            var rules = new List<Tuple<string, string, string>>();
             for (int i = 0, loopTo = GridView1.RowCount - 1; i <= loopTo; i++)
             {
                 string val_1 = nr_number(GridView1.GetRowCellValue(i, "val_1"));
@@ -410,7 +412,8 @@ FROM  subitem where id=" + connect.color_mada);
                 }
 
                 int gender = (int)Conversion.Val(nr_number(GridView1.GetRowCellValue(i, "gender")));
-                string head = gender > 0 && gender < genders.Length ? genders[gender] : "";
+                string category = gender > 0 && gender < genders.Length ? genders[gender] : "";
+                string head = "";
                 string age_1 = nr_number(GridView1.GetRowCellValue(i, "age_val1"));
                 string age_2 = nr_number(GridView1.GetRowCellValue(i, "age_val2"));
                 int ye_mo = (int)Conversion.Val(nr_number(GridView1.GetRowCellValue(i, "ye_mo")));
@@ -424,8 +427,18 @@ FROM  subitem where id=" + connect.color_mada);
                         case 3: head += " <= " + age_1 + " " + unit; break;
                     }
                 }
-                head = head.Trim();
-                lines.Add(head == "" ? values : head + ": " + values);
+                rules.Add(Tuple.Create(category, head.Trim(), values));
+            }
+            var lines = new List<string>();
+            foreach (string category in rules.Select(r => r.Item1).Distinct().OrderBy(c => c != ""))
+            {
+                bool first = true;
+                foreach (var rule in rules.Where(r => r.Item1 == category))
+                {
+                    string head = ((first ? category : "") + " " + rule.Item2).Trim();
+                    first = false;
+                    lines.Add(head == "" ? rule.Item3 : head + ": " + rule.Item3);
+                }
             }
             MemoEdit2.Text = string.Join("\r\n", lines);
         }

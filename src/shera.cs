@@ -259,7 +259,8 @@ namespace QuaveRen
             try
             {
                 GridView1.PostEditor();
-                GridView1.UpdateCurrentRow();
+                if (!GridView1.UpdateCurrentRow())
+                    return false;
                 using (var builder = new SqlCommandBuilder(mySqlDataAdapter))
                     mySqlDataAdapter.Update(myTable);
                 // Read back, so new rows carry their ids and the values as stored.

@@ -430,7 +430,7 @@ namespace QuaveRen.My
         }
 
         [UserScopedSetting]
-        [DefaultSettingValue("3")]
+        [DefaultSettingValue("30")]
         public int barcod_left
         {
             get { return (int)this["barcod_left"]; }
@@ -438,7 +438,7 @@ namespace QuaveRen.My
         }
 
         [UserScopedSetting]
-        [DefaultSettingValue("8")]
+        [DefaultSettingValue("80")]
         public int barcod_top
         {
             get { return (int)this["barcod_top"]; }
@@ -446,7 +446,7 @@ namespace QuaveRen.My
         }
 
         [UserScopedSetting]
-        [DefaultSettingValue("3")]
+        [DefaultSettingValue("30")]
         public int name_left
         {
             get { return (int)this["name_left"]; }
@@ -454,7 +454,7 @@ namespace QuaveRen.My
         }
 
         [UserScopedSetting]
-        [DefaultSettingValue("2")]
+        [DefaultSettingValue("20")]
         public int name_top
         {
             get { return (int)this["name_top"]; }

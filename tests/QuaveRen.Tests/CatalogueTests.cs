@@ -1,28 +1,408 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
+using System.Data.SqlClient;
+using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
+using DevExpress.XtraBars;
+using DevExpress.XtraTreeList.Nodes;
 using QuaveRen.My;
 using Xunit;
 
 namespace QuaveRen.Tests
 {
-    // Jobs 28-32: the test catalogue (tree_master, addfrom, FrmTemplates, add_test, add_DR).
+    // Jobs 28-32: the test catalogue: the test tree (tree_master), copying rows from another assay (addfrom), the
+    // template library (FrmTemplates), prices and activation (add_test) and the doctors (add_DR).
     public class CatalogueTests
     {
+        // ---------------------------------------------------------------- job 28: the test tree
+
         [Fact]
-        public void Explore()
+        public void Tree_adds_a_category_and_a_test_with_its_rows()
         {
-            var main = Ui.Main;
-            Ui.Run(() => Ui.Call(main, "BarButtonItem1_ItemClick", null, null));
-            var tree = MyProject.Forms.tree_master;
+            string cat = Unique("Cat"), test = Unique("Assay");
+            var tree = OpenTree();
+            Answer("Input", cat);
+            Ui.Run(() => Press(tree.BarButtonItem1));
+            int catCode = Convert.ToInt32(Query("SELECT code FROM main WHERE name_ = @p0 AND code_p = 0 AND icon = 0", cat).Rows[0][0]);
+
             Ui.Run(() =>
             {
-                Console.WriteLine("visible " + tree.Visible + " mdi " + (tree.MdiParent != null) + " nodes " + tree.TreeList1.Nodes.Count);
-                var bmp = new System.Drawing.Bitmap(main.Width, main.Height);
-                main.DrawToBitmap(bmp, new System.Drawing.Rectangle(0, 0, main.Width, main.Height));
-                bmp.Save("/tmp/jobsE/tree.png");
+                Press(tree.BarButtonItem2);
+                tree.ComboBoxEdit1.EditValue = catCode;
+                tree.TextEdit1.Text = test;
+                tree.TextEdit2.EditValue = 2500;
+                Press(tree.BarButtonItem3);
             });
+            var main = Query("SELECT code, price1, icon FROM main WHERE name_ = @p0 AND code_p = @p1", test, catCode).Rows[0];
+            Assert.Equal(2500.0, Convert.ToDouble(main["price1"]));
+            int code = Convert.ToInt32(main["code"]);
+
+            // The new test has no rows yet: open it, edit, add a row and save.
+            var saved = Ui.Messaged(() =>
+            {
+                tree.TreeList1.FocusedNode = Node(tree.TreeList1, code);
+                Press(tree.BarButtonItem4);
+                tree.SimpleButton1.PerformClick();
+                tree.GridView1.SetFocusedRowCellValue("name_", "Hb");
+                tree.GridView1.SetFocusedRowCellValue("unit", "g/dL");
+                Press(tree.BarButtonItem3);
+            });
+            Assert.Contains("تم حفظ 1 سجلات", saved);
+            var row = Query("SELECT name_, unit, print_ FROM subitem WHERE code_p = @p0", code).Rows.Cast<DataRow>().Single();
+            Assert.Equal(new object[] { "Hb", "g/dL", false }, new object[] { PlainText(row["name_"]), PlainText(row["unit"]), Convert.ToBoolean(row["print_"]) });
+
+            // Viewing another test and coming back shows the saved row.
+            Ui.Run(() => tree.TreeList1.FocusedNode = Node(tree.TreeList1, catCode));
+            Assert.Equal(0, Ui.Run(() => tree.GridView1.RowCount));
+            Ui.Run(() => tree.TreeList1.FocusedNode = Node(tree.TreeList1, code));
+            Assert.Equal(new object[] { test, "Hb" }, Ui.Run(() => new object[] { tree.TextEdit1.Text, PlainText(tree.GridView1.GetRowCellValue(0, "name_")) }));
+        }
+
+        [Fact]
+        public void Tree_renames_a_category_and_refuses_to_delete_in_the_demo()
+        {
+            string cat = Unique("Cat"), renamed = Unique("Renamed");
+            int code = AddMain(cat, 0, 0);
+            var tree = OpenTree();
+            Answer("تغيير الاسم", renamed);
+            Ui.Run(() =>
+            {
+                tree.TreeList1.FocusedNode = Node(tree.TreeList1, code);
+                Press(tree.BarButtonItem6);
+            });
+            Assert.Equal(renamed, Query("SELECT name_ FROM main WHERE code = @p0", code).Rows[0][0]);
+            Assert.Equal(renamed, Ui.Run(() => Convert.ToString(Node(tree.TreeList1, code).GetValue("name_"))));
+
+            var messages = Ui.Messaged(() =>
+            {
+                tree.TreeList1.FocusedNode = Node(tree.TreeList1, code);
+                Press(tree.BarButtonItem7);
+            });
+            Assert.Contains("لاتمتلك صلاحية الحذف لان النسخة تجريبية", messages);
+            Assert.Equal(1, Query("SELECT code FROM main WHERE code = @p0", code).Rows.Count);
+        }
+
+        [Fact]
+        public void Tree_save_without_a_name_or_category_is_refused()
+        {
+            var tree = OpenTree();
+            int before = Query("SELECT code FROM main").Rows.Count;
+            var messages = Ui.Messaged(() =>
+            {
+                Press(tree.BarButtonItem2);
+                tree.TextEdit1.Text = Unique("NoCategory");
+                tree.ComboBoxEdit1.EditValue = null;
+                Press(tree.BarButtonItem3);
+                Press(tree.BarButtonItem5);
+            });
+            Assert.Contains("Must be entered (Name) and (Category)", messages);
+            Assert.Equal(before, Query("SELECT code FROM main").Rows.Count);
+        }
+
+        [Fact]
+        public void Tree_exports_the_catalogue_to_csv_with_prices_cleared()
+        {
+            string test = Unique("Assay");
+            int code = AddMain(test, AddMain(Unique("Cat"), 0, 0), 1, 4000);
+            AddSubitem(code, "Urea", "mg/dL");
+            var tree = OpenTree();
+            string path = Path.Combine(Path.GetTempPath(), Unique("export") + ".csv");
+            Ui.OnDialog = f =>
+            {
+                Console.WriteLine("DIALOG " + f.GetType() + " " + f.Text);
+                if (f.Text != "اختر مكان حفظ الملف") return false;
+                f.Controls.OfType<ComboBox>().Single(c => c.Text == "test-report.csv").Text = path;
+                f.Controls.OfType<Button>().Single(b => b.Text == "Save").PerformClick();
+                return true;
+            };
+            var messages = Ui.Messaged(() => Press(tree.BarButtonItem9));
+            Console.WriteLine("MSG " + string.Join("|", messages) + " all " + string.Join("|", Ui.Messages));
+            Ui.OnDialog = null;
+            Assert.Contains("تم التصدير بنجاح: " + path, messages);
+            var lines = File.ReadAllLines(path);
+            File.Delete(path);
+            Assert.Contains(lines, l => l.Contains("Urea"));
+            var header = lines.SkipWhile(l => !l.Contains("tabel_main")).Skip(1).First().Split(',');
+            var fields = lines.Single(l => l.Contains(test)).Split(',');
+            Assert.Equal("0", fields[Array.IndexOf(header, "price1")]);
+        }
+
+        // ---------------------------------------------------------------- job 29: rows from another assay
+
+        [Fact]
+        public void Addfrom_copies_the_rows_of_another_assay_into_a_new_test()
+        {
+            int cat = AddMain(Unique("Cat"), 0, 0);
+            int source = AddMain(Unique("Source"), cat, 1);
+            AddSubitem(source, "ALT", "U/L");
+            AddSubitem(source, "AST", "U/L");
+            string copy = Unique("Copy");
+            var tree = OpenTree();
+            Ui.OnDialog = f =>
+            {
+                if (!(f is addfrom a)) return false;
+                a.TreeList1.FocusedNode = Node(a.TreeList1, source);
+                a.SimpleButton2.PerformClick();
+                return true;
+            };
+            Ui.Run(() =>
+            {
+                tree.TreeList1.FocusedNode = Node(tree.TreeList1, source);
+                Press(tree.BarButtonItem2);
+                tree.SimpleButton4.PerformClick();
+            });
+            Ui.OnDialog = null;
+            Assert.Equal(new[] { "ALT", "AST" }, Ui.Run(() => Enumerable.Range(0, tree.GridView1.RowCount).Select(i => PlainText(tree.GridView1.GetRowCellValue(i, "name_"))).ToArray()));
+
+            Ui.Run(() =>
+            {
+                tree.ComboBoxEdit1.EditValue = cat;
+                tree.TextEdit1.Text = copy;
+                Press(tree.BarButtonItem3);
+            });
+            var rows = Query("SELECT s.name_, s.unit FROM subitem s JOIN main m ON m.code = s.code_p WHERE m.name_ = @p0 ORDER BY s.id", copy);
+            Assert.Equal(new[] { "ALT|U/L", "AST|U/L" }, rows.Rows.Cast<DataRow>().Select(r => r["name_"] + "|" + r["unit"]).ToArray());
+            Assert.Equal(2, Query("SELECT id FROM subitem WHERE code_p = @p0", source).Rows.Count);
+        }
+
+        // ---------------------------------------------------------------- job 30: the template library
+
+        [Fact]
+        public void Templates_import_a_library_report_into_a_new_test()
+        {
+            int report = new Random().Next(100000, 900000);
+            string name = Unique("Lipids");
+            TemplateRow(report, name, 2, "Triglycerides", "mg/dL", "< 150");
+            TemplateRow(report, name, 1, "Cholesterol", "mg/dL", "< 200");
+            int cat = AddMain(Unique("Cat"), 0, 0);
+            int other = AddMain(Unique("Assay"), cat, 1);
+            var tree = OpenTree();
+            Ui.Run(() => tree.TreeList1.FocusedNode = Node(tree.TreeList1, other));
+            string category = null;
+            Ui.OnDialog = f =>
+            {
+                if (!(f is FrmTemplates t)) return false;
+                var node = Node(t.TreeList1, "R_" + report, "NodeID");
+                category = node.RootNode.GetValue("DisplayName") as string;
+                t.TreeList1.FocusedNode = node;
+                Press(t.BarButtonItem1);
+                return true;
+            };
+            Ui.Run(() => Press(tree.BarButtonItem11));
+            Ui.OnDialog = null;
+            Assert.Equal("Chemistry", category);
+            Assert.Equal(name, Ui.Run(() => tree.TextEdit1.Text));
+            Assert.Equal(new[] { "Cholesterol", "Triglycerides" }, Ui.Run(() => Enumerable.Range(0, tree.GridView1.RowCount).Select(i => PlainText(tree.GridView1.GetRowCellValue(i, "name_"))).ToArray()));
+
+            Ui.Run(() =>
+            {
+                tree.ComboBoxEdit1.EditValue = cat;
+                Press(tree.BarButtonItem3);
+            });
+            var rows = Query("SELECT s.name_, s.rang_m FROM subitem s JOIN main m ON m.code = s.code_p WHERE m.name_ = @p0 AND m.code_p = @p1 ORDER BY s.id", name, cat);
+            Assert.Equal(new[] { "Cholesterol|< 200", "Triglycerides|< 150" }, rows.Rows.Cast<DataRow>().Select(r => r["name_"] + "|" + r["rang_m"]).ToArray());
+        }
+
+        [Fact]
+        public void Templates_import_without_a_chosen_report_keeps_the_library_open()
+        {
+            TemplateRow(new Random().Next(100000, 900000), Unique("Renal"), 1, "Urea", "mg/dL", "15 - 45");
+            var tree = OpenTree();
+            List<string> messages = null;
+            bool open = false;
+            Ui.OnDialog = f =>
+            {
+                if (!(f is FrmTemplates t)) return false;
+                Ui.OnDialog = null;
+                t.TreeList1.FocusedNode = t.TreeList1.Nodes[0];
+                Ui.Answer(DialogResult.OK);
+                int from = Ui.Messages.Count;
+                Press(t.BarButtonItem1);
+                messages = Ui.Messages.Skip(from).ToList();
+                open = t.Visible;
+                t.Close();
+                return true;
+            };
+            Ui.Run(() => Press(tree.BarButtonItem11));
+            Ui.OnDialog = null;
+            Assert.Equal(new[] { "لا يوجد قالب محدد للتصدير." }, messages);
+            Assert.True(open);
+        }
+
+        // ---------------------------------------------------------------- job 31: prices and activation
+
+        [Fact]
+        public void Prices_edited_in_the_grid_are_saved_and_shown_after_reopening()
+        {
+            int code = AddMain(Unique("Assay"), AddMain(Unique("Cat"), 0, 0), 1, 1000);
+            var prices = OpenPrices();
+            var messages = Ui.Messaged(() =>
+            {
+                prices.GridView1.SetRowCellValue(RowOf(prices, code), "price1", 7777);
+                RibbonButton(prices.BarButtonItem3).PerformClick();
+                prices.Close();
+            });
+            Assert.Contains("تم حقظ  1 سجلات", messages);
+            prices = OpenPrices();
+            Assert.Equal(7777.0, Ui.Run(() => Convert.ToDouble(prices.GridView1.GetRowCellValue(RowOf(prices, code), "price1"))));
+        }
+
+        [Fact]
+        public void Prices_activate_and_deactivate_all_from_the_merged_ribbon()
+        {
+            int code = AddMain(Unique("Assay"), AddMain(Unique("Cat"), 0, 0), 1);
+            var prices = OpenPrices();
+            foreach (var active in new[] { false, true })
+            {
+                Ui.Messaged(() =>
+                {
+                    RibbonButton(active ? prices.BarButtonItem4 : prices.BarButtonItem5).PerformClick();
+                    Assert.All(Enumerable.Range(0, prices.GridView1.DataRowCount), i => Assert.Equal(active, prices.GridView1.GetRowCellValue(i, "Active")));
+                    RibbonButton(prices.BarButtonItem3).PerformClick();
+                });
+                Assert.Equal(active, Convert.ToBoolean(Query("SELECT Active FROM main WHERE code = @p0", code).Rows[0][0]));
+            }
+        }
+
+        // ---------------------------------------------------------------- job 32: doctors
+
+        [Fact]
+        public void Doctors_are_added_changed_and_deleted_in_one_save()
+        {
+            string keep = Unique("DrKeep"), gone = Unique("DrGone"), added = Unique("DrNew");
+            Query("INSERT INTO mndob (name_, mobile) VALUES (@p0, '1'); INSERT INTO mndob (name_, mobile) VALUES (@p1, '2'); SELECT 1", keep, gone);
+            Ui.OnDialog = f =>
+            {
+                if (!(f is add_DR d)) return false;
+                Ui.OnDialog = null;
+                var view = d.GridView1;
+                int Row(string name) => Enumerable.Range(0, view.DataRowCount).Single(i => (string)view.GetRowCellValue(i, "name_") == name);
+                view.SetRowCellValue(Row(keep), "mobile", "0790");
+                view.FocusedRowHandle = Row(gone);
+                d.SimpleButton2.PerformClick();
+                view.AddNewRow();
+                view.SetRowCellValue(view.FocusedRowHandle, "name_", added);
+                view.AddNewRow();
+                d.SimpleButton3.PerformClick();
+                return true;
+            };
+            Ui.Run(() => Ui.Call(Ui.Main, "BarButtonItem3_ItemClick", null, null));
+            var messages = Ui.Messaged(() => ClickDoctorButton());
+            Ui.OnDialog = null;
+            Assert.Empty(messages);
+            var doctors = Query("SELECT name_, mobile FROM mndob WHERE name_ IN (@p0, @p1, @p2) ORDER BY name_", keep, gone, added);
+            Assert.Equal(new[] { keep + "|0790", added + "|" }, doctors.Rows.Cast<DataRow>().Select(r => r["name_"] + "|" + r["mobile"]).ToArray());
+            Assert.Equal(0, Query("SELECT id FROM mndob WHERE name_ IS NULL OR name_ = ''").Rows.Count);
+        }
+
+        // ---------------------------------------------------------------- helpers
+
+        private static string Unique(string prefix) => prefix + "-" + Guid.NewGuid().ToString("N").Substring(0, 8);
+
+        // Raises an item's click as its ribbon, toolbar or menu button does.
+        private static void Press(BarItem item)
+            => typeof(BarItem).GetMethod("PerformClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(item, new object[] { null });
+
+        // The button that shows an item of the active MDI child in main_2's ribbon (the child's ribbon merged into it).
+        private static Button RibbonButton(BarItem item)
+        {
+            IEnumerable<Control> All(Control c) => new[] { c }.Concat(c.Controls.Cast<Control>().SelectMany(All));
+            var button = All(Ui.Main.Ribbon).OfType<Button>().SingleOrDefault(b => b.Text == item.Caption);
+            Assert.True(button != null, "main_2's ribbon shows no button for " + item.Caption);
+            return button;
+        }
+
+        // Answers the next input box with this caption.
+        private static void Answer(string caption, string value)
+        {
+            Ui.OnDialog = f =>
+            {
+                if (f.Text != caption) return false;
+                f.Controls.OfType<DevExpress.XtraEditors.TextEdit>().Single().EditValue = value;
+                f.AcceptButton.PerformClick();
+                return true;
+            };
+        }
+
+        // The tree opened anew from the main window's ribbon (Ctrl+T), so it reads the rows the test made.
+        private static tree_master OpenTree()
+        {
+            var main = Ui.Main;
+            Ui.Run(() =>
+            {
+                if (MyProject.Forms.tree_master.Visible) MyProject.Forms.tree_master.Close();
+                Ui.Call(main, "BarButtonItem1_ItemClick", null, null);
+            });
+            return Ui.Run(() => MyProject.Forms.tree_master);
+        }
+
+        private static add_test OpenPrices()
+        {
+            var main = Ui.Main;
+            Ui.Run(() =>
+            {
+                if (MyProject.Forms.add_test.Visible) MyProject.Forms.add_test.Close();
+                Ui.Call(main, "BarButtonItem2_ItemClick", null, null);
+            });
+            return Ui.Run(() => MyProject.Forms.add_test);
+        }
+
+        private static int RowOf(add_test prices, int code)
+            => Enumerable.Range(0, prices.GridView1.DataRowCount).Single(i => Convert.ToInt32(prices.GridView1.GetRowCellValue(i, "code")) == code);
+
+        // The doctor field's add button on the report entry form opens add_DR.
+        private static void ClickDoctorButton()
+        {
+            var edit = MyProject.Forms.bee.TextEdit14;
+            Ui.Call(edit, "OnEditorButtonClick", edit.Properties.Buttons[1]);
+        }
+
+        private static TreeListNode Node(DevExpress.XtraTreeList.TreeList tree, object key, string field = "code")
+        {
+            IEnumerable<TreeListNode> All(IEnumerable<TreeListNode> nodes) => nodes.SelectMany(n => new[] { n }.Concat(All(n.Nodes)));
+            return All(tree.Nodes).Single(n => Convert.ToString(n.GetValue(field)) == Convert.ToString(key));
+        }
+
+        private static DataTable Query(string sql, params object[] values)
+        {
+            var main = Ui.Main;
+            return Ui.Query(sql, values);
+        }
+
+        private static int AddMain(string name, int parent, int icon, double price = 0)
+            => Convert.ToInt32(Query("INSERT INTO main (code, code_p, name_, icon, price1, Active) SELECT ISNULL(MAX(code), 0) + 1, @p1, @p0, @p2, @p3, 1 FROM main; SELECT MAX(code) FROM main",
+                name, parent, icon, price).Rows[0][0]);
+
+        private static void AddSubitem(int code, string name, string unit)
+            => Query("INSERT INTO subitem (code_p, name_, unit, print_) VALUES (@p0, @p1, @p2, 0); SELECT 1", code, name, unit);
+
+        private static void TemplateRow(int report, string name, int row, string item, string unit, string range)
+        {
+            MySettings.Default.templates_host = "127.0.0.1," + (Environment.GetEnvironmentVariable("QR_SQLPORT") ?? "1433");
+            using (var con = new SqlConnection("Data Source=" + MySettings.Default.templates_host + ";Initial Catalog=TemplatesLibrary;User Id=sa;Password=sa"))
+            using (var cmd = new SqlCommand("INSERT INTO Templates (CategoryID, Category, ReportID, ReportCode, ReportName, ReportOrder, RowNumber, SubItemName, UnitName, NormalRange, Expression, LIST, SourceName, SourceVersion) " +
+                                            "VALUES (1, 'Chemistry', @report, 'C1', @name, 1, @row, @item, @unit, @range, '', '', 'WHO', '2020')", con))
+            {
+                cmd.Parameters.AddWithValue("@report", report);
+                cmd.Parameters.AddWithValue("@name", name);
+                cmd.Parameters.AddWithValue("@row", row);
+                cmd.Parameters.AddWithValue("@item", item);
+                cmd.Parameters.AddWithValue("@unit", unit);
+                cmd.Parameters.AddWithValue("@range", range);
+                con.Open();
+                cmd.ExecuteNonQuery();
+            }
+        }
+
+        // Grid cells edited with the rich-text editor hold RTF; the report entry form reads them as plain text.
+        private static string PlainText(object value)
+        {
+            string s = Convert.ToString(value);
+            if (!s.TrimStart().StartsWith(@"{\rtf")) return s;
+            using (var box = new RichTextBox { Rtf = s }) return box.Text.Trim();
         }
     }
 }

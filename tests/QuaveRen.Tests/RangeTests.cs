@@ -32,13 +32,18 @@ namespace QuaveRen.Tests
         }
 
         [Theory]
-        [InlineData("15", "10 - 20", false)]
-        [InlineData("25", "10 - 20", true)]
-        [InlineData("9.5", "< 10", false)]
-        [InlineData("16", "Male: 13 - 17\nFemale: 12 - 15", true)]
-        public void NormalRangeInterpreter_marks_results_outside_the_range(string result, string range, bool abnormal)
+        [InlineData("15", "10 - 20", "30", "Female", false)]
+        [InlineData("25", "10 - 20", "30", "Female", true)]
+        [InlineData("9.5", "< 10", "30", "Female", false)]
+        [InlineData("16", "Male: 13 - 17\nFemale: 12 - 15", "30", "Female", true)]
+        [InlineData("1", "-2 - +2", "30", "Male", false)]
+        [InlineData("-3", "-2 - 2", "30", "Male", true)]
+        [InlineData("Positive", "Negative", "30", "Male", true)]
+        [InlineData("15", "Male 1 - 12 years: 5 - 10\r\n>= 13 years: 10 - 20", "8", "Male", true)]
+        [InlineData("15", "Male 1 - 12 years: 5 - 10\r\n>= 13 years: 10 - 20", "30", "Male", false)]
+        public void NormalRangeInterpreter_marks_results_outside_the_range(string result, string range, string age, string sex, bool abnormal)
         {
-            Assert.Equal(abnormal, NormalRangeInterpreter.IsAbnormal(result, range, "30", "Year(s)", "Female"));
+            Assert.Equal(abnormal, NormalRangeInterpreter.IsAbnormal(result, range, age, "Year(s)", sex));
         }
 
         [Fact]
@@ -47,6 +52,41 @@ namespace QuaveRen.Tests
             var answer = NormalRangeInterpreter.Evaluate("15", "", "30", "Year(s)", "Male");
             Assert.False(answer.IsAbnormal);
             Assert.Equal(NormalRangeInterpreter.EvaluationStatus.MissingNormalRange, answer.Status);
+        }
+
+        // Job 13's rules (connect.valu_red on the colour table): not1 = sex, age kind (1 between, 2 "Upto" = from,
+        // 3 "Less" = up to), value kind (0 between, 1 "Upto" = at least, 2 "Less" = at most), age unit.
+        // A rule here: "not1[@ageFrom[-ageTo]]:low[-high]", several joined by "|".
+        [Theory]
+        [InlineData("0000:15-45", "1", 30, "0", 50.0, true)]
+        [InlineData("0000:15-45", "1", 30, "0", 45.0, false)]
+        [InlineData("0010:10", "2", 30, "0", 5.0, true)]
+        [InlineData("0020:10", "2", 30, "0", 5.0, false)]
+        [InlineData("1000:0.7-1.3|2000:0.6-1.1", "2", 30, "0", 1.2, true)]
+        [InlineData("1000:0.7-1.3|2000:0.6-1.1", "1", 30, "0", 1.2, false)]
+        [InlineData("1100@1-12:5-10|1200@13:10-20", "1", 8, "0", 15.0, true)]
+        [InlineData("1100@1-12:5-10|1200@13:10-20", "1", 30, "0", 15.0, false)]
+        [InlineData("0100@1-12:5-10|0200@13:10-20", "2", 8, "0", 15.0, true)]
+        [InlineData("0100@1-12:5-10|0200@13:10-20", "2", 8, "1", 15.0, false)]
+        [InlineData("", "1", 30, "0", 999.0, false)]
+        public void Colour_rules_judge_numeric_results(string rules, string sex, int age, string ageUnit, double value, bool red)
+        {
+            const int code = 990001;
+            var main = Ui.Main;
+            Ui.Query("DELETE FROM color WHERE code = @p0", code);
+            foreach (string rule in rules.Split(new[] { '|' }, StringSplitOptions.RemoveEmptyEntries))
+            {
+                string not1 = rule.Substring(0, 4);
+                string[] parts = rule.Substring(4).Split(':');
+                string[] ages = parts[0].TrimStart('@').Split('-');
+                string[] values = parts[1].Split('-');
+                Ui.Query("INSERT INTO color (code, gender, ex_age, ex_val, ye_mo, age_val1, age_val2, val_1, val_2, not1) VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p6, @p7, @p8, @p9)",
+                    code, not1.Substring(0, 1), not1.Substring(1, 1), not1.Substring(2, 1), not1.Substring(3, 1),
+                    ages[0] == "" ? null : (object)float.Parse(ages[0], System.Globalization.CultureInfo.InvariantCulture), ages.Length > 1 ? (object)float.Parse(ages[1], System.Globalization.CultureInfo.InvariantCulture) : null,
+                    float.Parse(values[0], System.Globalization.CultureInfo.InvariantCulture), values.Length > 1 ? (object)float.Parse(values[1], System.Globalization.CultureInfo.InvariantCulture) : null, not1);
+            }
+            Ui.Run(() => Ui.Call(main, "main_2_Load", null, EventArgs.Empty));
+            Assert.Equal(red, connect.valu_red(sex, age, ageUnit, code, value));
         }
     }
 }

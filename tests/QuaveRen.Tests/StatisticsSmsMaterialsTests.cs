@@ -119,7 +119,7 @@ namespace QuaveRen.Tests
         [InlineData(3, new[] { "2003" }, new[] { 2 })]
         public void Statistics_group_the_timeline_and_revenue_by_the_chosen_period(int grouping, string[] labels, int[] reports)
         {
-            Period.Value.ToString();
+            _ = Period.Value;
             var form = OpenStatistics(Day1, Day2, out var messages);
             try
             {
@@ -145,7 +145,7 @@ namespace QuaveRen.Tests
         [Fact]
         public void Statistics_compare_a_period_with_the_one_before()
         {
-            Period.Value.ToString();
+            _ = Period.Value;
             var form = OpenStatistics(Day2, Day2, out var messages);
             try
             {
@@ -166,11 +166,29 @@ namespace QuaveRen.Tests
             finally { Ui.Run(() => form.Close()); }
         }
 
+        // A period without its start cannot be read: the statistics say so instead of failing.
+        [Fact]
+        public void Statistics_without_a_start_date_report_that_they_could_not_load()
+        {
+            var form = OpenStatistics(Day1, Day2, out var messages);
+            try
+            {
+                messages = Ui.Messaged(() =>
+                {
+                    form.barEditFromDate.EditValue = null;
+                    Ui.Call(form, "barButtonRefresh_ItemClick", null, null);
+                });
+                Assert.Single(messages);
+                Assert.StartsWith("حدث خطأ أثناء تحميل الإحصائيات.", messages[0]);
+            }
+            finally { Ui.Run(() => form.Close()); }
+        }
+
         // The accordion element named "الايرادات" shows the revenue page; printing it previews its chart and grid.
         [Fact]
         public void Statistics_print_the_page_chosen_in_the_accordion()
         {
-            Period.Value.ToString();
+            _ = Period.Value;
             var form = OpenStatistics(Day1, Day2, out var messages);
             try
             {
@@ -236,13 +254,20 @@ namespace QuaveRen.Tests
             finally { Ui.Run(() => form.Close()); }
         }
 
-        // Opens a materials form from its ribbon item, puts one row in its grid's new row and saves it.
-        private static void EnterRow(string ribbonHandler, Func<DevExpress.XtraEditors.XtraForm> form, params object[] fieldsAndValues)
+        // The form the ribbon item opens on each materials table.
+        private static DevExpress.XtraEditors.XtraForm MaterialsForm(string table)
+            => table == "mwad" ? QuaveRen.My.MyProject.Forms.add_mwad
+                : table == "shera" ? (DevExpress.XtraEditors.XtraForm)QuaveRen.My.MyProject.Forms.shera : QuaveRen.My.MyProject.Forms.Outmaterials;
+
+        // Opens a materials form from its ribbon item, puts one row in its grid's new row and saves it; gives back
+        // the number of rows the grid shows after saving.
+        private static int EnterRow(string ribbonHandler, string table, params object[] fieldsAndValues)
         {
+            int shown = 0;
             var messages = Ui.Messaged(() =>
             {
                 Ui.Call(Ui.Main, ribbonHandler, null, null);
-                var f = form();
+                var f = MaterialsForm(table);
                 try
                 {
                     var view = (DevExpress.XtraGrid.Views.Grid.GridView)Member(f, "GridView1");
@@ -250,10 +275,12 @@ namespace QuaveRen.Tests
                     for (int i = 0; i < fieldsAndValues.Length; i += 2)
                         view.SetFocusedRowCellValue((string)fieldsAndValues[i], fieldsAndValues[i + 1]);
                     ((DevExpress.XtraEditors.SimpleButton)Member(f, "SimpleButton1")).PerformClick();
+                    shown = view.RowCount;
                 }
                 finally { f.Close(); }
             });
             Assert.Empty(messages);
+            return shown;
         }
 
         // Job 43: a material entered (add_mwad, Ctrl+S), bought (shera) and taken out (Outmaterials) shows its stock.
@@ -261,10 +288,10 @@ namespace QuaveRen.Tests
         public void Materials_bought_and_taken_out_show_their_stock()
         {
             string name = "مادة " + Guid.NewGuid().ToString("N").Substring(0, 8);
-            EnterRow("BarButtonItem9_ItemClick", () => QuaveRen.My.MyProject.Forms.add_mwad, "name_", name, "unit", "علبة");
+            EnterRow("BarButtonItem9_ItemClick", "mwad", "name_", name, "unit", "علبة");
             int material = Convert.ToInt32(Ui.Query("SELECT id FROM mwad WHERE name_ = @p0", name).Rows[0][0]);
-            EnterRow("BarButtonItem7_ItemClick_1", () => QuaveRen.My.MyProject.Forms.shera, "id_mwad", material, "qty", 10m, "price", 25000m);
-            EnterRow("BarButtonItem8_ItemClick", () => QuaveRen.My.MyProject.Forms.Outmaterials, "id_mwad", material, "qty", 3m);
+            EnterRow("BarButtonItem7_ItemClick_1", "shera", "id_mwad", material, "qty", 10m, "price", 25000m);
+            EnterRow("BarButtonItem8_ItemClick", "out_mwad", "id_mwad", material, "qty", 3m);
 
             Ui.Run(() => Ui.Call(Ui.Main, "BarButtonItem10_ItemClick", null, null));
             var stock = QuaveRen.My.MyProject.Forms.grdMwad;
@@ -278,6 +305,21 @@ namespace QuaveRen.Tests
                 });
             }
             finally { Ui.Run(() => stock.Close()); }
+        }
+
+        // Rows the forms refuse to save, kept in the grid to be put right: a material without a name, a purchase without
+        // a material, an issue of nothing.
+        [Theory]
+        [InlineData("BarButtonItem9_ItemClick", "mwad", new object[] { "unit", "علبة" })]
+        [InlineData("BarButtonItem7_ItemClick_1", "shera", new object[] { "qty", 4 })]
+        [InlineData("BarButtonItem8_ItemClick", "out_mwad", new object[] { "id_mwad", 1, "qty", 0 })]
+        public void Materials_forms_do_not_save_an_incomplete_row(string ribbonHandler, string table, object[] fieldsAndValues)
+        {
+            var main = Ui.Main;
+            int before = Convert.ToInt32(Ui.Query("SELECT COUNT(*) FROM " + table).Rows[0][0]);
+            int shown = EnterRow(ribbonHandler, table, fieldsAndValues);
+            Assert.Equal(before, Convert.ToInt32(Ui.Query("SELECT COUNT(*) FROM " + table).Rows[0][0]));
+            Assert.Equal(before + 1, shown);
         }
 
         // Job 43, dataWeb: the rows of input_ in the web database named by the 3DES-encrypted conection_web.

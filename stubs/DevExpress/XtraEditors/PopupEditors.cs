@@ -48,7 +48,15 @@ namespace DevExpress.XtraEditors
 
         private void BeginInvokeDispose(ToolStripDropDown dd)
         {
-            if (IsHandleCreated) BeginInvoke((MethodInvoker)dd.Dispose); else dd.Dispose();
+            if (IsHandleCreated) BeginInvoke((MethodInvoker)(() => { ReleaseCapture(dd); dd.Dispose(); })); else { ReleaseCapture(dd); dd.Dispose(); }
+        }
+
+        // Mono's message loop sends clicks and keys through the tool strip holding the keyboard capture; a picked
+        // item can leave the closed popup holding it, and a disposed holder ends the program at the next click.
+        private static void ReleaseCapture(ToolStripDropDown dd)
+        {
+            var capture = typeof(Application).GetProperty("KeyboardCapture", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic);
+            if (capture != null && capture.GetValue(null) == dd) capture.SetValue(null, null);
         }
 
         internal void ClosePopup() => dropDown?.Close();

@@ -592,7 +592,13 @@ namespace DevExpress.XtraGrid.Views.Base
             else
             {
                 writing++;
-                try { pd.SetValue(item, ConvertTo(value, pd.PropertyType)); }
+                try
+                {
+                    pd.SetValue(item, ConvertTo(value, pd.PropertyType));
+                    // A row other than the focused one takes the value at once, as in DevExpress (Mono's
+                    // CurrencyManager keeps its current DataRowView in edit, which would hold it as proposed).
+                    if (rowHandle != focusedRowHandle) (item as IEditableObject)?.EndEdit();
+                }
                 finally { writing--; }
             }
             if (rowHandle == focusedRowHandle) rowModified = true;

@@ -75,7 +75,7 @@ namespace DevExpress.XtraTreeList
         private PropertyDescriptorCollection props;
         private IBindingList boundList;
         private readonly List<TreeListNode> roots = new List<TreeListNode>();
-        private bool dirty, initializing, rebuildPosted, building;
+        private bool dirty, initializing, rebuildPosted, building, expandAllPending;
         private int updateLock;
         private TreeListNode lastFocused;
         private string findText = "";
@@ -170,6 +170,7 @@ namespace DevExpress.XtraTreeList
             if (updateLock > 0) updateLock--;
             tree.EndUpdate();
             if (updateLock == 0) EnsureBuilt();
+            if (updateLock == 0 && expandAllPending) ExpandAll();
         }
 
         public void BeginInit() => initializing = true;
@@ -191,8 +192,11 @@ namespace DevExpress.XtraTreeList
             SetFocused(null);
         }
 
+        // Within BeginUpdate/EndUpdate the nodes are built at EndUpdate: expand them then.
         public void ExpandAll()
         {
+            expandAllPending = updateLock > 0;
+            if (expandAllPending) return;
             EnsureBuilt();
             building = true;
             try { tree.ExpandAll(); }

@@ -51,14 +51,18 @@ namespace DevExpress.XtraCharts
         internal IEnumerable<(string argument, double value)> Data(object dataSource)
         {
             if (Points.Count > 0 || string.IsNullOrEmpty(ArgumentDataMember) || ValueDataMembers.Count == 0 || dataSource == null)
-                return Points.Select(p => (Convert.ToString(p.Argument), p.Values.Length > 0 ? p.Values[0] : 0));
+                return Points.Select(p => (ArgumentText(p.Argument), p.Values.Length > 0 ? p.Values[0] : 0));
             object ds = dataSource is DataTable t ? t.DefaultView : dataSource is IListSource ls ? ls.GetList() : dataSource;
             return ((IEnumerable)ds).Cast<object>().Select(row =>
             {
                 object v = ReportExpression.Field(row, ValueDataMembers[0]);
-                return (Convert.ToString(ReportExpression.Field(row, ArgumentDataMember)), v == null ? 0 : Convert.ToDouble(v));
+                return (ArgumentText(ReportExpression.Field(row, ArgumentDataMember)), v == null ? 0 : Convert.ToDouble(v));
             }).ToList();
         }
+
+        // A date argument (a day, no time) is labelled with the date alone, as a date-time axis labels days.
+        private static string ArgumentText(object argument)
+            => argument is DateTime d && d.TimeOfDay == TimeSpan.Zero ? d.ToShortDateString() : Convert.ToString(argument);
     }
 
     public class SeriesCollection : Collection<Series>

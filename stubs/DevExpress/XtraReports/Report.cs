@@ -405,6 +405,8 @@ namespace DevExpress.XtraReports.UI
         public void Print()
         {
             report.EnsureDocument();
+            // Where the machine has no such printer (Mono without printers), the pages are previewed instead.
+            if (!PrinterSettings.IsValid) { ShowRibbonPreviewDialog(); return; }
             PagePrinter.Print(report.Pages, PrinterSettings);
         }
     }
