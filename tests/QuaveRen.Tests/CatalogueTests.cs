@@ -112,14 +112,13 @@ namespace QuaveRen.Tests
             string path = Path.Combine(Path.GetTempPath(), Unique("export") + ".csv");
             Ui.OnDialog = f =>
             {
-                Console.WriteLine("DIALOG " + f.GetType() + " " + f.Text);
                 if (f.Text != "اختر مكان حفظ الملف") return false;
                 f.Controls.OfType<ComboBox>().Single(c => c.Text == "test-report.csv").Text = path;
                 f.Controls.OfType<Button>().Single(b => b.Text == "Save").PerformClick();
                 return true;
             };
-            var messages = Ui.Messaged(() => Press(tree.BarButtonItem9));
-            Console.WriteLine("MSG " + string.Join("|", messages) + " all " + string.Join("|", Ui.Messages));
+            // The form keeps its "Export to CSV" item disabled and hidden; its handler is raised directly.
+            var messages = Ui.Messaged(() => Ui.Call(tree, "BarButtonItem9_ItemClick", null, null));
             Ui.OnDialog = null;
             Assert.Contains("تم التصدير بنجاح: " + path, messages);
             var lines = File.ReadAllLines(path);

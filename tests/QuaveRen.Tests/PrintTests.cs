@@ -26,11 +26,12 @@ namespace QuaveRen.Tests
         {
             var main = Ui.Main;
             Ui.Run(() => Print.Click(main.BarButtonItem3));
-            // A category the demo user may see (login.not2) that no one has taken yet, one test and two analytes.
+            // A category the demo user may see (login.not2) that no one has taken yet (246 is the report-tool tests'),
+            // one test and two analytes.
             var taken = Ui.Query("SELECT code FROM main").Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r[0])).ToList();
             string allowed = Convert.ToString(Ui.Query("SELECT not2 FROM login WHERE ID_user = @p0", QuaveRen.My.MySettings.Default.user_id).Rows[0][0]);
-            Category = allowed.Split(',').Select(s => int.Parse(s.Trim())).Reverse().First(c => !taken.Contains(c));
-            Test = Math.Max(1000, taken.DefaultIfEmpty(0).Max()) + 1;
+            Category = allowed.Split(',').Select(s => int.Parse(s.Trim())).Reverse().First(c => c != 246 && !taken.Contains(c) && !taken.Contains(c * 100 + 1));
+            Test = Category * 100 + 1;
             Ui.Query("INSERT INTO main (code, code_p, name_, icon, Active) VALUES (@p0, 0, @p1, 0, 1)", Category, "Print Category");
             Ui.Query("INSERT INTO main (code, code_p, name_, price1, price2, icon, Active) VALUES (@p0, @p1, @p2, 15000, 15000, 1, 1)", Test, Category, "Print Panel");
             Ui.Query("INSERT INTO subitem (code_p, name_, unit, rang_m, not3, print_) VALUES (@p0, 'Hemoglobin', 'g/dL', '13 - 17', '', 0)", Test);

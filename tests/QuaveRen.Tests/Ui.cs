@@ -84,7 +84,9 @@ namespace QuaveRen.Tests
                     var buttons = ((Button[])type.GetField("buttons", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).Where(b => b != null).ToList();
                     DialogResult wanted;
                     lock (answers) wanted = answers.Count > 0 ? answers.Dequeue() : buttons[0].DialogResult;
-                    (buttons.FirstOrDefault(b => b.DialogResult == wanted) ?? buttons[0]).PerformClick();
+                    // Mono's Yes and No buttons carry other DialogResults than their names: match the text too.
+                    (buttons.FirstOrDefault(b => b.Text.Replace("&", "") == wanted.ToString())
+                        ?? buttons.FirstOrDefault(b => b.DialogResult == wanted) ?? buttons[0]).PerformClick();
                 }
                 else if (form.Modal && OnDialog != null && OnDialog(form))
                 {
