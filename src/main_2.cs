@@ -470,7 +470,7 @@ namespace QuaveRen
             }
             catch (Exception ex)
             {
-                SplashScreenManager.CloseForm();
+                SplashScreenManager.CloseForm(false);
                 XtraMessageBox.Show("حدث خطأ الرجاء التأكد من وجود اتصال  ");
             }
             myWebClient.Dispose();

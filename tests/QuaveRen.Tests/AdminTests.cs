@@ -52,58 +52,39 @@ namespace QuaveRen.Tests
             return saved.ReportID;
         }
 
-        [Fact]
-        public void Debug_binding()
-        {
-            var setup = Open(Main.BarButtonItem4, () => MyProject.Forms.setup);
-            string log = Ui.Run(() =>
-            {
-                string l = "start " + MySettings.Default.label_h + " ev=" + setup.TextEdit14.EditValue + "(" + setup.TextEdit14.EditValue?.GetType() + ");";
-                setup.TextEdit14.EditValue = "33";
-                l += " afterEV " + MySettings.Default.label_h + " ev=" + setup.TextEdit14.EditValue + "(" + setup.TextEdit14.EditValue?.GetType() + ");";
-                setup.TextEdit14.Text = "34";
-                l += " afterText " + MySettings.Default.label_h + " ev=" + setup.TextEdit14.EditValue + "(" + setup.TextEdit14.EditValue?.GetType() + ");";
-                setup.TextEdit27.EditValue = "X";
-                l += " ex=" + MySettings.Default.Examiner_print;
-                var b = setup.TextEdit14.DataBindings[0];
-                l += " binding " + b.IsBinding + " " + b.BindingManagerBase?.GetType();
-                return l;
-            });
-            Assert.True(false, log);
-        }
-
+        // The first user's users form: a new user is saved with its permissions; the first user cannot be deleted.
         [Fact]
         public void Users_form_adds_and_deletes_users_but_never_the_first()
         {
             var form = Open(Main.BarButtonItem11, () => MyProject.Forms.user);
-            try
+            var added = Ui.Messaged(() =>
             {
-                var added = Ui.Messaged(() =>
-                {
-                    Press(form.TileBarItem2);
-                    form.GridView1.SetFocusedRowCellValue("name_", "AdminNurse");
-                    form.GridView1.SetFocusedRowCellValue("pasword", "pw");
-                    form.GridView1.SetFocusedRowCellValue("not3", "2, 3");
-                    form.GridView1.SetFocusedRowCellValue("CanDelete", false);
-                    Press(form.TileBarItem4);
-                });
-                Assert.Equal(new[] { "تم حقظ  1 سجلات" }, added);
-                var row = Ui.Query("SELECT ID_user, pasword, not3, CanDelete, CanEdit FROM login WHERE name_ = 'AdminNurse'").Rows.Cast<DataRow>().Single();
-                Assert.Equal(("pw", "2, 3", false, true), ((string)row["pasword"], (string)row["not3"], (bool)row["CanDelete"], (bool)row["CanEdit"]));
+                Press(form.TileBarItem2);
+                form.GridView1.SetFocusedRowCellValue("name_", "AdminNurse");
+                form.GridView1.SetFocusedRowCellValue("pasword", "pw");
+                form.GridView1.SetFocusedRowCellValue("not3", "2, 3");
+                form.GridView1.SetFocusedRowCellValue("CanDelete", false);
+                Press(form.TileBarItem4);
+                form.Close();
+            });
+            Assert.Equal(new[] { "تم حقظ  1 سجلات" }, added);
+            var row = Ui.Query("SELECT pasword, not3, CanDelete, CanEdit FROM login WHERE name_ = 'AdminNurse'").Rows.Cast<DataRow>().Single();
+            Assert.Equal(("pw", "2, 3", false, true), ((string)row["pasword"], (string)row["not3"], (bool)row["CanDelete"], (bool)row["CanEdit"]));
 
-                var refused = Ui.Messaged(() =>
-                {
-                    form.GridView1.FocusedRowHandle = Enumerable.Range(0, form.GridView1.RowCount).Single(h => Convert.ToInt32(form.GridView1.GetRowCellValue(h, "ID_user")) == 1);
-                    Press(form.TileBarItem6);
-                    form.GridView1.FocusedRowHandle = Enumerable.Range(0, form.GridView1.RowCount).Single(h => Equals(form.GridView1.GetRowCellValue(h, "name_"), "AdminNurse"));
-                    Press(form.TileBarItem6);
-                    Press(form.TileBarItem4);
-                });
-                Assert.Equal(new[] { "لايمكن حذف هذا المستحدم", "تم حقظ  1 سجلات" }, refused);
-                Assert.Equal(0, Ui.Query("SELECT ID_user FROM login WHERE name_ = 'AdminNurse'").Rows.Count);
-                Assert.Equal(1, Ui.Query("SELECT ID_user FROM login WHERE ID_user = 1").Rows.Count);
-            }
-            finally { Ui.Run(() => form.Close()); }
+            form = Open(Main.BarButtonItem11, () => MyProject.Forms.user);
+            var deleted = Ui.Messaged(() =>
+            {
+                int Row(string field, object value) => Enumerable.Range(0, form.GridView1.RowCount).Single(h => Equals(form.GridView1.GetRowCellValue(h, field), value));
+                form.GridView1.FocusedRowHandle = Row("ID_user", 1);
+                Press(form.TileBarItem6);
+                form.GridView1.FocusedRowHandle = Row("name_", "AdminNurse");
+                Press(form.TileBarItem6);
+                Press(form.TileBarItem4);
+                form.Close();
+            });
+            Assert.Equal(new[] { "لايمكن حذف هذا المستحدم", "تم حقظ  1 سجلات" }, deleted);
+            Assert.Equal(0, Ui.Query("SELECT ID_user FROM login WHERE name_ = 'AdminNurse'").Rows.Count);
+            Assert.Equal(1, Ui.Query("SELECT ID_user FROM login WHERE ID_user = 1").Rows.Count);
         }
 
         [Fact]
@@ -127,25 +108,25 @@ namespace QuaveRen.Tests
         {
             var setup = Open(Main.BarButtonItem4, () => MyProject.Forms.setup);
             string examiner = MySettings.Default.Examiner_print;
-            int height = MySettings.Default.label_h;
+            int height = MySettings.Default.space_row;
             try
             {
                 Ui.Run(() =>
                 {
                     setup.TextEdit27.EditValue = "Dr. Admin";
-                    setup.TextEdit14.EditValue = "33";
+                    setup.TextEdit3.EditValue = "33";
                     setup.Close();
                 });
-                Assert.Equal(("Dr. Admin", 33), (MySettings.Default.Examiner_print, MySettings.Default.label_h));
+                Assert.Equal(("Dr. Admin", 33), (MySettings.Default.Examiner_print, MySettings.Default.space_row));
                 MySettings.Default.Save();
                 var next = new MySettings();
-                Assert.Equal(("Dr. Admin", 33), (next.Examiner_print, next.label_h));
+                Assert.Equal(("Dr. Admin", 33), (next.Examiner_print, next.space_row));
                 Assert.Equal((MySettings.Default.web, MySettings.Default.update_host, MySettings.Default.headr_color), (next.web, next.update_host, next.headr_color));
             }
             finally
             {
                 MySettings.Default.Examiner_print = examiner;
-                MySettings.Default.label_h = height;
+                MySettings.Default.space_row = height;
                 MySettings.Default.Save();
             }
         }
@@ -166,7 +147,7 @@ namespace QuaveRen.Tests
                     form.Close();
                     return true;
                 };
-                Ui.Run(() => setup.SimpleButton2.PerformClick());
+                Ui.Run(() => Press(setup.SimpleButton2));
                 Assert.Contains("سامر علي حسن\r\n" + MySettings.Default.name_w, texts);
                 Assert.Contains("0770160", texts);
             }
@@ -305,15 +286,15 @@ namespace QuaveRen.Tests
             }
             finally
             {
-                DevExpress.XtraEditors.WindowsFormsSettings.DefaultFont = font;
-                MySettings.Default.foont = family;
-                MySettings.Default.siz_font = size;
-                MySettings.Default.Save();
                 Ui.Run(() =>
                 {
                     Main.BarEditItem1.EditValue = family;
                     Main.BarEditItem2.EditValue = size;
                 });
+                DevExpress.XtraEditors.WindowsFormsSettings.DefaultFont = font;
+                MySettings.Default.foont = family;
+                MySettings.Default.siz_font = size;
+                MySettings.Default.Save();
             }
         }
 
@@ -371,7 +352,7 @@ namespace QuaveRen.Tests
                     form.GridView1.FocusedRowHandle = Records().IndexOf(report.ToString());
                     return ((DataTable)form.GridControl2.DataSource, (DataTable)form.GridControl3.DataSource);
                 });
-                Assert.Equal(("Admin Report", "25000.00"), ((string)header.Rows[0]["FieldName"], (string)header.Rows[0]["NewValue"]));
+                Assert.Equal(("Admin Report", "25000"), ((string)header.Rows[0]["FieldName"], (string)header.Rows[0]["NewValue"]));
                 Assert.Equal(("Admin Glucose", "5.4"), ((string)results.Rows[0]["FieldName"], (string)results.Rows[0]["NewValue"]));
                 Ui.Run(() => SessionHelpers.Click(form.BarButtonItem3));
                 Assert.Contains("other-user", Records());

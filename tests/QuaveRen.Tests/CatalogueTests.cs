@@ -25,7 +25,7 @@ namespace QuaveRen.Tests
             string cat = Unique("Cat"), test = Unique("Assay");
             var tree = OpenTree();
             Answer("Input", cat);
-            Ui.Run(() => Press(tree.BarButtonItem1));
+            Messaged(() => Press(tree.BarButtonItem1));
             int catCode = Convert.ToInt32(Query("SELECT code FROM main WHERE name_ = @p0 AND code_p = 0 AND icon = 0", cat).Rows[0][0]);
 
             Ui.Run(() =>
@@ -41,7 +41,7 @@ namespace QuaveRen.Tests
             int code = Convert.ToInt32(main["code"]);
 
             // The new test has no rows yet: open it, edit, add a row and save.
-            var saved = Ui.Messaged(() =>
+            var saved = Messaged(() =>
             {
                 tree.TreeList1.FocusedNode = Node(tree.TreeList1, code);
                 Press(tree.BarButtonItem4);
@@ -68,7 +68,7 @@ namespace QuaveRen.Tests
             int code = AddMain(cat, 0, 0);
             var tree = OpenTree();
             Answer("تغيير الاسم", renamed);
-            Ui.Run(() =>
+            Messaged(() =>
             {
                 tree.TreeList1.FocusedNode = Node(tree.TreeList1, code);
                 Press(tree.BarButtonItem6);
@@ -76,7 +76,7 @@ namespace QuaveRen.Tests
             Assert.Equal(renamed, Query("SELECT name_ FROM main WHERE code = @p0", code).Rows[0][0]);
             Assert.Equal(renamed, Ui.Run(() => Convert.ToString(Node(tree.TreeList1, code).GetValue("name_"))));
 
-            var messages = Ui.Messaged(() =>
+            var messages = Messaged(() =>
             {
                 tree.TreeList1.FocusedNode = Node(tree.TreeList1, code);
                 Press(tree.BarButtonItem7);
@@ -90,7 +90,7 @@ namespace QuaveRen.Tests
         {
             var tree = OpenTree();
             int before = Query("SELECT code FROM main").Rows.Count;
-            var messages = Ui.Messaged(() =>
+            var messages = Messaged(() =>
             {
                 Press(tree.BarButtonItem2);
                 tree.TextEdit1.Text = Unique("NoCategory");
@@ -110,16 +110,13 @@ namespace QuaveRen.Tests
             AddSubitem(code, "Urea", "mg/dL");
             var tree = OpenTree();
             string path = Path.Combine(Path.GetTempPath(), Unique("export") + ".csv");
-            Ui.OnDialog = f =>
+            WhenShown<Form>(f => f.Text == "اختر مكان حفظ الملف", f =>
             {
-                if (f.Text != "اختر مكان حفظ الملف") return false;
                 f.Controls.OfType<ComboBox>().Single(c => c.Text == "test-report.csv").Text = path;
                 f.Controls.OfType<Button>().Single(b => b.Text == "Save").PerformClick();
-                return true;
-            };
+            });
             // The form keeps its "Export to CSV" item disabled and hidden; its handler is raised directly.
-            var messages = Ui.Messaged(() => Ui.Call(tree, "BarButtonItem9_ItemClick", null, null));
-            Ui.OnDialog = null;
+            var messages = Messaged(() => Ui.Call(tree, "BarButtonItem9_ItemClick", null, null));
             Assert.Contains("تم التصدير بنجاح: " + path, messages);
             var lines = File.ReadAllLines(path);
             File.Delete(path);
@@ -140,20 +137,17 @@ namespace QuaveRen.Tests
             AddSubitem(source, "AST", "U/L");
             string copy = Unique("Copy");
             var tree = OpenTree();
-            Ui.OnDialog = f =>
+            WhenShown<addfrom>(a => true, a =>
             {
-                if (!(f is addfrom a)) return false;
                 a.TreeList1.FocusedNode = Node(a.TreeList1, source);
                 a.SimpleButton2.PerformClick();
-                return true;
-            };
-            Ui.Run(() =>
+            });
+            Messaged(() =>
             {
                 tree.TreeList1.FocusedNode = Node(tree.TreeList1, source);
                 Press(tree.BarButtonItem2);
                 tree.SimpleButton4.PerformClick();
             });
-            Ui.OnDialog = null;
             Assert.Equal(new[] { "ALT", "AST" }, Ui.Run(() => Enumerable.Range(0, tree.GridView1.RowCount).Select(i => PlainText(tree.GridView1.GetRowCellValue(i, "name_"))).ToArray()));
 
             Ui.Run(() =>
@@ -181,17 +175,14 @@ namespace QuaveRen.Tests
             var tree = OpenTree();
             Ui.Run(() => tree.TreeList1.FocusedNode = Node(tree.TreeList1, other));
             string category = null;
-            Ui.OnDialog = f =>
+            WhenShown<FrmTemplates>(t => true, t =>
             {
-                if (!(f is FrmTemplates t)) return false;
                 var node = Node(t.TreeList1, "R_" + report, "NodeID");
                 category = node.RootNode.GetValue("DisplayName") as string;
                 t.TreeList1.FocusedNode = node;
                 Press(t.BarButtonItem1);
-                return true;
-            };
-            Ui.Run(() => Press(tree.BarButtonItem11));
-            Ui.OnDialog = null;
+            });
+            Messaged(() => Press(tree.BarButtonItem11));
             Assert.Equal("Chemistry", category);
             Assert.Equal(name, Ui.Run(() => tree.TextEdit1.Text));
             Assert.Equal(new[] { "Cholesterol", "Triglycerides" }, Ui.Run(() => Enumerable.Range(0, tree.GridView1.RowCount).Select(i => PlainText(tree.GridView1.GetRowCellValue(i, "name_"))).ToArray()));
@@ -212,21 +203,16 @@ namespace QuaveRen.Tests
             var tree = OpenTree();
             List<string> messages = null;
             bool open = false;
-            Ui.OnDialog = f =>
+            WhenShown<FrmTemplates>(t => true, t =>
             {
-                if (!(f is FrmTemplates t)) return false;
-                Ui.OnDialog = null;
                 t.TreeList1.FocusedNode = t.TreeList1.Nodes[0];
-                Ui.Answer(DialogResult.OK);
                 int from = Ui.Messages.Count;
                 Press(t.BarButtonItem1);
                 messages = Ui.Messages.Skip(from).ToList();
                 open = t.Visible;
                 t.Close();
-                return true;
-            };
-            Ui.Run(() => Press(tree.BarButtonItem11));
-            Ui.OnDialog = null;
+            });
+            Messaged(() => Press(tree.BarButtonItem11));
             Assert.Equal(new[] { "لا يوجد قالب محدد للتصدير." }, messages);
             Assert.True(open);
         }
@@ -238,7 +224,7 @@ namespace QuaveRen.Tests
         {
             int code = AddMain(Unique("Assay"), AddMain(Unique("Cat"), 0, 0), 1, 1000);
             var prices = OpenPrices();
-            var messages = Ui.Messaged(() =>
+            var messages = Messaged(() =>
             {
                 prices.GridView1.SetRowCellValue(RowOf(prices, code), "price1", 7777);
                 RibbonButton(prices.BarButtonItem3).PerformClick();
@@ -256,7 +242,7 @@ namespace QuaveRen.Tests
             var prices = OpenPrices();
             foreach (var active in new[] { false, true })
             {
-                Ui.Messaged(() =>
+                Messaged(() =>
                 {
                     RibbonButton(active ? prices.BarButtonItem4 : prices.BarButtonItem5).PerformClick();
                     Assert.All(Enumerable.Range(0, prices.GridView1.DataRowCount), i => Assert.Equal(active, prices.GridView1.GetRowCellValue(i, "Active")));
@@ -273,10 +259,8 @@ namespace QuaveRen.Tests
         {
             string keep = Unique("DrKeep"), gone = Unique("DrGone"), added = Unique("DrNew");
             Query("INSERT INTO mndob (name_, mobile) VALUES (@p0, '1'); INSERT INTO mndob (name_, mobile) VALUES (@p1, '2'); SELECT 1", keep, gone);
-            Ui.OnDialog = f =>
+            WhenShown<add_DR>(d => true, d =>
             {
-                if (!(f is add_DR d)) return false;
-                Ui.OnDialog = null;
                 var view = d.GridView1;
                 int Row(string name) => Enumerable.Range(0, view.DataRowCount).Single(i => (string)view.GetRowCellValue(i, "name_") == name);
                 view.SetRowCellValue(Row(keep), "mobile", "0790");
@@ -286,11 +270,9 @@ namespace QuaveRen.Tests
                 view.SetRowCellValue(view.FocusedRowHandle, "name_", added);
                 view.AddNewRow();
                 d.SimpleButton3.PerformClick();
-                return true;
-            };
+            });
             Ui.Run(() => Ui.Call(Ui.Main, "BarButtonItem3_ItemClick", null, null));
-            var messages = Ui.Messaged(() => ClickDoctorButton());
-            Ui.OnDialog = null;
+            var messages = Messaged(() => ClickDoctorButton());
             Assert.Empty(messages);
             var doctors = Query("SELECT name_, mobile FROM mndob WHERE name_ IN (@p0, @p1, @p2) ORDER BY name_", keep, gone, added);
             Assert.Equal(new[] { keep + "|0790", added + "|" }, doctors.Rows.Cast<DataRow>().Select(r => r["name_"] + "|" + r["mobile"]).ToArray());
@@ -316,14 +298,42 @@ namespace QuaveRen.Tests
 
         // Answers the next input box with this caption.
         private static void Answer(string caption, string value)
-        {
-            Ui.OnDialog = f =>
+            => WhenShown<Form>(f => f.Text == caption, f =>
             {
-                if (f.Text != caption) return false;
                 f.Controls.OfType<DevExpress.XtraEditors.TextEdit>().Single().EditValue = value;
                 f.AcceptButton.PerformClick();
+            });
+
+        private static Exception dialogFailure;
+
+        // Takes the next modal dialog of this kind through the steps, once it shows (so that the message boxes the
+        // steps raise are answered); on a failure the dialog is closed and Messaged throws it.
+        private static void WhenShown<T>(Func<T, bool> which, Action<T> steps) where T : Form
+        {
+            dialogFailure = null;
+            Ui.OnDialog = f =>
+            {
+                if (!(f is T t) || !which(t)) return false;
+                t.BeginInvoke((Action)(() =>
+                {
+                    try { steps(t); }
+                    catch (Exception ex) { dialogFailure = ex; t.Close(); }
+                }));
                 return true;
             };
+        }
+
+        // Ui.Messaged, then the failure of a dialog's steps, if any.
+        private static List<string> Messaged(Action a)
+        {
+            try { return Ui.Messaged(a); }
+            finally
+            {
+                Ui.OnDialog = null;
+                var failure = dialogFailure;
+                dialogFailure = null;
+                if (failure != null) throw new Exception("in the dialog: " + failure.Message, failure);
+            }
         }
 
         // The tree opened anew from the main window's ribbon (Ctrl+T), so it reads the rows the test made.

@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Linq;
 using Xunit;
 
@@ -7,6 +8,44 @@ namespace QuaveRen.Tests
     // Jobs 13 and 15: abnormal results against the colour rules and against free-text normal ranges.
     public class RangeTests
     {
+        // Job 13: a result outside its colour rules is marked "R" in not4 as it is typed, a result back in range
+        // clears it, Mark/Unmark Abnormal set it by hand, and the marks are saved with the report.
+        [Fact]
+        public void Results_outside_the_colour_rules_are_marked_R_and_saved()
+        {
+            int urea = Lab.Analyte("Urea"), crea = Lab.Analyte("Creatinine"), colour = Lab.Analyte("Urine colour");
+            Lab.Rules(urea, "INSERT INTO color (code, gender, ex_age, ex_val, ye_mo, val_1, val_2, not1) VALUES (@p0, '0', '0', '0', '0', 15, 45, '0000')");
+            Lab.Rules(crea, "INSERT INTO color (code, gender, ex_age, ex_val, ye_mo, val_1, val_2, not1) VALUES (@p0, '1', '0', '0', '0', 0.7, 1.3, '1000')",
+                            "INSERT INTO color (code, gender, ex_age, ex_val, ye_mo, val_1, val_2, not1) VALUES (@p0, '2', '0', '0', '0', 0.6, 1.1, '2000')");
+            Lab.Rules(colour, "INSERT INTO color (code, val_st, not1) VALUES (@p0, N'Yellow', '0000')");
+            var b = Lab.OpenBee();
+            var marks = Ui.Run(() =>
+            {
+                Lab.NewReport(b, "Colour Test", "Female", 30);
+                var seen = new System.Collections.Generic.List<object>();
+                foreach (var entry in new[] { ("Urea", "60"), ("Urea", "30"), ("Creatinine", "1.2"), ("Urine colour", "Red"), ("Urine colour", "Yellow") })
+                {
+                    b.GridView1.SetRowCellValue(Lab.Row(b, entry.Item1), "val_", entry.Item2);
+                    seen.Add(b.GridView1.GetRowCellValue(Lab.Row(b, entry.Item1), "not4"));
+                }
+                b.GridView1.FocusedRowHandle = Lab.Row(b, "Urine colour");
+                Lab.Click(b.BarButtonItem11);
+                seen.Add(b.GridView1.GetRowCellValue(Lab.Row(b, "Urine colour"), "not4"));
+                b.GridView1.FocusedRowHandle = Lab.Row(b, "Creatinine");
+                Lab.Click(b.BarButtonItem12);
+                seen.Add(b.GridView1.GetRowCellValue(Lab.Row(b, "Creatinine"), "not4"));
+                Lab.Click(b.SimpleButton2);
+                return seen;
+            });
+            Assert.Equal(new object[] { "R", "", "R", "R", "", "R", "" }, marks);
+            int report = Ui.Run(() => Convert.ToInt32(b.ButtonEdit1.EditValue));
+            var saved = Ui.Query("SELECT name_test, not4 FROM test_be WHERE id_181 = @p0", report).Rows.Cast<DataRow>()
+                .ToDictionary(r => (string)r["name_test"], r => r["not4"]);
+            Assert.Equal("", saved["Urea"]);
+            Assert.Equal("", saved["Creatinine"]);
+            Assert.Equal("R", saved["Urine colour"]);
+        }
+
         // Job 15: "Check Normal Ranges" reads each row's normal range (plain or RTF) against the patient's age and sex,
         // writes True/False into the previous-result column and the reading into not4, and previews the grid.
         [Fact]
@@ -26,6 +65,7 @@ namespace QuaveRen.Tests
                     .Select(t => (b.GridView1.GetRowCellValue(Lab.Row(b, t), "val_old"), Convert.ToString(b.GridView1.GetRowCellValue(Lab.Row(b, t), "not4"))))
                     .ToList();
             });
+            Ui.OnDialog = null;
             Assert.True(previewed);
             Assert.Equal(new object[] { "True", "True", "False" }, rows.Select(r => r.Item1));
             Assert.Contains("45", rows[0].Item2);

@@ -5,14 +5,12 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
-using DevExpress.XtraEditors;
-using DevExpress.XtraGrid.Views.Grid;
 using Xunit;
 
 namespace QuaveRen.Tests
 {
     // Jobs 6-12 and 27: report entry (bee, main ribbon BarButtonItem3) and the older entry form Cbee.
-    // Reports this class saves: 7 at most (plus the placeholder bee makes for a user without reports).
+    // Reports this class saves: 6, one deleted again (plus the placeholder bee makes for a user without reports).
     public class ReportEntryTests
     {
         // ---- job 6: open report entry ----
@@ -212,11 +210,10 @@ namespace QuaveRen.Tests
             Entry.Add(b, "Glucose");
             int bId = Entry.Save(b);
 
-            Entry.Browse(b, 1);   // previous
             Entry.Browse(b, 2);   // last
             Assert.Equal(bId, Ui.Run(() => Convert.ToInt32(b.ButtonEdit1.EditValue)));
             Assert.Equal(nameB, Ui.Run(() => b.TextEdit1.Text));
-            Entry.Browse(b, 1);
+            Entry.Browse(b, 1);   // previous
             Assert.Equal(nameA, Ui.Run(() => b.TextEdit1.Text));
             Entry.Browse(b, 0);   // next
             Assert.Equal(bId, Ui.Run(() => Convert.ToInt32(b.TextEdit15.EditValue)));

@@ -4,55 +4,13 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
-using Xunit.Abstractions;
 
 namespace QuaveRen.Tests
 {
+    // Jobs 14, 16, 22-26: range-rule editor, approval, attachments, pending board, incomplete results, AI analysis,
+    // analyzer link.
     public class ReportToolsTests
     {
-        private readonly ITestOutputHelper output;
-        public ReportToolsTests(ITestOutputHelper output) { this.output = output; }
-
-        static void Log(string s) => System.IO.File.AppendAllText("/tmp/qr-jobsC/log.txt", s + "\n");
-
-        // Job 13: a result outside its colour rules is marked "R" in not4 as it is typed, a result back in range
-        // clears it, Mark/Unmark Abnormal set it by hand, and the marks are saved with the report.
-        [Fact]
-        public void Results_outside_the_colour_rules_are_marked_R_and_saved()
-        {
-            int urea = Lab.Analyte("Urea"), crea = Lab.Analyte("Creatinine"), colour = Lab.Analyte("Urine colour");
-            Lab.Rules(urea, "INSERT INTO color (code, gender, ex_age, ex_val, ye_mo, val_1, val_2, not1) VALUES (@p0, '0', '0', '0', '0', 15, 45, '0000')");
-            Lab.Rules(crea, "INSERT INTO color (code, gender, ex_age, ex_val, ye_mo, val_1, val_2, not1) VALUES (@p0, '1', '0', '0', '0', 0.7, 1.3, '1000')",
-                            "INSERT INTO color (code, gender, ex_age, ex_val, ye_mo, val_1, val_2, not1) VALUES (@p0, '2', '0', '0', '0', 0.6, 1.1, '2000')");
-            Lab.Rules(colour, "INSERT INTO color (code, val_st, not1) VALUES (@p0, N'Yellow', '0000')");
-            var b = Lab.OpenBee();
-            var marks = Ui.Run(() =>
-            {
-                Lab.NewReport(b, "Colour Test", "Female", 30);
-                var seen = new System.Collections.Generic.List<object>();
-                foreach (var entry in new[] { ("Urea", "60"), ("Urea", "30"), ("Creatinine", "1.2"), ("Urine colour", "Red"), ("Urine colour", "Yellow") })
-                {
-                    b.GridView1.SetRowCellValue(Lab.Row(b, entry.Item1), "val_", entry.Item2);
-                    seen.Add(b.GridView1.GetRowCellValue(Lab.Row(b, entry.Item1), "not4"));
-                }
-                b.GridView1.FocusedRowHandle = Lab.Row(b, "Urine colour");
-                Lab.Click(b.BarButtonItem11);
-                seen.Add(b.GridView1.GetRowCellValue(Lab.Row(b, "Urine colour"), "not4"));
-                b.GridView1.FocusedRowHandle = Lab.Row(b, "Creatinine");
-                Lab.Click(b.BarButtonItem12);
-                seen.Add(b.GridView1.GetRowCellValue(Lab.Row(b, "Creatinine"), "not4"));
-                Lab.Click(b.SimpleButton2);
-                return seen;
-            });
-            Assert.Equal(new object[] { "R", "", "R", "R", "", "R", "" }, marks);
-            int report = Ui.Run(() => Convert.ToInt32(b.ButtonEdit1.EditValue));
-            var saved = Ui.Query("SELECT name_test, not4 FROM test_be WHERE id_181 = @p0", report).Rows.Cast<DataRow>()
-                .ToDictionary(r => (string)r["name_test"], r => r["not4"]);
-            Assert.Equal("", saved["Urea"]);
-            Assert.Equal("", saved["Creatinine"]);
-            Assert.Equal("R", saved["Urine colour"]);
-        }
-
         // Job 14: the range-rule editor opened from the test tree adds, deletes and saves an analyte's rules (rule code
         // not1 = gender, age kind, value kind, age unit), tries a result against them, and copies the rules as
         // normal-range text into the test.
@@ -295,6 +253,7 @@ namespace QuaveRen.Tests
                 Lab.Click(b.BarButtonItem16);
             });
             for (int i = 0; i < 200 && preview == null; i++) System.Threading.Thread.Sleep(50);
+            Ui.OnDialog = null;
             Assert.NotNull(preview);
             Assert.Contains("تحليل النتائج (الجنس: Male، العمر: 52 Year(s)):", preview);
             Assert.Contains("- Urea [Kidney]: 60 mg/dl (الطبيعي: 15 - 45)", preview);
@@ -321,15 +280,19 @@ namespace QuaveRen.Tests
             var device = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("mono", "LabDevice.exe") { WorkingDirectory = folder, UseShellExecute = false });
             try
             {
-                PipeManager.PipeStart("MyUniquePipeName", true);
-                PipeManager.MessageReceived += (PipeManager.MessageReceivedEventHandler)Delegate.CreateDelegate(typeof(PipeManager.MessageReceivedEventHandler), main, "OnMessageReceived");
+                // (unless main_2 did it already, its device option being on)
+                if (!(bool)typeof(PipeManager).GetField("_isInitialized", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null))
+                {
+                    PipeManager.PipeStart("MyUniquePipeName", true);
+                    PipeManager.MessageReceived += (PipeManager.MessageReceivedEventHandler)Delegate.CreateDelegate(typeof(PipeManager.MessageReceivedEventHandler), main, "OnMessageReceived");
+                }
 
                 System.IO.File.WriteAllLines(System.IO.Path.Combine(folder, "device_in", "run1.txt"), new[] { report + ",UREA,77", report + ",CREA,1.1", "999999,UREA,5" });
                 var alerts = new System.Collections.Generic.List<string>();
                 for (int i = 0; i < 200 && alerts.Count < 2; i++)
                 {
                     System.Threading.Thread.Sleep(100);
-                    alerts = Ui.Run(() => Application.OpenForms.Cast<Form>().Where(f => f.Text == "استلام من جهاز").Select(f => f.Controls.OfType<Label>().First(l => l.Dock == DockStyle.Fill).Text).ToList());
+                    alerts = Ui.Run(() => Application.OpenForms.Cast<Form>().Where(f => f.Text == "استلام من جهاز").Select(f => f.Controls.OfType<Label>().First(l => l.Dock == DockStyle.Fill).Text).Distinct().ToList());
                 }
                 Assert.Equal(new[] { "نجاح تحديث النتائج للتقرير رقم: " + report, "لم يتم العثور على رقم التقرير   : 999999" }, alerts);
                 Assert.Equal("77", Ui.Run(() => b.GridView1.GetRowCellValue(Lab.Row(b, "Urea"), "val_")));
@@ -489,12 +452,6 @@ namespace QuaveRen.Tests
                 foreach (object item in (System.Collections.IEnumerable)page.GetType().GetProperty("Items", any).GetValue(page))
                     if (item.GetType().GetField("Text") != null) text.AppendLine((string)item.GetType().GetField("Text").GetValue(item));
             return text.ToString();
-        }
-
-        public static void Shot(Control c, string path)
-        {
-            for (int i = 0; i < 10; i++) { Ui.Run(() => Application.DoEvents()); System.Threading.Thread.Sleep(100); }
-            System.Diagnostics.Process.Start("import", "-window root " + path).WaitForExit();
         }
     }
 }

@@ -21,6 +21,35 @@ namespace QuaveRen.Tests
             Assert.True(Ui.Run(() => main.Visible));
         }
 
+        // Without the database the login window says so and cannot be used.
+        [Fact]
+        public void Start_without_the_database_says_so_and_disables_the_login()
+        {
+            _ = Ui.Main;
+            string host = MySettings.Default.demo_host;
+            try
+            {
+                MySettings.Default.demo_host = "127.0.0.1,1";
+                (bool, string) state = (true, null);
+                var messages = Ui.Messaged(() =>
+                {
+                    var form = new login();
+                    form.Show();
+                    state = (form.SimpleButton2.Enabled, form.SimpleLabelItem1.Text);
+                    connect.run_app = true;
+                    form.Dispose();
+                });
+                Assert.Equal(new[] { "Not Connected!\r\nلايوجد اتصال بقاعدة البيانات" }, messages);
+                Assert.Equal((false, "Not Connected"), state);
+            }
+            finally
+            {
+                connect.run_app = true;
+                MySettings.Default.demo_host = host;
+                connect.TestConnection();
+            }
+        }
+
         [Fact]
         public void Login_refuses_a_wrong_password()
         {
@@ -104,6 +133,7 @@ namespace QuaveRen.Tests
                 MySettings.Default.skin = skin;
                 DevExpress.LookAndFeel.UserLookAndFeel.Default.SetSkinStyle(skin);
                 Ui.Query("UPDATE login SET login = 1 WHERE ID_user = @p0", user);
+                Ui.Run(() => connect.con.Close());
             }
         }
 
