@@ -482,7 +482,7 @@ namespace QuaveRen
                             foreach (DataRow RowIndex in withBlock1.Select("", "", DataViewRowState.CurrentRows))
                             {
                                 RowIndex["code_p"] = code;
-                                RowIndex["print_"] = CheckEdit1.EditValue;
+                                RowIndex["print_"] = CheckEdit1.EditValue ?? false;
                             }
 
                             withBlock1.EndLoadData();

@@ -52,13 +52,13 @@ namespace QuaveRen.Tests
             });
             Assert.Contains("تم حفظ 1 سجلات", saved);
             var row = Query("SELECT name_, unit, print_ FROM subitem WHERE code_p = @p0", code).Rows.Cast<DataRow>().Single();
-            Assert.Equal(new object[] { "Hb", "g/dL", false }, new object[] { PlainText(row["name_"]), PlainText(row["unit"]), Convert.ToBoolean(row["print_"]) });
+            Assert.Equal(new object[] { "Hb", "g/dL", false }, new object[] { row["name_"], row["unit"], Convert.ToBoolean(row["print_"]) });
 
             // Viewing another test and coming back shows the saved row.
             Ui.Run(() => tree.TreeList1.FocusedNode = Node(tree.TreeList1, catCode));
             Assert.Equal(0, Ui.Run(() => tree.GridView1.RowCount));
             Ui.Run(() => tree.TreeList1.FocusedNode = Node(tree.TreeList1, code));
-            Assert.Equal(new object[] { test, "Hb" }, Ui.Run(() => new object[] { tree.TextEdit1.Text, PlainText(tree.GridView1.GetRowCellValue(0, "name_")) }));
+            Assert.Equal(new object[] { test, "Hb" }, Ui.Run(() => new object[] { tree.TextEdit1.Text, tree.GridView1.GetRowCellValue(0, "name_") }));
         }
 
         [Fact]
@@ -148,7 +148,7 @@ namespace QuaveRen.Tests
                 Press(tree.BarButtonItem2);
                 tree.SimpleButton4.PerformClick();
             });
-            Assert.Equal(new[] { "ALT", "AST" }, Ui.Run(() => Enumerable.Range(0, tree.GridView1.RowCount).Select(i => PlainText(tree.GridView1.GetRowCellValue(i, "name_"))).ToArray()));
+            Assert.Equal(new[] { "ALT", "AST" }, Ui.Run(() => Enumerable.Range(0, tree.GridView1.RowCount).Select(i => (string)tree.GridView1.GetRowCellValue(i, "name_")).ToArray()));
 
             Ui.Run(() =>
             {
@@ -185,7 +185,7 @@ namespace QuaveRen.Tests
             Messaged(() => Press(tree.BarButtonItem11));
             Assert.Equal("Chemistry", category);
             Assert.Equal(name, Ui.Run(() => tree.TextEdit1.Text));
-            Assert.Equal(new[] { "Cholesterol", "Triglycerides" }, Ui.Run(() => Enumerable.Range(0, tree.GridView1.RowCount).Select(i => PlainText(tree.GridView1.GetRowCellValue(i, "name_"))).ToArray()));
+            Assert.Equal(new[] { "Cholesterol", "Triglycerides" }, Ui.Run(() => Enumerable.Range(0, tree.GridView1.RowCount).Select(i => (string)tree.GridView1.GetRowCellValue(i, "name_")).ToArray()));
 
             Ui.Run(() =>
             {
@@ -236,10 +236,14 @@ namespace QuaveRen.Tests
         }
 
         [Fact]
-        public void Prices_activate_and_deactivate_all_from_the_merged_ribbon()
+        public void Prices_print_activate_and_deactivate_all_from_the_ribbon_merged_into_the_main_window()
         {
             int code = AddMain(Unique("Assay"), AddMain(Unique("Cat"), 0, 0), 1);
             var prices = OpenPrices();
+            bool previewed = false;
+            WhenShown<Form>(f => f.Text == "Print Preview", f => { previewed = true; f.Close(); });
+            Messaged(() => RibbonButton(prices.BarButtonItem2).PerformClick());
+            Assert.True(previewed, "the print preview did not open");
             foreach (var active in new[] { false, true })
             {
                 Messaged(() =>
@@ -253,6 +257,9 @@ namespace QuaveRen.Tests
         }
 
         // ---------------------------------------------------------------- job 32: doctors
+        // The report entry form opens the doctors as add_DR's default instance, a dialog (bee: TextEdit14's add button).
+        // Opening the report entry form here would add its placeholder [181_h] row to the report count, so the
+        // dialog is opened as that button does.
 
         [Fact]
         public void Doctors_are_added_changed_and_deleted_in_one_save()
@@ -271,8 +278,7 @@ namespace QuaveRen.Tests
                 view.AddNewRow();
                 d.SimpleButton3.PerformClick();
             });
-            Ui.Run(() => Ui.Call(Ui.Main, "BarButtonItem3_ItemClick", null, null));
-            var messages = Messaged(() => ClickDoctorButton());
+            var messages = Messaged(() => MyProject.Forms.add_DR.ShowDialog());
             Assert.Empty(messages);
             var doctors = Query("SELECT name_, mobile FROM mndob WHERE name_ IN (@p0, @p1, @p2) ORDER BY name_", keep, gone, added);
             Assert.Equal(new[] { keep + "|0790", added + "|" }, doctors.Rows.Cast<DataRow>().Select(r => r["name_"] + "|" + r["mobile"]).ToArray());
@@ -362,13 +368,6 @@ namespace QuaveRen.Tests
         private static int RowOf(add_test prices, int code)
             => Enumerable.Range(0, prices.GridView1.DataRowCount).Single(i => Convert.ToInt32(prices.GridView1.GetRowCellValue(i, "code")) == code);
 
-        // The doctor field's add button on the report entry form opens add_DR.
-        private static void ClickDoctorButton()
-        {
-            var edit = MyProject.Forms.bee.TextEdit14;
-            Ui.Call(edit, "OnEditorButtonClick", edit.Properties.Buttons[1]);
-        }
-
         private static TreeListNode Node(DevExpress.XtraTreeList.TreeList tree, object key, string field = "code")
         {
             IEnumerable<TreeListNode> All(IEnumerable<TreeListNode> nodes) => nodes.SelectMany(n => new[] { n }.Concat(All(n.Nodes)));
@@ -404,14 +403,6 @@ namespace QuaveRen.Tests
                 con.Open();
                 cmd.ExecuteNonQuery();
             }
-        }
-
-        // Grid cells edited with the rich-text editor hold RTF; the report entry form reads them as plain text.
-        private static string PlainText(object value)
-        {
-            string s = Convert.ToString(value);
-            if (!s.TrimStart().StartsWith(@"{\rtf")) return s;
-            using (var box = new RichTextBox { Rtf = s }) return box.Text.Trim();
         }
     }
 }
