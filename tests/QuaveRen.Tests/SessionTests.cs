@@ -84,7 +84,7 @@ namespace QuaveRen.Tests
                 form.Dispose();
             });
             Assert.Equal(loggedIn, messages.Contains("المستخدم في وضع الدخول، هل تريد الاستمرار؟"));
-            Assert.True(closed, "login did not go on");
+            Assert.True(closed, "login did not go on: " + string.Join(" | ", messages));
             Assert.True(Convert.ToBoolean(Ui.Query("SELECT login FROM login WHERE ID_user = @p0", user).Rows[0][0]));
         }
 

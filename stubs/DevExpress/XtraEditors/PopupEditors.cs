@@ -37,9 +37,6 @@ namespace DevExpress.XtraEditors
             {
                 OnPopupClosed(content);
                 if (dropDown == dd) dropDown = null;
-                // Mono gives a shown drop-down the keyboard capture and, closed by code (not dismissed), keeps it:
-                // later keys would go to the closed (then disposed) popup. Release it.
-                typeof(ToolStrip).GetProperty("KeyboardActive", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)?.SetValue(dd, false);
                 BeginInvokeDispose(dd);
             };
             dd.Show(this, new Point(0, Height));
