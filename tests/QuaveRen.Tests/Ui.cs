@@ -19,6 +19,7 @@ namespace QuaveRen.Tests
         private static readonly Queue<DialogResult> answers = new Queue<DialogResult>();
         public static readonly List<string> Messages = new List<string>();
         public static Func<Form, bool> OnDialog;
+        private static readonly Dictionary<Form, DateTime> shown = new Dictionary<Form, DateTime>();
         private static main_2 main;
 
         private static void Start()
@@ -91,6 +92,18 @@ namespace QuaveRen.Tests
                 else if (form.Modal && OnDialog != null && OnDialog(form))
                 {
                     OnDialog = null;
+                }
+                else if (form.Modal)
+                {
+                    // A dialog no test answers is closed after a while, so a broken job fails its test instead
+                    // of hanging the run.
+                    if (!shown.ContainsKey(form)) shown[form] = DateTime.Now;
+                    else if (DateTime.Now - shown[form] > TimeSpan.FromSeconds(30))
+                    {
+                        lock (Messages) Messages.Add("unanswered dialog closed: " + form.Text);
+                        shown.Remove(form);
+                        form.Close();
+                    }
                 }
             }
         }
