@@ -329,7 +329,8 @@ namespace QuaveRen.Tests
                 Assert.Equal((1, 40000.0), Shown(new DateTime(2001, 3, 10), new DateTime(2001, 3, 10)));
                 Assert.Equal((0, 0.0), Shown(new DateTime(2001, 3, 11), new DateTime(2001, 3, 11)));
                 Assert.Equal((0, 0.0), Shown(new DateTime(2001, 3, 1), new DateTime(2001, 3, 9)));
-                Assert.Equal(0, Shown(null, new DateTime(2001, 3, 9)).Item1);
+                // an empty From keeps everything before To (other tests' older reports too)
+                Assert.Equal(Shown(null, new DateTime(2001, 3, 9)).Item1 + 1, Shown(null, new DateTime(2001, 3, 10)).Item1);
             }
             finally { Ui.Run(() => form.Close()); }
         }
