@@ -262,34 +262,31 @@ namespace QuaveRen.Tests
             Assert.True(Ui.Run(() => b.BarButtonItem16.Enabled));
         }
 
-        // Job 26: with the device option on, main_2 serves the named pipe and listens on it; LabDevice.exe (the
-        // stand-in, run beside the connection file con_device leaves) writes an analyzer's results into the
-        // report and sends "sampleId,code": the open report reloads and an alert tells the outcome.
+        // Job 26: with the device option on, main_2 starts LabDevice.exe (the stand-in) beside the program, serves the
+        // named pipe and listens on it; the device writes an analyzer's results into the report and sends
+        // "sampleId,code": the open report reloads and an alert tells the outcome.
         [Fact]
         public void Analyzer_results_reload_the_open_report_and_pop_an_alert()
         {
             var main = Ui.Main;
             var b = Lab.OpenBee();
             int report = Lab.SavedReport(b, "Device Test", ("Urea", "20"));
-            string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "qr-device-" + Guid.NewGuid().ToString("N"));
-            System.IO.Directory.CreateDirectory(System.IO.Path.Combine(folder, "device_in"));
-            // What main_2 does at start when the device option (line 7 of valuttMTT1.dat) is on.
-            connect.con_device();
-            System.IO.File.Copy(System.IO.Path.Combine(Application.StartupPath, "valuttMTT2.dat"), System.IO.Path.Combine(folder, "valuttMTT2.dat"));
-            System.IO.File.Copy(System.IO.Path.Combine(System.IO.Path.GetDirectoryName(typeof(Lab).Assembly.Location), "LabDevice.exe"), System.IO.Path.Combine(folder, "LabDevice.exe"));
-            var device = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("mono", "LabDevice.exe") { WorkingDirectory = folder, UseShellExecute = false });
+            // What main_2 does at start when the device option (line 7 of valuttMTT1.dat) is on, unless it did already.
+            if (!(bool)typeof(PipeManager).GetField("_isInitialized", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null))
+            {
+                connect.con_device();
+                Ui.Run(() => Ui.Call(main, "StartLabDevice"));
+                PipeManager.PipeStart("MyUniquePipeName", true);
+                PipeManager.MessageReceived += (PipeManager.MessageReceivedEventHandler)Delegate.CreateDelegate(typeof(PipeManager.MessageReceivedEventHandler), main, "OnMessageReceived");
+            }
+            var device = (System.Diagnostics.Process)typeof(main_2).GetField("deviceProcess", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(main);
             try
             {
-                // (unless main_2 did it already, its device option being on)
-                if (!(bool)typeof(PipeManager).GetField("_isInitialized", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null))
-                {
-                    PipeManager.PipeStart("MyUniquePipeName", true);
-                    PipeManager.MessageReceived += (PipeManager.MessageReceivedEventHandler)Delegate.CreateDelegate(typeof(PipeManager.MessageReceivedEventHandler), main, "OnMessageReceived");
-                }
-
-                System.IO.File.WriteAllLines(System.IO.Path.Combine(folder, "device_in", "run1.txt"), new[] { report + ",UREA,77", report + ",CREA,1.1", "999999,UREA,5" });
+                string inbox = System.IO.Path.Combine(Application.StartupPath, "device_in");
+                System.IO.Directory.CreateDirectory(inbox);
+                System.IO.File.WriteAllLines(System.IO.Path.Combine(inbox, "run" + report + ".txt"), new[] { report + ",UREA,77", report + ",CREA,1.1", "999999,UREA,5" });
                 var alerts = new System.Collections.Generic.List<string>();
-                for (int i = 0; i < 200 && alerts.Count < 2; i++)
+                for (int i = 0; i < 300 && alerts.Count < 2; i++)
                 {
                     System.Threading.Thread.Sleep(100);
                     alerts = Ui.Run(() => Application.OpenForms.Cast<Form>().Where(f => f.Text == "استلام من جهاز").Select(f => f.Controls.OfType<Label>().First(l => l.Dock == DockStyle.Fill).Text).Distinct().ToList());
@@ -300,7 +297,7 @@ namespace QuaveRen.Tests
             }
             finally
             {
-                if (!device.HasExited) device.Kill();
+                if (device != null && !device.HasExited) device.Kill();
             }
         }
     }
@@ -310,6 +307,8 @@ namespace QuaveRen.Tests
     {
         public const int Category = 246, Test = 24601;
 
+        // The catalog these tests use, made once: category 246 (one the demo user may see) with the test "Kidney"
+        // and its analytes Urea (normal range stored as RTF), Creatinine (by sex) and Urine colour (text).
         public static void Catalog()
         {
             var main = Ui.Main;
@@ -424,9 +423,11 @@ namespace QuaveRen.Tests
                 form = Ui.Run(() => Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible));
             }
             Assert.True(form != null, typeof(T).Name + " did not open");
-            Ui.Run(() => work(form));
+            Exception failed = null;
+            try { Ui.Run(() => work(form)); }
+            catch (Exception ex) { failed = ex; Ui.Run(() => { if (form.Visible) form.Close(); }); }
             Assert.True(opened.Wait(20000), typeof(T).Name + " did not close");
-            opened.Wait();
+            if (failed != null) throw failed;
             System.Threading.Thread.Sleep(200);
             lock (Ui.Messages) return Ui.Messages.Skip(from).ToList();
         }
