@@ -450,14 +450,8 @@ namespace QuaveRen.Tests
         [Fact]
         public void WhatsApp_sends_the_portal_password_to_the_patients_mobile()
         {
-            // The desktop's opener (xdg-open) is stood in by a script that notes the address it is given.
-            string dir = Path.Combine(Path.GetTempPath(), "qr-opener-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(dir);
-            string log = Path.Combine(dir, "opened.txt");
-            File.WriteAllText(Path.Combine(dir, "xdg-open"), "#!/bin/sh\nprintf '%s\\n' \"$1\" >> '" + log + "'\n");
-            System.Diagnostics.Process.Start("chmod", "+x " + Path.Combine(dir, "xdg-open")).WaitForExit();
-            string path = Environment.GetEnvironmentVariable("PATH");
-            Environment.SetEnvironmentVariable("PATH", dir + ":" + path);
+            string log = Path.Combine(Ui.Opened, "xdg-open.log");
+            if (File.Exists(log)) File.Delete(log);
             try
             {
                 var bee = OpenUnsent(data.First);
@@ -487,8 +481,6 @@ namespace QuaveRen.Tests
             finally
             {
                 Ui.OnDialog = null;
-                Environment.SetEnvironmentVariable("PATH", path);
-                Directory.Delete(dir, true);
             }
         }
     }

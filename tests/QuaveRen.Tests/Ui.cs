@@ -22,8 +22,17 @@ namespace QuaveRen.Tests
         private static readonly Dictionary<Form, DateTime> shown = new Dictionary<Form, DateTime>();
         private static main_2 main;
 
+        // The desktop's opener (xdg-open, which the program hands addresses and documents to under Mono) is stood
+        // in for the tests by a script that notes what it is given, so no viewer opens on the test display.
+        public static readonly string Opened = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "qr-opener-" + System.Diagnostics.Process.GetCurrentProcess().Id);
+
         private static void Start()
         {
+            System.IO.Directory.CreateDirectory(Opened);
+            string opener = System.IO.Path.Combine(Opened, "xdg-open");
+            System.IO.File.WriteAllText(opener, "#!/bin/sh\nprintf '%s\\n' \"$1\" >> '" + opener + ".log'\n");
+            System.Diagnostics.Process.Start("chmod", "+x " + opener).WaitForExit();
+            Environment.SetEnvironmentVariable("PATH", Opened + ":" + Environment.GetEnvironmentVariable("PATH"));
             QuaveRen.My.MySettings.Default.demo_host = "127.0.0.1," + (Environment.GetEnvironmentVariable("QR_SQLPORT") ?? "1433");
             var ready = new ManualResetEventSlim();
             var thread = new Thread(() =>

@@ -141,7 +141,7 @@ namespace DevExpress.XtraBars
         internal bool IsVisible => visibility == BarItemVisibility.Always || visibility == BarItemVisibility.OnlyInRuntime;
 
         // Text a view shows: the caption, or the item's name when it has neither caption nor image.
-        internal string DisplayCaption(bool large)
+        internal virtual string DisplayCaption(bool large)
             => caption.Length > 0 || (large ? ImageOptions.Large : ImageOptions.Small) != null ? caption : Name ?? "";
 
         public event ItemClickEventHandler ItemClick;
@@ -320,6 +320,10 @@ namespace DevExpress.XtraBars
         private ControlBindingsCollection bindings;
         private BindingContext bindingContext;
 
+        // TextEdit's own commit of the typed text (what its Leave and Enter key do).
+        private static readonly System.Reflection.MethodInfo CommitText
+            = typeof(TextEdit).GetMethod("CommitText", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+
         public RepositoryItem Edit { get => edit; set { edit = value; UpdateViews(); } }
         public int EditWidth { get; set; } = 100;
 
@@ -402,6 +406,9 @@ namespace DevExpress.XtraBars
                     finally { syncing = false; }
                     editor.EditValueChanged += (s, e) => { if (!syncing) EditValue = ((BaseEdit)s).EditValue; };
                     editor.Click += (s, e) => PerformClick(link);
+                    // The typed text is posted when the editor loses focus: Mono gives it no Leave when the focus
+                    // goes to another form (the MDI child whose ribbon is merged here).
+                    if (editor is TextEdit) editor.LostFocus += (s, e) => CommitText.Invoke(s, null);
                     editors.Add(editor);
                     panel.Editor = editor;
                     panel.Controls.Add(editor);
@@ -435,13 +442,17 @@ namespace DevExpress.XtraBars
     {
         internal static readonly string[] SkinNames = { "DevExpress Style", "Office 2019 Colorful", "Office 2016 Colorful", "Coffee", "Blue", "Black", "Lilian", "Seven Classic", "The Bezier", "Basic" };
 
+        // Without a caption of its own the item shows the active skin's name.
+        internal override string DisplayCaption(bool large)
+            => Caption.Length > 0 ? Caption : DevExpress.LookAndFeel.UserLookAndFeel.Default.ActiveSkinName;
+
         internal ContextMenuStrip CreateSkinMenu()
         {
             var menu = new ContextMenuStrip();
             foreach (var name in SkinNames)
             {
                 var mi = new ToolStripMenuItem(name);
-                mi.Click += (s, e) => DevExpress.LookAndFeel.UserLookAndFeel.Default.SetSkinStyle(name);
+                mi.Click += (s, e) => { DevExpress.LookAndFeel.UserLookAndFeel.Default.SetSkinStyle(name); UpdateViews(); };
                 menu.Items.Add(mi);
             }
             return menu;

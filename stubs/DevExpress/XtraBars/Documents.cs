@@ -152,7 +152,7 @@ namespace DevExpress.XtraBars.Docking2010.Views
             var form = control as Form;
             if (form == null)
             {
-                form = new Form { Text = control.Text.Length > 0 ? control.Text : control.Name, FormBorderStyle = FormBorderStyle.None, ShowIcon = false };
+                form = new Form { Text = control.Text, FormBorderStyle = FormBorderStyle.None, ShowIcon = false };
                 control.Dock = DockStyle.Fill;
                 form.Controls.Add(control);
             }
