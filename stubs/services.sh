@@ -61,6 +61,7 @@ qr_start_updatehost() {
   local files=()
   [ -f "$QR_BIN/QuaveRen.exe" ] && files+=(--program "$QR_BIN/QuaveRen.exe")
   [ -f "$QR_BIN/LabDevice.exe" ] && files+=(--device "$QR_BIN/LabDevice.exe")
+  [ -f "$QR_BIN/update1lab.exe" ] && files+=(--updater "$QR_BIN/update1lab.exe")
   python3 "$QR_ROOT/stubs/UpdateHost/updatehost.py" "${files[@]}" --port 8086 --root "$QR_STATE/updatehost" >"$QR_STATE/updatehost.log" 2>&1 &
   echo $! > "$QR_STATE/updatehost.pid"
   qr_wait_port 8086 10

@@ -2,9 +2,11 @@
 # server over a folder. At start it puts there what this machine can serve: mtt/QuaveRen.exe (the
 # built program, downloaded by the program update as QuaveRennew.exe), mtt/lastVlab.txt (that file's
 # version, which main_2 and login compare with the setting `ver`) and LabDevice/LabDevice.exe (the
-# built device stand-in, downloaded by setup's device update). Other names are answered 404: there is
-# no updater program (mtt/update1lab.exe) and no DevExpress library (LabDevice/DevExpress.*.dll) here.
-# Usage: python3 updatehost.py [--program QuaveRen.exe] [--device LabDevice.exe] [--port 8086] [--root DIR]
+# built device stand-in, downloaded by setup's device update) and mtt/update1lab.exe (the updater
+# stand-in the program update downloads). Other names are answered 404: there is no DevExpress library
+# (LabDevice/DevExpress.*.dll) here.
+# Usage: python3 updatehost.py [--program QuaveRen.exe] [--device LabDevice.exe] [--updater update1lab.exe]
+#        [--port 8086] [--root DIR]
 import argparse
 import functools
 import os
@@ -28,6 +30,7 @@ def main():
     parser = argparse.ArgumentParser()
     parser.add_argument("--program", help="QuaveRen.exe to serve as mtt/QuaveRen.exe")
     parser.add_argument("--device", help="LabDevice.exe to serve as LabDevice/LabDevice.exe")
+    parser.add_argument("--updater", help="update1lab.exe to serve as mtt/update1lab.exe")
     parser.add_argument("--port", type=int, default=8086)
     parser.add_argument("--root", default=os.path.join(os.environ.get("QR_STATE", "/tmp/quaveren"), "updatehost"))
     args = parser.parse_args()
@@ -37,6 +40,8 @@ def main():
         shutil.copyfile(args.program, os.path.join(args.root, "mtt", "QuaveRen.exe"))
         with open(os.path.join(args.root, "mtt", "lastVlab.txt"), "w") as f:
             f.write(file_version(args.program))
+    if args.updater:
+        shutil.copyfile(args.updater, os.path.join(args.root, "mtt", "update1lab.exe"))
     if args.device:
         shutil.copyfile(args.device, os.path.join(args.root, "LabDevice", "LabDevice.exe"))
     handler = functools.partial(SimpleHTTPRequestHandler, directory=args.root)

@@ -400,7 +400,8 @@ namespace DevExpress.XtraBars
                     if (old != null) { editors.Remove(old); panel.Controls.Remove(old); old.Dispose(); }
                     shownFor = edit;
                     var editor = (edit ?? new RepositoryItemTextEdit()).CreateEditor();
-                    editor.Width = EditWidth;
+                    // An in-place check editor shows its box only (its caption is the item's).
+                    editor.Width = editor is CheckEdit ? 16 : EditWidth;
                     syncing = true;
                     try { editor.EditValue = editValue; }
                     finally { syncing = false; }

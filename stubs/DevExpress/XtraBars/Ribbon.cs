@@ -22,6 +22,7 @@ namespace DevExpress.XtraBars.Ribbon
     {
         private RibbonControl ribbon;
         private RibbonControl mergedChild;
+        private Form mergedForm;
 
         public RibbonControl Ribbon
         {
@@ -32,6 +33,18 @@ namespace DevExpress.XtraBars.Ribbon
         public RibbonStatusBar StatusBar { get; set; }
         public DefaultBoolean AllowDraggingByPageCategory { get; set; }
         public DefaultBoolean AllowFormGlass { get; set; }
+
+        // A window keeps within the screen: the font set at load scales the form up, and Mono maximizes
+        // only through a window manager.
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            var area = Screen.FromControl(this).WorkingArea;
+            if (MdiParent != null || area.Contains(Bounds)) return;
+            var size = new Size(Math.Min(Width, area.Width), Math.Min(Height, area.Height));
+            Bounds = new Rectangle(Math.Max(area.Left, Math.Min(Left, area.Right - size.Width)),
+                Math.Max(area.Top, Math.Min(Top, area.Bottom - size.Height)), size.Width, size.Height);
+        }
 
         // The active MDI child's ribbon joins this form's ribbon while the child is maximized.
         protected override void OnMdiChildActivate(EventArgs e)
@@ -52,6 +65,7 @@ namespace DevExpress.XtraBars.Ribbon
             if (mergedChild == want) return;
             if (mergedChild != null) ribbon.UnMergeRibbon();
             mergedChild = want;
+            mergedForm = want == null ? null : child;
             if (want != null)
             {
                 ribbon.MergeRibbon(want);
@@ -62,7 +76,8 @@ namespace DevExpress.XtraBars.Ribbon
         private void ChildClosed(object sender, FormClosedEventArgs e)
         {
             ((Form)sender).FormClosed -= ChildClosed;
-            if (mergedChild == null || mergedChild.FindForm() != sender) return;
+            // (Mono has taken the closed form's controls off it by now: the form is compared, not the ribbon's.)
+            if (mergedChild == null || mergedForm != sender) return;
             ribbon.UnMergeRibbon();
             mergedChild = null;
             BeginInvoke(new Action(UpdateMerge));

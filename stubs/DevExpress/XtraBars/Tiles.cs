@@ -126,6 +126,7 @@ namespace DevExpress.XtraEditors
         public TileControl()
         {
             AutoScroll = true;
+            Padding = new Padding(8);
             Groups.Changed += (s, e) => Rebuild();
         }
 
@@ -154,8 +155,9 @@ namespace DevExpress.XtraEditors
             PerformLayout();
         }
 
-        // Tile height for this control's height.
-        internal virtual int TileHeight => Math.Max(40, Math.Min(150, (ClientSize.Height - 16) / Math.Max(1, RowCount) - 8));
+        // Tile height for this control's height (inside its Padding, 8 between rows).
+        internal virtual int TileHeight
+            => Math.Max(40, Math.Min(150, (ClientSize.Height - Padding.Vertical - 8 * (Math.Max(1, RowCount) - 1)) / Math.Max(1, RowCount)));
 
         internal int TileWidth(TileItem item)
         {
@@ -172,7 +174,7 @@ namespace DevExpress.XtraEditors
         protected override void OnLayout(LayoutEventArgs levent)
         {
             base.OnLayout(levent);
-            int h = TileHeight, x = 8, y = 8, row = 0;
+            int h = TileHeight, x = Padding.Left, y = Padding.Top, row = 0;
             bool rtl = RightToLeft == RightToLeft.Yes;
             TileGroup lastGroup = null;
             foreach (var v in views)
@@ -181,7 +183,7 @@ namespace DevExpress.XtraEditors
                 if (lastGroup != null && group != lastGroup) x += 16;
                 lastGroup = group;
                 int w = TileWidth(v.Item);
-                if (x + w > ClientSize.Width && x > 8 && row + 1 < RowCount) { row++; x = 8; y += h + 8; }
+                if (x + w > ClientSize.Width && x > Padding.Left && row + 1 < RowCount) { row++; x = Padding.Left; y += h + 8; }
                 var r = new Rectangle(x + AutoScrollPosition.X, y + AutoScrollPosition.Y, w, h);
                 if (rtl) r.X = ClientSize.Width - r.Right;
                 v.Bounds = r;
@@ -236,8 +238,9 @@ namespace DevExpress.XtraEditors
             if (Item.BorderVisibility != TileItemBorderVisibility.Never)
                 using (var pen = new Pen(a.Options.UseBorderColor && a.BorderColor != Color.Empty ? a.BorderColor : ControlPaint.Dark(back)))
                     g.DrawRectangle(pen, 0, 0, Width - 1, Height - 1);
-            var area = new Rectangle(Item.Padding.Left + 6, Item.Padding.Top + 4,
-                Width - Item.Padding.Horizontal - 12, Height - Item.Padding.Vertical - 8);
+            // The item's Padding, when set, is the whole indent of its content.
+            var pad = Item.Padding == Padding.Empty ? new Padding(6, 4, 6, 4) : Item.Padding;
+            var area = new Rectangle(pad.Left, pad.Top, Width - pad.Horizontal, Height - pad.Vertical);
             var fore = a.Options.UseForeColor && a.ForeColor != Color.Empty ? a.ForeColor : SystemColors.HighlightText;
             if (!Enabled) fore = SystemColors.GrayText;
             foreach (var el in Item.Elements)

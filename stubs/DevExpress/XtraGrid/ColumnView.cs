@@ -842,7 +842,10 @@ namespace DevExpress.XtraGrid.Views.Base
         internal void CloseEditorCore(bool post)
         {
             if (activeEditor == null || closingEditor) return;
-            if (post && !PostEditor()) return;
+            // The focus leaves the editor first: its Leave takes the typed text (a date or look-up editor takes it only then).
+            var editor = activeEditor;
+            if (post && editor.ContainsFocus) GridControl?.Focus();
+            if (post && !PostEditor()) { editor.Focus(); return; }
             closingEditor = true;
             try
             {
@@ -948,6 +951,8 @@ namespace DevExpress.XtraGrid.Views.Base
 
         private void HookEditorKeys(Control c)
         {
+            // Tab reaches KeyDown (Mono's text box would take it as a dialog key and move the focus).
+            c.PreviewKeyDown += (s, e) => { if (e.KeyCode == Keys.Tab) e.IsInputKey = true; };
             c.KeyDown += OnEditorKeyDown;
             foreach (Control ch in c.Controls) HookEditorKeys(ch);
             c.ControlAdded += (s, a) => HookEditorKeys(a.Control);

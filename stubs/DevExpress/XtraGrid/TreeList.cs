@@ -376,6 +376,13 @@ namespace DevExpress.XtraTreeList
             foreach (var n in AllNodes(roots)) n.treeNode.Text = n.DisplayText;
         }
 
+        // The find panel keeps its box's height, whatever the form's scaling made of it.
+        protected override void OnLayout(LayoutEventArgs levent)
+        {
+            findPanel.Height = findBox.PreferredHeight + findPanel.Padding.Vertical;
+            base.OnLayout(levent);
+        }
+
         protected override void Dispose(bool disposing)
         {
             if (disposing)

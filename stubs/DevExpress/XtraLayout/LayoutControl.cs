@@ -99,8 +99,9 @@ namespace DevExpress.XtraLayout
             try
             {
                 foreach (var list in frames.Values) list.Clear();
-                // The layout stretches to the panel; below 3/4 of its designed size it scrolls instead of shrinking.
-                var design = root.Size;
+                // The layout stretches to the panel; below 3/4 of its designed size (as the form's scaling
+                // scaled it) it scrolls instead of shrinking.
+                var design = new Size((int)(root.Size.Width * scale.Width), (int)(root.Size.Height * scale.Height));
                 int w = Math.Max(ClientSize.Width, design.Width * 3 / 4), h = Math.Max(ClientSize.Height, design.Height * 3 / 4);
                 var min = w > ClientSize.Width || h > ClientSize.Height ? new Size(w, h) : Size.Empty;
                 if (AutoScrollMinSize != min) AutoScrollMinSize = min;
@@ -108,6 +109,15 @@ namespace DevExpress.XtraLayout
                 ApplyReadOnly();
             }
             finally { arranging = false; }
+        }
+
+        // The form's auto-scaling (its font against the designer's) scales the designed sizes too.
+        private SizeF scale = new SizeF(1, 1);
+
+        protected override void ScaleControl(SizeF factor, BoundsSpecified specified)
+        {
+            scale = new SizeF(scale.Width * factor.Width, scale.Height * factor.Height);
+            base.ScaleControl(factor, specified);
         }
 
         protected override void OnScroll(ScrollEventArgs se)
@@ -250,9 +260,10 @@ namespace DevExpress.XtraLayout
                 }
             }
             if (c == null) return;
-            // A control designed lower than its item (a one-line editor) keeps its height, centred in the item.
+            // A one-line editor designed lower than its item keeps its height, centred in the item; other controls fill it.
             int own = designedHeights[c];
-            if (own > 0 && own + 10 < designHeight && cell.Height > own)
+            bool oneLine = c is TextEdit && !(c is MemoEdit) || c is CheckEdit;
+            if (oneLine && own > 0 && own + 10 < designHeight && cell.Height > own)
                 cell = new Rectangle(cell.X, cell.Y + (cell.Height - own) / 2, cell.Width, own);
             c.Bounds = cell;
         }
