@@ -211,6 +211,9 @@ namespace QuaveRen.Tests
         {
             var setup = Open(Main.BarButtonItem4, () => MyProject.Forms.setup);
             string host = MySettings.Default.update_host;
+            // the failed download removes the device program beside the program: put it back afterwards
+            string device = System.IO.Path.Combine(Application.StartupPath, "LabDevice.exe"), kept = device + ".kept";
+            System.IO.File.Copy(device, kept, true);
             try
             {
                 MySettings.Default.update_host = "http://127.0.0.1:1";
@@ -219,6 +222,7 @@ namespace QuaveRen.Tests
             }
             finally
             {
+                System.IO.File.Copy(kept, device, true);
                 MySettings.Default.update_host = host;
                 Ui.Run(() => setup.Close());
             }

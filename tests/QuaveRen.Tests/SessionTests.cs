@@ -25,6 +25,7 @@ namespace QuaveRen.Tests
         [Fact]
         public void Start_without_the_database_says_so_and_disables_the_login()
         {
+            Ui.AsAtStart();
             _ = Ui.Main;
             string host = MySettings.Default.demo_host;
             try
@@ -53,6 +54,7 @@ namespace QuaveRen.Tests
         [Fact]
         public void Login_refuses_a_wrong_password()
         {
+            Ui.AsAtStart();
             var main = Ui.Main;
             var messages = Ui.Messaged(() =>
             {
@@ -71,6 +73,7 @@ namespace QuaveRen.Tests
         [InlineData(true)]
         public void Login_asks_when_the_user_is_still_logged_in(bool loggedIn)
         {
+            Ui.AsAtStart();
             _ = Ui.Main;
             int user = MySettings.Default.user_id;
             Ui.Query("UPDATE login SET login = @p0 WHERE ID_user = @p1", loggedIn, user);
@@ -104,6 +107,7 @@ namespace QuaveRen.Tests
         [Fact]
         public void Closing_the_main_window_logs_the_user_out_and_keeps_the_skin()
         {
+            Ui.AsAtStart();
             _ = Ui.Main;
             int user = MySettings.Default.user_id;
             string skin = DevExpress.LookAndFeel.UserLookAndFeel.Default.ActiveSkinName;
@@ -144,6 +148,7 @@ namespace QuaveRen.Tests
         [InlineData(false, "Not Connected!\r\nلايوجد اتصال بقاعدة البيانات")]
         public void Connection_settings_test_the_connection_and_are_saved_on_close(bool reachable, string result)
         {
+            Ui.AsAtStart();
             _ = Ui.Main;
             string host = MySettings.Default.demo_host, server = "srv-" + reachable;
             try

@@ -35,6 +35,7 @@ namespace QuaveRen.Tests
             Environment.SetEnvironmentVariable("PATH", Opened + ":" + Environment.GetEnvironmentVariable("PATH"));
             QuaveRen.My.MySettings.Default.demo_host = "127.0.0.1," + (Environment.GetEnvironmentVariable("QR_SQLPORT") ?? "1433");
             var ready = new ManualResetEventSlim();
+            Application.SetUnhandledExceptionMode(UnhandledExceptionMode.CatchException);
             var thread = new Thread(() =>
             {
                 var control = new Control();
@@ -44,6 +45,8 @@ namespace QuaveRen.Tests
                 var timer = new System.Windows.Forms.Timer { Interval = 50 };
                 timer.Tick += (s, e) => AnswerDialogs();
                 timer.Start();
+                // An exception a handler lets out is noted and the loop goes on, as with .NET's exception dialog.
+                Application.ThreadException += (s, e) => { lock (Messages) Messages.Add("unhandled: " + e.Exception.Message); };
                 ready.Set();
                 Application.Run();
             });
@@ -51,6 +54,12 @@ namespace QuaveRen.Tests
             thread.IsBackground = true;
             thread.Start();
             ready.Wait();
+            // At the end of the run the forms close and the loop ends before Mono tears the thread down.
+            AppDomain.CurrentDomain.ProcessExit += (s, e) =>
+            {
+                marshal.BeginInvoke((MethodInvoker)Application.ExitThread);
+                thread.Join(10000);
+            };
         }
 
         public static T Run<T>(Func<T> f)
@@ -63,10 +72,17 @@ namespace QuaveRen.Tests
         public static void Run(Action a)
         {
             lock (answers) if (marshal == null) Start();
+            if (!marshal.InvokeRequired) { a(); return; }
             Exception error = null;
-            marshal.Invoke((MethodInvoker)(() => { try { a(); } catch (Exception ex) { error = ex; } }));
+            var done = marshal.BeginInvoke((MethodInvoker)(() => { try { a(); } catch (Exception ex) { error = ex; } }));
+            if (!done.AsyncWaitHandle.WaitOne(TimeSpan.FromMinutes(3)))
+                throw new TimeoutException("the UI thread did not come back: " + string.Join(" | ", Messages));
             if (error != null) throw new Exception("on the UI thread: " + error.Message, error);
         }
+
+        // A login or a main window made again finds the program's shared connection as a fresh start has it:
+        // closed (connect.write_sql leaves it open, and login opens it without asking).
+        public static void AsAtStart() => Run(() => connect.con.Close());
 
         // The next message box is answered with this button (default: its first button).
         public static void Answer(DialogResult result) { lock (answers) answers.Enqueue(result); }
