@@ -99,14 +99,14 @@ public partial class bee : DevExpress.XtraEditors.XtraForm
               this._advancedMode = false;
               // Advanced formula results are stored as returned, with no rounding, unlike the
               // simple path below.
-              this.ttgrid.Rows[index]["val_"] = RuntimeHelpers.GetObjectValue(obj);
+              this.ttgrid.Rows[this.GridView1.GetDataSourceRowIndex(index)]["val_"] = RuntimeHelpers.GetObjectValue(obj);
             }
             else
             {
               this._advancedMode = false;
               // Simple formulas are evaluated, coerced with Val (non-numeric text becomes 0) and
               // rounded to three decimals, so 2/3 is stored as 0.667.
-              this.ttgrid.Rows[index]["val_"] = (object) Math.Round(Conversion.Val(RuntimeHelpers.GetObjectValue(this.Evaluator1.Eval(strFormula))), 3);
+              this.ttgrid.Rows[this.GridView1.GetDataSourceRowIndex(index)]["val_"] = (object) Math.Round(Conversion.Val(RuntimeHelpers.GetObjectValue(this.Evaluator1.Eval(strFormula))), 3);
             }
           }
         }
@@ -124,7 +124,7 @@ public partial class bee : DevExpress.XtraEditors.XtraForm
       // The range check is independent of the formula pass and runs even when that pass failed.
       try
       {
-        int sub_item1 = Conversions.ToInteger(this.ttgrid.Rows[e.RowHandle]["code"]);
+        int sub_item1 = Conversions.ToInteger(this.ttgrid.Rows[this.GridView1.GetDataSourceRowIndex(e.RowHandle)]["code"]);
         object objValue = RuntimeHelpers.GetObjectValue(e.Value);
         // Numeric values are checked against numeric limits using the selected index of TextEdit2
         // plus one, the value of TextEdit3 and the selected index of ComboBoxEdit1; anything else
@@ -138,9 +138,9 @@ public partial class bee : DevExpress.XtraEditors.XtraForm
         // "R" in not4 marks an out-of-range result; an empty string clears the mark, so
         // re-entering a valid value removes an earlier flag.
         if (isRed)
-          this.ttgrid.Rows[e.RowHandle]["not4"] = (object) "R";
+          this.ttgrid.Rows[this.GridView1.GetDataSourceRowIndex(e.RowHandle)]["not4"] = (object) "R";
         else
-          this.ttgrid.Rows[e.RowHandle]["not4"] = (object) "";
+          this.ttgrid.Rows[this.GridView1.GetDataSourceRowIndex(e.RowHandle)]["not4"] = (object) "";
       }
       catch (Exception ex)
       {

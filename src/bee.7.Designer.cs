@@ -1580,6 +1580,8 @@ namespace QuaveRen
             TextEdit6.EnterMoveNextControl = true;
             TextEdit6.Location = new System.Drawing.Point(110, 204);
             TextEdit6.Name = "TextEdit6";
+            TextEdit6.Properties.Mask.UseMaskAsDisplayFormat = true;
+            TextEdit6.Properties.MaskSettings.Set("mask", "g");
             TextEdit6.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo) });
             TextEdit6.Size = new System.Drawing.Size(158, 26);
             TextEdit6.TabIndex = 7;

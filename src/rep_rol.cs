@@ -13,7 +13,8 @@ namespace QuaveRen
 {
     // The roll receipt (printeRool): header picture (ImageBill), the patient's details, the report
     // number as a barcode, the entry grid the caller hands in, total / paid / balance and the
-    // invoice note (memo_invoce), on paper rool_wedth millimetres wide.
+    // invoice note (memo_invoce), on paper rool_wedth millimetres wide; the report's web address as a QR
+    // code when qr_show is set and the report was sent (web_qr).
     [DesignerGenerated]
     public class rep_rol : XtraReport
     {
@@ -40,6 +41,7 @@ namespace QuaveRen
         private void InitializeComponent()
         {
             DevExpress.XtraPrinting.BarCode.Code128Generator code128Generator1 = new DevExpress.XtraPrinting.BarCode.Code128Generator();
+            DevExpress.XtraPrinting.BarCode.QRCodeGenerator qrCodeGenerator1 = new DevExpress.XtraPrinting.BarCode.QRCodeGenerator();
             this.TopMargin = new DevExpress.XtraReports.UI.TopMarginBand();
             this.Detail = new DevExpress.XtraReports.UI.DetailBand();
             this.SubBand1 = new DevExpress.XtraReports.UI.SubBand();
@@ -66,6 +68,7 @@ namespace QuaveRen
             this.XrTableCell9 = new DevExpress.XtraReports.UI.XRTableCell();
             this.XrTableCell3 = new DevExpress.XtraReports.UI.XRTableCell();
             this.XrBarCode1 = new DevExpress.XtraReports.UI.XRBarCode();
+            this.XrBarCode2 = new DevExpress.XtraReports.UI.XRBarCode();
             this.XrLabel1 = new DevExpress.XtraReports.UI.XRLabel();
             this.XrLabel5 = new DevExpress.XtraReports.UI.XRLabel();
             this.XrLabel2 = new DevExpress.XtraReports.UI.XRLabel();
@@ -84,7 +87,7 @@ namespace QuaveRen
             //
             // Detail
             //
-            this.Detail.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { this.XrPictureBox1, this.XrTable1, this.XrBarCode1, this.PrintableComponentContainer1 });
+            this.Detail.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] { this.XrPictureBox1, this.XrTable1, this.XrBarCode1, this.XrBarCode2, this.PrintableComponentContainer1 });
             this.Detail.Dpi = 254F;
             this.Detail.HeightF = 650F;
             this.Detail.Name = "Detail";
@@ -202,6 +205,17 @@ namespace QuaveRen
             this.XrBarCode1.Symbology = code128Generator1;
             this.XrBarCode1.TextAlignment = DevExpress.XtraPrinting.TextAlignment.BottomCenter;
             //
+            // XrBarCode2 (QR code of the report's web address)
+            //
+            this.XrBarCode2.AutoModule = true;
+            this.XrBarCode2.Dpi = 254F;
+            this.XrBarCode2.LocationFloat = new DevExpress.Utils.PointFloat(640F, 500F);
+            this.XrBarCode2.Name = "XrBarCode2";
+            this.XrBarCode2.ShowText = false;
+            this.XrBarCode2.SizeF = new System.Drawing.SizeF(120F, 120F);
+            qrCodeGenerator1.CompactionMode = DevExpress.XtraPrinting.BarCode.QRCodeCompactionMode.Byte;
+            this.XrBarCode2.Symbology = qrCodeGenerator1;
+            //
             // PrintableComponentContainer1 (the grid)
             //
             this.PrintableComponentContainer1.Dpi = 254F;
@@ -305,6 +319,9 @@ namespace QuaveRen
                 c.WidthF *= k;
             }
             PrintableComponentContainer1.PrintableComponent = GridControl;
+            // The QR code holds the report's web address, as the result report's does, once the report was sent.
+            XrBarCode2.Text = MySettingsProperty.Settings.web + "/?id=" + MyProject.Forms.bee.TextEdit8.Text;
+            XrBarCode2.Visible = MySettingsProperty.Settings.qr_show && connect.web_qr > 0;
         }
 
         [field: AccessedThroughProperty("TopMargin")]
@@ -359,6 +376,8 @@ namespace QuaveRen
         internal virtual DevExpress.XtraReports.UI.XRTableCell XrTableCell3 { get; [MethodImpl(MethodImplOptions.Synchronized)] set; }
         [field: AccessedThroughProperty("XrBarCode1")]
         internal virtual DevExpress.XtraReports.UI.XRBarCode XrBarCode1 { get; [MethodImpl(MethodImplOptions.Synchronized)] set; }
+        [field: AccessedThroughProperty("XrBarCode2")]
+        internal virtual DevExpress.XtraReports.UI.XRBarCode XrBarCode2 { get; [MethodImpl(MethodImplOptions.Synchronized)] set; }
         [field: AccessedThroughProperty("XrLabel1")]
         internal virtual DevExpress.XtraReports.UI.XRLabel XrLabel1 { get; [MethodImpl(MethodImplOptions.Synchronized)] set; }
         [field: AccessedThroughProperty("XrLabel5")]

@@ -303,17 +303,30 @@ namespace QuaveRen.Tests
             finally { QuaveRen.My.MySettings.Default.printeRool = false; }
         }
 
-        [Fact]
-        public void Printing_the_receipt_with_no_printer_shows_its_preview()
+        // A sent report's receipt, printed with no printer, shows in the preview: the report's web address as a QR
+        // code when qr_show is set, and the time the sample was collected.
+        [Theory]
+        [InlineData(true)]
+        [InlineData(false)]
+        public void Printing_the_receipt_of_a_sent_report_shows_the_qr_code_as_set_and_the_collection_time(bool qr)
         {
+            Ui.Query("UPDATE [181_h] SET send = 1, not1 = '7', CollectionTime = @p1 WHERE id = @p0", data.Second, new DateTime(2026, 5, 4, 14, 35, 0));
+            var settings = QuaveRen.My.MySettings.Default;
             var bee = Print.Open(data.Second);
-            QuaveRen.My.MySettings.Default.printeRool = true;
+            settings.printeRool = true;
+            settings.qr_show = qr;
             try
             {
                 var preview = Print.Previewed(bee.BarButtonItem8);
                 Assert.Contains(data.Second.ToString(), preview.Codes);
+                Assert.Equal(qr, preview.Codes.Contains(settings.web + "/?id=" + data.Password));
+                Assert.Contains("02:35 PM   2026-5-4", preview.Texts);
             }
-            finally { QuaveRen.My.MySettings.Default.printeRool = false; }
+            finally
+            {
+                settings.printeRool = false;
+                settings.qr_show = true;
+            }
         }
 
         // ---- 19. sample label ----

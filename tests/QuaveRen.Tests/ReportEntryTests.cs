@@ -340,6 +340,23 @@ namespace QuaveRen.Tests
             Entry.Cancel(b);
         }
 
+        // Sub-items with section names show grouped, in another order than the report's rows ("Sections": B2 = b*2
+        // in section "Second" over A in section "First"): the formula reads and writes its own rows.
+        [Fact]
+        public void A_formula_in_one_section_follows_a_result_in_another()
+        {
+            bee b = Entry.Open();
+            Entry.New(b, Entry.Unique("Sections"));
+            Entry.Add(b, "Sections");
+            Entry.Type(b, "A", "10");
+            Ui.Run(() =>
+            {
+                Assert.Equal("10", b.GridView1.GetRowCellValue(Entry.Row(b, "A"), "val_"));
+                Assert.Equal("20", b.GridView1.GetRowCellValue(Entry.Row(b, "B2"), "val_"));
+            });
+            Entry.Cancel(b);
+        }
+
         [Fact]
         public void A_formula_that_cannot_be_read_is_reported_while_typing()
         {
@@ -397,7 +414,7 @@ namespace QuaveRen.Tests
         public static string Unique(string name) => name + " " + Guid.NewGuid().ToString("N").Substring(0, 6);
 
         // A category "Entry tests" with Lipid (Chol, TG, Total = a+b, Flag = if(isnull(b),...,if(a>150,...))),
-        // Glucose, a general report, a 70-row panel and a test with an unreadable formula; one doctor.
+        // Glucose, a general report, a 70-row panel, a test with an unreadable formula and one with sections; one doctor.
         public static void Catalogue()
         {
             if (Category != 0) return;
@@ -414,6 +431,7 @@ namespace QuaveRen.Tests
             int general = AddTest(0, category, "Free report", 3);
             int panel = AddTest(0, category, "Panel70", 1);
             int broken = AddTest(0, category, "Broken", 1);
+            int sections = AddTest(0, category, "Sections", 1);
             Sub(lipid, "Chol", "mg/dl", "100 - 200", null, false);
             Sub(lipid, "TG", "mg/dl", "50 - 150", null, false);
             Sub(lipid, "Total", "mg/dl", "", "a+b", false);
@@ -423,6 +441,8 @@ namespace QuaveRen.Tests
             for (int i = 1; i <= 70; i++) Sub(panel, "P" + i, "", "", null, false);
             Sub(broken, "X", "", "", null, false);
             Sub(broken, "Y", "", "", "a+(", false);
+            Sub(sections, "B2", "", "", "b*2", false, "Second");
+            Sub(sections, "A", "", "", null, false, "First");
             Ui.Query("INSERT INTO mndob (name_, not1) VALUES (@p0, @p1)", Doctor, "4711");
             Category = category;
         }
@@ -436,9 +456,9 @@ namespace QuaveRen.Tests
             return code;
         }
 
-        private static void Sub(int test, string name, string unit, string range, string formula, bool general) =>
-            Ui.Query("INSERT INTO subitem (code_p, name_, unit, rang_m, expression_m, print_, prnt_test) VALUES (@p0, @p1, @p2, @p3, @p4, @p5, 1)",
-                test, name, unit, range, formula, general);
+        private static void Sub(int test, string name, string unit, string range, string formula, bool general, string section = null) =>
+            Ui.Query("INSERT INTO subitem (code_p, name_, unit, rang_m, expression_m, print_, prnt_test, not3) VALUES (@p0, @p1, @p2, @p3, @p4, @p5, 1, @p6)",
+                test, name, unit, range, formula, general, section);
 
         // Report entry as the main ribbon opens it (closed first, so it loads the catalogue afresh).
         public static bee Open()

@@ -61,44 +61,35 @@ namespace QuaveRen.Tests
             Assert.True(NormalRangeInterpreter.IsAbnormal("1.0", copied, "8", "Year(s)", "Male"));
         }
 
-        // Job 16: Approve sets the saved report's status to 3 with an audit row and writes its PDF into pdf_path;
-        // Unapprove (after its question) puts it back to 2.
+        // Job 16: Approve sets the saved report's status to 3 with an audit row and writes its PDF into pdf_path,
+        // by default the pdf folder of a fresh program folder; Unapprove (after its question) puts it back to 2.
         [Fact]
         public void Approve_writes_the_pdf_and_unapprove_reopens_the_report()
         {
-            string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "qr-approve-" + Guid.NewGuid().ToString("N"));
-            System.IO.Directory.CreateDirectory(folder);
-            string before = My.MySettings.Default.pdf_path;
-            My.MySettings.Default.pdf_path = folder;
-            try
+            string folder = System.IO.Path.Combine(Application.StartupPath, "pdf");
+            Assert.Equal("pdf", My.MySettings.Default.pdf_path);
+            var b = Lab.OpenBee();
+            int report = Lab.SavedReport(b, "Approve Test", ("Urea", "30"));
+            var approving = Ui.Messaged(() => b.SimpleButton6.PerformClick());
+            Assert.Empty(approving);
+            Assert.Equal(3, Convert.ToInt32(Ui.Query("SELECT ReportStatus FROM [181_h] WHERE id = @p0", report).Rows[0][0]));
+            Assert.True(new System.IO.FileInfo(System.IO.Path.Combine(folder, report + ".pdf")).Length > 0);
+            Assert.True(Ui.Run(() => b.SimpleButton11.Enabled && !b.SimpleButton6.Enabled));
+            Ui.Answer(DialogResult.Yes);
+            var unapproving = Ui.Messaged(() => b.SimpleButton11.PerformClick());
+            Assert.Equal(new[] { "هل أنت متأكد من إلغاء اعتماد التقرير رقم " + report + "؟" }, unapproving);
+            Assert.Equal(2, Convert.ToInt32(Ui.Query("SELECT ReportStatus FROM [181_h] WHERE id = @p0", report).Rows[0][0]));
+            // Edit turns the button into "Save && Approved": the change is saved, then the report approved.
+            Ui.Run(() =>
             {
-                var b = Lab.OpenBee();
-                int report = Lab.SavedReport(b, "Approve Test", ("Urea", "30"));
-                var approving = Ui.Messaged(() => b.SimpleButton6.PerformClick());
-                Assert.Empty(approving);
-                Assert.Equal(3, Convert.ToInt32(Ui.Query("SELECT ReportStatus FROM [181_h] WHERE id = @p0", report).Rows[0][0]));
-                Assert.True(new System.IO.FileInfo(System.IO.Path.Combine(folder, report + ".pdf")).Length > 0);
-                Assert.True(Ui.Run(() => b.SimpleButton11.Enabled && !b.SimpleButton6.Enabled));
-                Ui.Answer(DialogResult.Yes);
-                var unapproving = Ui.Messaged(() => b.SimpleButton11.PerformClick());
-                Assert.Equal(new[] { "هل أنت متأكد من إلغاء اعتماد التقرير رقم " + report + "؟" }, unapproving);
-                Assert.Equal(2, Convert.ToInt32(Ui.Query("SELECT ReportStatus FROM [181_h] WHERE id = @p0", report).Rows[0][0]));
-                // Edit turns the button into "Save && Approved": the change is saved, then the report approved.
-                Ui.Run(() =>
-                {
-                    Lab.Click(b.SimpleButton9);
-                    b.GridView1.SetRowCellValue(Lab.Row(b, "Urea"), "val_", "31");
-                    b.SimpleButton6.PerformClick();
-                });
-                Assert.Equal("31", Ui.Query("SELECT val_ FROM test_be WHERE id_181 = @p0 AND name_test = N'Urea'", report).Rows[0][0]);
-                Assert.Equal(3, Convert.ToInt32(Ui.Query("SELECT ReportStatus FROM [181_h] WHERE id = @p0", report).Rows[0][0]));
-                var audit = Ui.Query("SELECT ActionType FROM AuditLog WHERE RecordID = @p0 AND ActionType LIKE '%APPROV%' ORDER BY AuditID", report.ToString()).Rows.Cast<DataRow>().Select(r => r[0]);
-                Assert.Equal(new object[] { "APPROVE_REPORT", "CANCEL_REPORT_APPROVAL", "APPROVE_REPORT" }, audit);
-            }
-            finally
-            {
-                My.MySettings.Default.pdf_path = before;
-            }
+                Lab.Click(b.SimpleButton9);
+                b.GridView1.SetRowCellValue(Lab.Row(b, "Urea"), "val_", "31");
+                b.SimpleButton6.PerformClick();
+            });
+            Assert.Equal("31", Ui.Query("SELECT val_ FROM test_be WHERE id_181 = @p0 AND name_test = N'Urea'", report).Rows[0][0]);
+            Assert.Equal(3, Convert.ToInt32(Ui.Query("SELECT ReportStatus FROM [181_h] WHERE id = @p0", report).Rows[0][0]));
+            var audit = Ui.Query("SELECT ActionType FROM AuditLog WHERE RecordID = @p0 AND ActionType LIKE '%APPROV%' ORDER BY AuditID", report.ToString()).Rows.Cast<DataRow>().Select(r => r[0]);
+            Assert.Equal(new object[] { "APPROVE_REPORT", "CANCEL_REPORT_APPROVAL", "APPROVE_REPORT" }, audit);
         }
 
         [Theory]

@@ -554,6 +554,8 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public DataRow GetDataRow(int rowHandle) => (GetListItem(ListIndexOf(rowHandle)) as DataRowView)?.Row;
 
+        public int GetDataSourceRowIndex(int rowHandle) => ListIndexOf(rowHandle);
+
         public int GetRowHandle(int listSourceRowIndex)
             => handleOfListIndex.TryGetValue(listSourceRowIndex, out int h) ? h : InvalidRowHandle;
 
