@@ -1,6 +1,6 @@
 // The VB "My.MyProject" of QuaveRen: one default instance per form, made anew once disposed,
-// and the start that a VB application gives: main_2 runs as the start form and the
-// settings are saved on exit.
+// and the start that a VB application gives: main_2 runs as the start form (once the login let
+// someone in) and the settings are saved on exit.
 using System;
 using System.Windows.Forms;
 
@@ -198,7 +198,16 @@ namespace QuaveRen.My
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
-            Application.Run(new main_2());
+            // As on .NET: an exception a handler lets out shows the exception dialog (Mono's own handling, with
+            // no user-interactive session, ends the program); Abort quits.
+            Application.ThreadException += (s, e) =>
+            {
+                using (var dialog = new ThreadExceptionDialog(e.Exception))
+                    if (dialog.ShowDialog() == DialogResult.Abort) Application.Exit();
+            };
+            // main_2 shows the login; its Exit leaves run_app unset, and the main window is not run.
+            var main = new main_2();
+            if (connect.run_app) Application.Run(main);
             MySettings.Default.Save();
         }
     }
