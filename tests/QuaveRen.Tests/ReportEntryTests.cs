@@ -43,7 +43,7 @@ namespace QuaveRen.Tests
                 Assert.Equal(0, b.GridView1.DataRowCount);
                 b.LookUpEdit1.EditValue = Entry.Category;
                 var listed = Enumerable.Range(0, b.GridView6.DataRowCount).Select(h => (string)b.GridView6.GetRowCellValue(h, "name_")).ToList();
-                Assert.Equal(new[] { "Lipid", "Glucose", "Free report", "Panel70", "Broken" }, listed);
+                Assert.Equal(new[] { "Lipid", "Glucose", "Free report", "Panel70", "Broken", "Sections" }, listed);
             });
             Entry.Add(b, "Lipid");
             Ui.Run(() =>
