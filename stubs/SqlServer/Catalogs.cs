@@ -1,4 +1,5 @@
-// Stands in for SQL Server's databases: each catalog is a PostgreSQL database made from db/schema.sql on first use,
+// Stands in for SQL Server's databases: each catalog is a PostgreSQL database made from db/schema.sql on first use
+// (TemplatesLibrary then gets the library server's content from TemplatesLibrary.sql beside the stand-in),
 // with the SQL Server built-ins the code calls (sys schema), column metadata kept in column comments,
 // and BACKUP/RESTORE as pg_dump/pg_restore of that database.
 using System.Collections.Concurrent;
@@ -59,7 +60,8 @@ static class Catalogs
                 using var conn = new NpgsqlConnection(c.ConnString);
                 conn.Open();
                 using (var cmd = new NpgsqlCommand(SupportSql, conn)) cmd.ExecuteNonQuery();
-                if (created) RunSchema(c, conn);
+                if (created) RunScript(c, conn, SchemaPath);
+                if (created && c.PgName == "templateslibrary") RunScript(c, conn, Path.Combine(AppContext.BaseDirectory, "TemplatesLibrary.sql"));
             }
             catch
             {
@@ -88,13 +90,13 @@ static class Catalogs
         new NpgsqlCommand($"DROP DATABASE IF EXISTS {Translator.Q(db)} WITH (FORCE)", m).ExecuteNonQuery();
     }
 
-    static void RunSchema(Catalog c, NpgsqlConnection conn)
+    static void RunScript(Catalog c, NpgsqlConnection conn, string path)
     {
-        var text = File.ReadAllText(SchemaPath);
+        var text = File.ReadAllText(path);
         new NpgsqlCommand("SET search_path = dbo, sys, public", conn).ExecuteNonQuery();
         var ex = new Executor(c, conn, null);
         ex.RunBatch(text, null);
-        if (ex.LastError != null) throw new Exception("db/schema.sql: " + ex.LastError.Message);
+        if (ex.LastError != null) throw new Exception(path + ": " + ex.LastError.Message);
     }
 
     // metadata of table columns seen in a result (table oid, attribute number)

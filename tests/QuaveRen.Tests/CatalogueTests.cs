@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -166,40 +165,37 @@ namespace QuaveRen.Tests
         [Fact]
         public void Templates_import_a_library_report_into_a_new_test()
         {
-            int report = new Random().Next(100000, 900000);
-            string name = Unique("Lipids");
-            TemplateRow(report, name, 2, "Triglycerides", "mg/dL", "< 150");
-            TemplateRow(report, name, 1, "Cholesterol", "mg/dL", "< 200");
             int cat = AddMain(Unique("Cat"), 0, 0);
             int other = AddMain(Unique("Assay"), cat, 1);
             var tree = OpenTree();
             Ui.Run(() => tree.TreeList1.FocusedNode = Node(tree.TreeList1, other));
-            string category = null;
+            string[] shelves = null, shown = null;
             WhenShown<FrmTemplates>(t => true, t =>
             {
-                var node = Node(t.TreeList1, "R_" + report, "NodeID");
-                category = node.RootNode.GetValue("DisplayName") as string;
-                t.TreeList1.FocusedNode = node;
+                shelves = t.TreeList1.Nodes.Select(c => c.GetValue("DisplayName") + ": " + string.Join(", ", c.Nodes.Select(r => r.GetValue("DisplayName")))).ToArray();
+                t.TreeList1.FocusedNode = Node(t.TreeList1, "R_101", "NodeID");
+                shown = new[] { t.LabelControlCategory.Text, t.LabelControlItemsCount.Text, t.SimpleLabelItem1.Text };
                 Press(t.BarButtonItem1);
             });
             Messaged(() => Press(tree.BarButtonItem11));
-            Assert.Equal("Chemistry", category);
-            Assert.Equal(name, Ui.Run(() => tree.TextEdit1.Text));
-            Assert.Equal(new[] { "Cholesterol", "Triglycerides" }, Ui.Run(() => Enumerable.Range(0, tree.GridView1.RowCount).Select(i => (string)tree.GridView1.GetRowCellValue(i, "name_")).ToArray()));
+            Assert.Equal(new[] { "Clinical Chemistry: Lipid Profile  (LIP), Renal Function  (RFT)", "Urine Analysis: Urinalysis  (GUE)" }, shelves);
+            Assert.Equal(new[] { "Clinical Chemistry > Lipid Profile", "4 items", "Source: NCEP ATP III - 2002" }, shown);
+            Assert.Equal("Lipid Profile", Ui.Run(() => tree.TextEdit1.Text));
+            Assert.Equal(4, Ui.Run(() => tree.GridView1.RowCount));
 
             Ui.Run(() =>
             {
                 tree.ComboBoxEdit1.EditValue = cat;
                 Press(tree.BarButtonItem3);
             });
-            var rows = Query("SELECT s.name_, s.rang_m FROM subitem s JOIN main m ON m.code = s.code_p WHERE m.name_ = @p0 AND m.code_p = @p1 ORDER BY s.id", name, cat);
-            Assert.Equal(new[] { "Cholesterol|< 200", "Triglycerides|< 150" }, rows.Rows.Cast<DataRow>().Select(r => r["name_"] + "|" + r["rang_m"]).ToArray());
+            var rows = Query("SELECT s.name_, s.rang_m, s.expression_m FROM subitem s JOIN main m ON m.code = s.code_p WHERE m.name_ = @p0 AND m.code_p = @p1 ORDER BY s.id", "Lipid Profile", cat);
+            Assert.Equal(new[] { "Total Cholesterol|< 200|", "Triglycerides|< 150|", "HDL Cholesterol|> 40|", "LDL Cholesterol (calculated)|< 130|a-c-b/5" },
+                rows.Rows.Cast<DataRow>().Select(r => r["name_"] + "|" + r["rang_m"] + "|" + r["expression_m"]).ToArray());
         }
 
         [Fact]
         public void Templates_import_without_a_chosen_report_keeps_the_library_open()
         {
-            TemplateRow(new Random().Next(100000, 900000), Unique("Renal"), 1, "Urea", "mg/dL", "15 - 45");
             var tree = OpenTree();
             List<string> messages = null;
             bool open = false;
@@ -346,6 +342,8 @@ namespace QuaveRen.Tests
         private static tree_master OpenTree()
         {
             var main = Ui.Main;
+            // the tree's Template Library reads the library the SQL Server stand-in of this run ships
+            MySettings.Default.templates_host = MySettings.Default.demo_host;
             Ui.Run(() =>
             {
                 if (MyProject.Forms.tree_master.Visible) MyProject.Forms.tree_master.Close();
@@ -386,23 +384,5 @@ namespace QuaveRen.Tests
 
         private static void AddSubitem(int code, string name, string unit)
             => Query("INSERT INTO subitem (code_p, name_, unit, print_) VALUES (@p0, @p1, @p2, 0); SELECT 1", code, name, unit);
-
-        private static void TemplateRow(int report, string name, int row, string item, string unit, string range)
-        {
-            MySettings.Default.templates_host = "127.0.0.1," + (Environment.GetEnvironmentVariable("QR_SQLPORT") ?? "1433");
-            using (var con = new SqlConnection("Data Source=" + MySettings.Default.templates_host + ";Initial Catalog=TemplatesLibrary;User Id=sa;Password=sa"))
-            using (var cmd = new SqlCommand("INSERT INTO Templates (CategoryID, Category, ReportID, ReportCode, ReportName, ReportOrder, RowNumber, SubItemName, UnitName, NormalRange, Expression, LIST, SourceName, SourceVersion) " +
-                                            "VALUES (1, 'Chemistry', @report, 'C1', @name, 1, @row, @item, @unit, @range, '', '', 'WHO', '2020')", con))
-            {
-                cmd.Parameters.AddWithValue("@report", report);
-                cmd.Parameters.AddWithValue("@name", name);
-                cmd.Parameters.AddWithValue("@row", row);
-                cmd.Parameters.AddWithValue("@item", item);
-                cmd.Parameters.AddWithValue("@unit", unit);
-                cmd.Parameters.AddWithValue("@range", range);
-                con.Open();
-                cmd.ExecuteNonQuery();
-            }
-        }
     }
 }
