@@ -52,7 +52,8 @@ namespace QuaveRen.Tests
             return saved.ReportID;
         }
 
-        // The first user's users form: a new user is saved with its permissions; the first user cannot be deleted.
+        // The first user's users form: a new user is saved with its permissions (Mony, a text 'True'/'False', ticked
+        // and unticked again by clicks); the first user cannot be deleted.
         [Fact]
         public void Users_form_adds_and_deletes_users_but_never_the_first()
         {
@@ -64,12 +65,14 @@ namespace QuaveRen.Tests
                 form.GridView1.SetFocusedRowCellValue("pasword", "pw");
                 form.GridView1.SetFocusedRowCellValue("not3", "2, 3");
                 form.GridView1.SetFocusedRowCellValue("CanDelete", false);
+                Ui.Click(form.GridView1, form.GridView1.FocusedRowHandle, "not1");
+                Ui.Click(form.GridView1, form.GridView1.FocusedRowHandle, "not1");
                 Press(form.TileBarItem4);
                 form.Close();
             });
             Assert.Equal(new[] { "تم حقظ  1 سجلات" }, added);
-            var row = Ui.Query("SELECT pasword, not3, CanDelete, CanEdit FROM login WHERE name_ = 'AdminNurse'").Rows.Cast<DataRow>().Single();
-            Assert.Equal(("pw", "2, 3", false, true), ((string)row["pasword"], (string)row["not3"], (bool)row["CanDelete"], (bool)row["CanEdit"]));
+            var row = Ui.Query("SELECT pasword, not3, CanDelete, CanEdit, not1 FROM login WHERE name_ = 'AdminNurse'").Rows.Cast<DataRow>().Single();
+            Assert.Equal(("pw", "2, 3", false, true, "False"), ((string)row["pasword"], (string)row["not3"], (bool)row["CanDelete"], (bool)row["CanEdit"], (string)row["not1"]));
 
             form = Open(Main.BarButtonItem11, () => MyProject.Forms.user);
             var deleted = Ui.Messaged(() =>
@@ -115,6 +118,7 @@ namespace QuaveRen.Tests
                 {
                     setup.TextEdit27.EditValue = "Dr. Admin";
                     setup.TextEdit3.EditValue = "33";
+                    setup.TextEdit3.EditValue = "";   // a number field emptied keeps the number it had
                     setup.Close();
                 });
                 Assert.Equal(("Dr. Admin", 33), (MySettings.Default.Examiner_print, MySettings.Default.space_row));
@@ -339,13 +343,15 @@ namespace QuaveRen.Tests
             finally { Ui.Run(() => form.Close()); }
         }
 
-        // The audit trail lists the demo user's own new reports; a report's row shows its header and result changes.
+        // The audit trail lists the demo user's own new reports; a report's row shows its header and result changes,
+        // also the one row Find leaves in the place of the row shown before.
         [Fact]
         public void Audit_trail_lists_the_users_new_reports_with_their_changes()
         {
             _ = Main;
             int report = SaveReport(DateTime.Now, 25000, "Admin Glucose", "5.4");
             Ui.Query("INSERT INTO AuditLog (UserID, UserName, ActionType, TableName, RecordID, FieldName) VALUES (@p0, 'someone', 'CREATE_REPORT', '181_h', 'other-user', 'Other')", MySettings.Default.user_id + 1000);
+            Ui.Query("INSERT INTO AuditLog (UserID, UserName, ActionType, TableName, RecordID, FieldName, ActionDate) VALUES (@p0, 'me', 'CREATE_REPORT', '181_h', 'found-one', 'Found One', '2000-01-01')", MySettings.Default.user_id);
             var form = Open(Main.BarButtonItem17, () => MyProject.Forms.FrmAuditTrail);
             try
             {
@@ -361,6 +367,14 @@ namespace QuaveRen.Tests
                 Assert.Equal(("Admin Glucose", "5.4"), ((string)results.Rows[0]["FieldName"], (string)results.Rows[0]["NewValue"]));
                 Ui.Run(() => SessionHelpers.Click(form.BarButtonItem3));
                 Assert.Contains("other-user", Records());
+                var found = Ui.Run(() =>
+                {
+                    var find = form.GridControl1.Controls.Cast<Control>().SelectMany(c => c.Controls.OfType<TextBox>()).Single();
+                    find.Text = "Found One";
+                    Ui.Call(find, "OnKeyDown", new KeyEventArgs(Keys.Enter));
+                    return (DataTable)form.GridControl2.DataSource;
+                });
+                Assert.Equal(new[] { "Found One" }, found.Rows.Cast<DataRow>().Select(r => (string)r["FieldName"]));
             }
             finally { Ui.Run(() => form.Close()); }
         }

@@ -351,6 +351,28 @@ namespace QuaveRen.Tests
             Entry.Cancel(b);
         }
 
+        // A sub-item's value list (subitem.not1, "Pos,Neg") drops down in its Result cell as the strings and an empty one.
+        [Fact]
+        public void A_result_with_a_value_list_is_picked_from_its_strings()
+        {
+            Entry.Catalogue();
+            Ui.Query("UPDATE subitem SET not1 = 'Pos,Neg' WHERE name_ = 'X' AND code_p IN (SELECT code FROM main WHERE code_p = @p0)", Entry.Category);
+            bee b = Entry.Open();
+            Entry.New(b, Entry.Unique("Listed"));
+            Entry.Add(b, "Broken");
+            var listed = Ui.Run(() =>
+            {
+                Ui.Click(b.GridView1, Entry.Row(b, "X"), "val_");
+                var list = ((Control)Ui.Call(b.GridView1.ActiveEditor, "CreatePopupControl")).Controls.OfType<DataGridView>().Single();
+                Ui.Call(list, "OnCellClick", new DataGridViewCellEventArgs(0, 1));
+                b.GridView1.CloseEditor();
+                return list.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value).ToList();
+            });
+            Assert.Equal(new object[] { "Pos", "Neg", "" }, listed);
+            Assert.Equal("Neg", Ui.Run(() => b.GridView1.GetRowCellValue(Entry.Row(b, "X"), "val_")));
+            Entry.Cancel(b);
+        }
+
         // ---- job 27: the older entry form Cbee ----
 
         [Fact]

@@ -165,6 +165,14 @@ namespace QuaveRen.Tests
             }
         }
 
+        // A click in the middle of a grid cell as it is drawn (a check cell toggles, another opens its editor).
+        public static void Click(DevExpress.XtraGrid.Views.Grid.GridView view, int rowHandle, string field)
+        {
+            view.GridControl.Refresh();
+            var cell = (System.Drawing.Rectangle)Call(view, "CellBounds", rowHandle, view.Columns[field]);
+            Call(view.GridControl, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, cell.X + cell.Width / 2, cell.Y + cell.Height / 2, 0));
+        }
+
         public static object Call(object target, string method, params object[] args)
         {
             MethodInfo m = target.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static);

@@ -108,9 +108,17 @@ namespace DevExpress.XtraEditors
 
         public event EventHandler EditValueChanged;
 
+        // A binding with formatting enabled keeps the data source's value when the editor's value does not convert to
+        // its type, and goes on; Mono's drops the formattingEnabled it is made with and throws from Binding.PullData.
         protected virtual void OnEditValueChanged()
         {
-            EditValueChanged?.Invoke(this, EventArgs.Empty);
+            if (EditValueChanged == null) return;
+            foreach (EventHandler h in EditValueChanged.GetInvocationList())
+            {
+                try { h(this, EventArgs.Empty); }
+                catch (ArgumentException) when (h.Target is Binding b
+                    && b.BindingManagerBase?.GetItemProperties().Find(b.BindingMemberInfo.BindingField, true)?.Converter.IsValid(EditValue) == false) { }
+            }
         }
 
         // Text shown for the current value.

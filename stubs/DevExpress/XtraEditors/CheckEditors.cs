@@ -39,13 +39,7 @@ namespace DevExpress.XtraEditors
 
         public CheckState CheckState
         {
-            get
-            {
-                var v = EditValue;
-                if (Properties.IsChecked(v)) return CheckState.Checked;
-                if ((v == null || v is DBNull) && Properties.NullStyle == StyleIndeterminate.Grayed) return CheckState.Indeterminate;
-                return CheckState.Unchecked;
-            }
+            get => Properties.StateOf(EditValue);
             set => EditValue = value == CheckState.Checked ? Properties.ValueChecked : value == CheckState.Unchecked ? Properties.ValueUnchecked : null;
         }
 

@@ -193,7 +193,8 @@ namespace DevExpress.XtraEditors
             var list = Properties.List;
             if (list is ITypedList typed)
                 foreach (System.ComponentModel.PropertyDescriptor p in typed.GetItemProperties(null)) cols.Add(new KeyValuePair<string, string>(p.Name, p.DisplayName));
-            else if (list != null && list.Count > 0)
+            // A list of simple values (strings, numbers) shows the values themselves.
+            else if (list != null && list.Count > 0 && !(list[0] is IConvertible))
                 foreach (System.ComponentModel.PropertyDescriptor p in System.ComponentModel.TypeDescriptor.GetProperties(list[0])) cols.Add(new KeyValuePair<string, string>(p.Name, p.DisplayName));
             if (cols.Count == 0) cols.Add(new KeyValuePair<string, string>(Properties.DisplayMember, Properties.DisplayMember));
             return cols;

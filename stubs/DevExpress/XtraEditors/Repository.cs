@@ -10,6 +10,7 @@ using System.Globalization;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Mask;
+using CheckState = System.Windows.Forms.CheckState;
 
 namespace DevExpress.XtraEditors.Repository
 {
@@ -289,6 +290,14 @@ namespace DevExpress.XtraEditors.Repository
         public override BaseEdit CreateEditor() => Attach(new CheckEdit());
 
         internal bool IsChecked(object editValue) => SameValue(editValue, ValueChecked) || (editValue is bool b && b && ValueChecked is bool);
+
+        // The state a value shows: ValueChecked ticked; no value grayed when NullStyle says so; anything else unticked.
+        internal CheckState StateOf(object editValue)
+        {
+            if (IsChecked(editValue)) return CheckState.Checked;
+            if ((editValue == null || editValue is DBNull) && NullStyle == StyleIndeterminate.Grayed) return CheckState.Indeterminate;
+            return CheckState.Unchecked;
+        }
 
         // Grids draw a check edit's cell as a check box; its text is the state.
         public override string GetDisplayText(object editValue) => IsChecked(editValue) ? "Checked" : "Unchecked";

@@ -375,7 +375,8 @@ namespace DevExpress.XtraGrid.Views.Base
             focusedRowHandle = now;
             selectedRows.RemoveWhere(h => !IsValidRowHandle(h));
             Invalidate();
-            if (prev != now) FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, now));
+            // Raised when the focused data row changes, also when another row comes to the same handle.
+            if (prev != now || !Equals(focusedKey, RowKey(GetListItem(ListIndexOf(now))))) FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, now));
         }
 
         private void RefreshDataCore(object focusedKey)
@@ -879,6 +880,10 @@ namespace DevExpress.XtraGrid.Views.Base
             return value is bool || pd?.PropertyType == typeof(bool);
         }
 
+        // A check cell holds its check editor's ValueChecked / ValueUnchecked; a bool cell without one true / false.
+        private static readonly RepositoryItemCheckEdit boolCheck = new RepositoryItemCheckEdit();
+        internal RepositoryItemCheckEdit CheckItem(int rowHandle, GridColumn column) => GetRowCellRepositoryItem(rowHandle, column) as RepositoryItemCheckEdit ?? boolCheck;
+
         // Opens an editor over the cell (the column's repository item, or a text box) with the cell's value.
         internal void ShowEditorAt(int rowHandle, GridColumn column, Rectangle bounds, Font font, char? firstChar)
         {
@@ -890,8 +895,8 @@ namespace DevExpress.XtraGrid.Views.Base
             object value = GetRowCellValue(rowHandle, column);
             if (IsCheckCell(rowHandle, column, value))
             {
-                bool b = value is bool bv && bv;
-                SetRowCellValue(rowHandle, column, !b);
+                var ci = CheckItem(rowHandle, column);
+                SetRowCellValue(rowHandle, column, ci.IsChecked(value) ? ci.ValueUnchecked : ci.ValueChecked);
                 return;
             }
             var ri = GetRowCellRepositoryItem(rowHandle, column);

@@ -678,7 +678,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                     string text = GetDisplayText(handle, c.Col, value);
                     var a = Merge(rowA, c.Col.AppearanceCell, focusedA);
                     if (selected && focusedA != null && !c.Col.AppearanceCell.BackColor.IsEmpty) a.BackColor = focusedA.BackColor;
-                    bool check = IsCheckCell(handle, c.Col, value);
+                    CheckState? check = IsCheckCell(handle, c.Col, value) ? CheckItem(handle, c.Col).StateOf(value) : (CheckState?)null;
                     Action<RowCellCustomDrawEventArgs> draw = ea => DrawCell(ea.Cache.Graphics, ea.Bounds, ea.Appearance, ea.CellValue, ea.DisplayText, check, L.Rtl, ea.Column);
                     var e = new RowCellCustomDrawEventArgs(cache, mcell, a, handle, c.Col, value, text, draw);
                     if (!print) CustomDrawCell?.Invoke(this, e);
@@ -699,15 +699,16 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (L.Indicator > 0) DrawIndicator(g, cache, L, handle, r);
         }
 
-        private void DrawCell(Graphics g, Rectangle cell, AppearanceObject a, object value, string text, bool check, bool rtl, GridColumn col)
+        private void DrawCell(Graphics g, Rectangle cell, AppearanceObject a, object value, string text, CheckState? check, bool rtl, GridColumn col)
         {
             using (var b = new SolidBrush(a.BackColor.IsEmpty ? Color.White : a.BackColor)) g.FillRectangle(b, cell);
-            if (check)
+            if (check.HasValue)
             {
-                int s = Math.Min(14, Math.Min(cell.Width, cell.Height) - 2);
-                if (s > 2)
-                    ControlPaint.DrawCheckBox(g, cell.X + (cell.Width - s) / 2, cell.Y + (cell.Height - s) / 2, s, s,
-                        value is bool bv && bv ? ButtonState.Checked | ButtonState.Flat : ButtonState.Flat);
+                int s = Math.Min(14, Math.Min(cell.Width, cell.Height) - 2), x = cell.X + (cell.Width - s) / 2, y = cell.Y + (cell.Height - s) / 2;
+                var state = check == CheckState.Unchecked ? ButtonState.Flat : ButtonState.Checked | ButtonState.Flat;
+                if (s <= 2) return;
+                if (check == CheckState.Indeterminate) ControlPaint.DrawMixedCheckBox(g, x, y, s, s, state);
+                else ControlPaint.DrawCheckBox(g, x, y, s, s, state);
                 return;
             }
             var img = AsImage(value);
