@@ -339,8 +339,10 @@ namespace QuaveRen.Tests
         }
 
         // The tree opened anew from the main window's ribbon (Ctrl+T), so it reads the rows the test made.
+        // The tree opens the shared connection without asking (tree_): it starts from a closed one, as at start.
         private static tree_master OpenTree()
         {
+            Ui.AsAtStart();
             var main = Ui.Main;
             // the tree's Template Library reads the library the SQL Server stand-in of this run ships
             MySettings.Default.templates_host = MySettings.Default.demo_host;
