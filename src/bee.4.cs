@@ -124,7 +124,8 @@ public partial class bee : DevExpress.XtraEditors.XtraForm
       // The range check is independent of the formula pass and runs even when that pass failed.
       try
       {
-        int sub_item1 = Conversions.ToInteger(this.ttgrid.Rows[this.GridView1.GetDataSourceRowIndex(e.RowHandle)]["code"]);
+        DataRow edited = this.ttgrid.Rows[this.GridView1.GetDataSourceRowIndex(e.RowHandle)];
+        int sub_item1 = Conversions.ToInteger(edited["code"]);
         object objValue = RuntimeHelpers.GetObjectValue(e.Value);
         // Numeric values are checked against numeric limits using the selected index of TextEdit2
         // plus one, the value of TextEdit3 and the selected index of ComboBoxEdit1; anything else
@@ -138,9 +139,9 @@ public partial class bee : DevExpress.XtraEditors.XtraForm
         // "R" in not4 marks an out-of-range result; an empty string clears the mark, so
         // re-entering a valid value removes an earlier flag.
         if (isRed)
-          this.ttgrid.Rows[this.GridView1.GetDataSourceRowIndex(e.RowHandle)]["not4"] = (object) "R";
+          edited["not4"] = (object) "R";
         else
-          this.ttgrid.Rows[this.GridView1.GetDataSourceRowIndex(e.RowHandle)]["not4"] = (object) "";
+          edited["not4"] = (object) "";
       }
       catch (Exception ex)
       {

@@ -294,10 +294,9 @@ namespace QuaveRen.Tests
         [InlineData("CanDelete", "SimpleButton5", "لاتمتلك صلاحية حذف تقرير")]
         public void Edit_and_delete_are_refused_without_the_users_permission(string permission, string button, string refusal)
         {
-            bee b = Entry.Open();
+            Entry.Open();
             // a report that is not approved: an approved one offers neither edit nor delete
-            int open = Convert.ToInt32(Ui.Query("SELECT MAX(id) FROM [181_h] WHERE ISNULL(ReportStatus, 0) <> 3").Rows[0][0]);
-            Ui.Run(() => { b.ButtonEdit1.EditValue = open; Ui.Call(b, "BarButtonItem18_ItemClick", null, null); });
+            bee b = Print.Open(Convert.ToInt32(Ui.Query("SELECT MAX(id) FROM [181_h] WHERE ISNULL(ReportStatus, 0) <> 3").Rows[0][0]));
             FieldInfo flag = typeof(connect).GetField(permission);
             int reports = Entry.ReportCount();
             flag.SetValue(null, false);
