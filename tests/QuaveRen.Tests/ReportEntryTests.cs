@@ -370,26 +370,31 @@ namespace QuaveRen.Tests
             Entry.Cancel(b);
         }
 
-        // A sub-item's value list (subitem.not1, "Pos,Neg") drops down in its Result cell as the strings and an empty one.
+        // A sub-item's value list (subitem.not1) drops down in its Result cell as the strings and an empty one;
+        // each of two list rows in one report drops down its own list, although the grid draws the other row's cell last.
         [Fact]
         public void A_result_with_a_value_list_is_picked_from_its_strings()
         {
             Entry.Catalogue();
-            Ui.Query("UPDATE subitem SET not1 = 'Pos,Neg' WHERE name_ = 'X' AND code_p IN (SELECT code FROM main WHERE code_p = @p0)", Entry.Category);
+            Ui.Query("UPDATE subitem SET not1 = CASE name_ WHEN 'P1' THEN 'Pos,Neg' ELSE 'Low,High' END WHERE name_ IN ('P1', 'P2') AND code_p IN (SELECT code FROM main WHERE code_p = @p0)", Entry.Category);
             bee b = Entry.Open();
             Entry.New(b, Entry.Unique("Listed"));
-            Entry.Add(b, "Broken");
-            var listed = Ui.Run(() =>
+            Entry.Add(b, "Panel70");
+            var listed = new[] { "P1", "P2" }.Select(test => Ui.Run(() =>
             {
-                Ui.Click(b.GridView1, Entry.Row(b, "X"), "val_");
+                Ui.Click(b.GridView1, Entry.Row(b, test), "val_");
+                b.GridView1.GridControl.Refresh();
                 var list = ((Control)Ui.Call(b.GridView1.ActiveEditor, "CreatePopupControl")).Controls.OfType<DataGridView>().Single();
                 Ui.Call(list, "OnCellClick", new DataGridViewCellEventArgs(0, 1));
                 b.GridView1.CloseEditor();
                 return list.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value).ToList();
-            });
-            Assert.Equal(new object[] { "Pos", "Neg", "" }, listed);
-            Assert.Equal("Neg", Ui.Run(() => b.GridView1.GetRowCellValue(Entry.Row(b, "X"), "val_")));
-            Entry.Cancel(b);
+            })).ToList();
+            Assert.Equal(new object[] { "Pos", "Neg", "" }, listed[0]);
+            Assert.Equal(new object[] { "Low", "High", "" }, listed[1]);
+            int id = Entry.Save(b);
+            var results = Ui.Query("SELECT name_test, val_ FROM test_be WHERE id_181 = @p0 AND name_test IN ('P1', 'P2') ORDER BY id", id).Rows.Cast<DataRow>()
+                .Select(r => r["name_test"] + "=" + r["val_"]).ToList();
+            Assert.Equal(new[] { "P1=Neg", "P2=High" }, results);
         }
 
         // ---- job 27: the older entry form Cbee ----

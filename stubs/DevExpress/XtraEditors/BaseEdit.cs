@@ -23,7 +23,7 @@ namespace DevExpress.XtraEditors
 
         protected override Size DefaultSize => new Size(100, 20);
 
-        // The settings object; editors made by RepositoryItem.CreateEditor share the item they came from.
+        // The settings object; editors made by RepositoryItem.CreateEditor share the item they came from (a grid's in-place editor a copy of it).
         public RepositoryItem Properties
         {
             get { if (properties == null) Hook(CreateRepositoryItem()); return properties; }

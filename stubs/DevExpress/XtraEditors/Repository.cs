@@ -37,6 +37,14 @@ namespace DevExpress.XtraEditors.Repository
 
         protected BaseEdit Attach(BaseEdit editor) { editor.UseRepositoryItem(this); return editor; }
 
+        // A copy of the settings as they are now, with the item's event handlers; a grid's in-place editor works on one.
+        internal RepositoryItem Copy()
+        {
+            var copy = (RepositoryItem)MemberwiseClone();
+            copy.PropertiesChanged = null;
+            return copy;
+        }
+
         internal static bool SameValue(object a, object b)
         {
             if (Equals(a, b)) return true;

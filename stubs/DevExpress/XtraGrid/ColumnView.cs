@@ -886,7 +886,7 @@ namespace DevExpress.XtraGrid.Views.Base
         private static readonly RepositoryItemCheckEdit boolCheck = new RepositoryItemCheckEdit();
         internal RepositoryItemCheckEdit CheckItem(int rowHandle, GridColumn column) => GetRowCellRepositoryItem(rowHandle, column) as RepositoryItemCheckEdit ?? boolCheck;
 
-        // Opens an editor over the cell (the column's repository item, or a text box) with the cell's value.
+        // Opens an editor over the cell (on a copy of the cell's repository item, or a text box) with the cell's value.
         internal void ShowEditorAt(int rowHandle, GridColumn column, Rectangle bounds, Font font, char? firstChar)
         {
             CloseEditorCore(true);
@@ -905,7 +905,7 @@ namespace DevExpress.XtraGrid.Views.Base
             Control ed;
             if (ri != null)
             {
-                var be = ri.CreateEditor();
+                var be = ri.Copy().CreateEditor();
                 be.EditValue = value is DBNull ? null : value;
                 be.EditValueChanged += (s, a) => editorModified = true;
                 ed = be;
