@@ -319,9 +319,10 @@ namespace QuaveRen
                 c.WidthF *= k;
             }
             PrintableComponentContainer1.PrintableComponent = GridControl;
-            // The QR code holds the report's web address, as the result report's does, once the report was sent.
-            XrBarCode2.Text = MySettingsProperty.Settings.web + "/?id=" + MyProject.Forms.bee.TextEdit8.Text;
+            // The QR code holds the report's web address, as the result report's does, once the report was sent
+            // (read from report entry only then, so a receipt of the older entry form makes no report entry form).
             XrBarCode2.Visible = MySettingsProperty.Settings.qr_show && connect.web_qr > 0;
+            if (XrBarCode2.Visible) XrBarCode2.Text = MySettingsProperty.Settings.web + "/?id=" + MyProject.Forms.bee.TextEdit8.Text;
         }
 
         [field: AccessedThroughProperty("TopMargin")]
