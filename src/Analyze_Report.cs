@@ -19,7 +19,15 @@ namespace QuaveRen
         {
             try
             {
-                XrPictureBox1.Image = Image.FromFile(MySettingsProperty.Settings.path_image);
+                Image previous = XrPictureBox1.Image;
+                using (Image loaded = Image.FromFile(MySettingsProperty.Settings.path_image))
+                {
+                    XrPictureBox1.Image = new Bitmap(loaded);
+                }
+                if (previous != null)
+                {
+                    previous.Dispose();
+                }
             }
             catch (Exception ex)
             {
