@@ -265,14 +265,28 @@ public partial class bee : DevExpress.XtraEditors.XtraForm
         if (XtraMessageBox.Show("حذف الفحص رقم   " + TextEdit15.Text, "Delete?", MessageBoxButtons.YesNo,
                 MessageBoxIcon.Exclamation) == DialogResult.Yes)
         {
-            if (connect.con.State == ConnectionState.Closed) connect.con.Open();
-            var com = new SqlCommand(" DELETE From test_be  WHERE id_181=" +
-                                     Conversions.ToString(Conversion.Val(TextEdit15.EditValue)), connect.con);
-            com.ExecuteNonQuery();
-            var com1 = new SqlCommand(" DELETE From [181_h]  WHERE id=" +
-                                      Conversions.ToString(Conversion.Val(TextEdit15.EditValue)), connect.con);
-            com1.ExecuteNonQuery();
-            connect.con.Close();
+            SqlTransaction tr = null;
+            try
+            {
+                if (connect.con.State == ConnectionState.Closed) connect.con.Open();
+                tr = connect.con.BeginTransaction();
+                var com = new SqlCommand(" DELETE From test_be  WHERE id_181=" +
+                                         Conversions.ToString(Conversion.Val(TextEdit15.EditValue)), connect.con, tr);
+                com.ExecuteNonQuery();
+                var com1 = new SqlCommand(" DELETE From [181_h]  WHERE id=" +
+                                          Conversions.ToString(Conversion.Val(TextEdit15.EditValue)), connect.con, tr);
+                com1.ExecuteNonQuery();
+                tr.Commit();
+            }
+            catch (Exception ex)
+            {
+                try { tr?.Rollback(); } catch (Exception) { }
+                XtraMessageBox.Show(ex.Message, "Delete", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            finally
+            {
+                connect.con.Close();
+            }
             find(false);
         }
     }
