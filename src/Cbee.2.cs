@@ -123,7 +123,7 @@ namespace QuaveRen
                         GridColumn15.Caption = My.MySettings.Default.Text_subitem_2;
                     }
                 }
-                if (GridView1.RowCount > 0 & Operators.CompareString(GridView1.GetRowCellValue(0, "not1").ToString(), null, false) != 0)
+                if (GridView1.RowCount > 0 && Operators.CompareString(GridView1.GetRowCellValue(0, "not1").ToString(), null, false) != 0)
                 {
                     GridColumn12.FieldNameSortGroup = "indx_grp";
                     GridColumn25.GroupIndex = 1;
@@ -136,7 +136,7 @@ namespace QuaveRen
 
                 GridView1.ExpandAllGroups();
                 int rowIndex = bs.Find("id", RuntimeHelpers.GetObjectValue(ButtonEdit1.EditValue));
-                if (rowIndex > 0)
+                if (rowIndex >= 0)
                     bs.Position = rowIndex;
                 open_image();
             }
@@ -259,10 +259,10 @@ namespace QuaveRen
             var image = new Bitmap(path);
             image.Save(ms, ImageFormat.Jpeg);
             image.Dispose();
-            byte[] file = ms.GetBuffer();
+            byte[] file = ms.ToArray();
+            var cn = new SqlConnection();
             try
             {
-                var cn = new SqlConnection();
                 {
                     string cu = "";
                     if (connect.Decrypt3DES(My.MySettings.Default.conection_web, My.MySettings.Default.pasw, ref cu))
@@ -281,7 +281,7 @@ namespace QuaveRen
                     nSQL.Parameters.AddWithValue("@id_name", RuntimeHelpers.GetObjectValue(TextEdit8.EditValue));
                 }
 
-                nSQL.Parameters.AddWithValue("@date_", Convert.ToDateTime(RuntimeHelpers.GetObjectValue(TextEdit13.EditValue)).ToString("yyy-MM-dd  hh:mm"));
+                nSQL.Parameters.AddWithValue("@date_", Convert.ToDateTime(RuntimeHelpers.GetObjectValue(TextEdit13.EditValue)).ToString("yyy-MM-dd  HH:mm"));
                 nSQL.Parameters.AddWithValue("@imag", file);
                 nSQL.Parameters.AddWithValue("@not1", TextEdit1.Text);
                 nSQL.ExecuteNonQuery();
@@ -301,6 +301,7 @@ namespace QuaveRen
                 ProjectData.SetProjectError(ex);
                 Exception ex1 = ex;
                 drORpblic = 0;
+                cn.Dispose();
                 connect.con.Close();
                 Interaction.Beep();
                 XtraMessageBox.Show("لايمكن الاتصال بقاعدة البيانات تأكد من وجود الاتصال بالانترنيت ");
@@ -356,7 +357,7 @@ namespace QuaveRen
                         string exep = Conversions.ToString(!Information.IsDBNull(RuntimeHelpers.GetObjectValue(GridView1.GetRowCellValue(I, "expression"))) ? GridView1.GetRowCellValue(I, "expression") : "");
 
                         if (Operators.CompareString(exep, "", false) != 0)
-                            ttgrid.Rows[I]["val_"] = Math.Round(Conversion.Val(RuntimeHelpers.GetObjectValue(Evaluator1.Eval(exep))), 3);
+                            GridView1.GetDataRow(I)["val_"] = Math.Round(Conversion.Val(RuntimeHelpers.GetObjectValue(Evaluator1.Eval(exep))), 3);
                     }
                 }
                 catch (Exception ex)
@@ -404,7 +405,7 @@ namespace QuaveRen
             GridView1.Columns.ColumnByFieldName("val_").AppearanceCell.FontSizeDelta = 1;
             try
             {
-                if (GridView1.RowCount > 0 & Operators.CompareString(GridView1.GetRowCellValue(0, "not1").ToString(), null, false) == 0 & GridColumn13.Visible)
+                if (GridView1.RowCount > 0 && Operators.CompareString(GridView1.GetRowCellValue(0, "not1").ToString(), null, false) == 0 & GridColumn13.Visible)
                     GridView1.ActiveFilterString = "Not IsNullOrEmpty ([val_]) AND ([val_]) <> '0'";
             }
 
@@ -458,6 +459,8 @@ namespace QuaveRen
                 var withBlock = new DataTable();
                 dtsendtrue.Fill(withBlock);
                 connect.con.Close();
+                if (withBlock.Rows.Count == 0)
+                    return;
                 if (Conversions.ToBoolean(withBlock.Rows[0]["send"]))
                 {
                     if (XtraMessageBox.Show("هذا التقرير مرفوع هل تريد اعادة رفعه ؟؟؟", "Upload?", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation) == DialogResult.Yes)
@@ -581,7 +584,7 @@ namespace QuaveRen
                 // قيم خلايا تقرير الصيغة الثانية
                 report.XrTableCell10.Text = TextEdit3.Text;
                 report.XrTableCell14.Text = TextEdit8.Text;
-                report.XrTableCell3.Text = string.Format(TextEdit13.Text, "yyyy-MM-dd");
+                report.XrTableCell3.Text = Convert.ToDateTime(RuntimeHelpers.GetObjectValue(TextEdit13.EditValue)).ToString("yyyy-MM-dd");
                 report.XrBarCode1.Text = TextEdit15.Text;
                 // ملاحظات التقرير اسفل الفاتورة
                 report.XrLabel8.Text = My.MySettings.Default.memo_invoce;
