@@ -47,13 +47,17 @@ namespace QuaveRen
                     System.Data.DataTable dataTable2 = new System.Data.DataTable();
                     sqlDataAdapter2.Fill(dataTable2);
                     double num = Conversion.Val(dataTable2.Rows[0]["id"]) + 1610000.0;
-                    byte[] randomBytes = new byte[4];
+                    byte[] randomBytes = new byte[4 + Conversions.ToString(num - 1555111.0).Length];
                     using (System.Security.Cryptography.RNGCryptoServiceProvider rng = new System.Security.Cryptography.RNGCryptoServiceProvider())
                     {
                         rng.GetBytes(randomBytes);
                     }
                     int randomPart = (int)(BitConverter.ToUInt32(randomBytes, 0) % 9999u) + 1;
-                    string s = randomPart.ToString("D4") + Conversions.ToString(num - 1555111.0);
+                    string s = randomPart.ToString("D4");
+                    for (int k = 4; k < randomBytes.Length; k++)
+                    {
+                        s += (randomBytes[k] % 10).ToString();
+                    }
                     query = "  UPDATE hesabat SET  code=" + Conversions.ToString(num) + " , pas_web=@pas_web  where id=" + Conversions.ToString(Conversion.Val(dataTable2.Rows[0]["id"]));
                     System.Data.SqlClient.SqlCommand selectCommand2 = new System.Data.SqlClient.SqlCommand(query, connect.con);
                     selectCommand2.Parameters.AddWithValue("@pas_web", s);
@@ -97,7 +101,7 @@ namespace QuaveRen
                     selectCommand4.Parameters.AddWithValue("@not3", "");
                     selectCommand4.Parameters.AddWithValue("@biops", MemoEdit11.Text);
                     selectCommand4.Parameters.AddWithValue("@code_yer", connect.nom_rep);
-                    selectCommand4.Parameters.AddWithValue("@Cancer", 0);
+                    selectCommand4.Parameters.AddWithValue("@Cancer", ComboBoxEdit2.SelectedIndex);
                     int num2 = Conversions.ToInteger(selectCommand4.ExecuteScalar());
                     string dataString = TextEdit13.Text;
                     int num3 = this.ttgrid.Rows.Count - 1;
@@ -221,7 +225,7 @@ namespace QuaveRen
             {
                 ProjectData.SetProjectError(e);
                 connect.con.Close();
-                if (string.IsNullOrEmpty(this.tt_user.Rows[0][0].ToString()))
+                if (this.tt_user.Rows.Count == 0 || string.IsNullOrEmpty(this.tt_user.Rows[0][0].ToString()))
                 {
                     DevExpress.XtraEditors.XtraMessageBox.Show("الرجاء التاكد من صلاحيات المستخدم لايمكن الغاء جميع صلاحياته ");
                 }
@@ -405,7 +409,7 @@ namespace QuaveRen
         private void find()
         {
             this.bs.DataSource = connect.read_sql("SELECT id FROM [181_h]");
-            if (new_update == 0)
+            if (new_update == 0 && this.bs.Count > 0)
             {
                 this.bs.MoveLast();
                 ButtonEdit1.EditValue = ((System.Data.DataRowView)this.bs.Current)[0];
