@@ -27,6 +27,8 @@ namespace QuaveRen
             report.XrLabel1.Text = TextEdit1.Text + "\r\n" + TextEdit20.Text;
             report.XrBarCode1.Text = ButtonEdit1.Text;
             tool.ShowRibbonPreviewDialog();
+            tool.Dispose();
+            report.Dispose();
         }
 
         private void bee_KeyPress(object sender, global::System.Windows.Forms.KeyPressEventArgs e)
@@ -187,7 +189,9 @@ namespace QuaveRen
             var ms = new global::System.IO.MemoryStream();
             var bitmap = new global::System.Drawing.Bitmap(PictureEdit1.Image);
             bitmap.Save(ms, PictureEdit1.Image.RawFormat);
-            var buf = ms.GetBuffer();
+            var buf = ms.ToArray();
+            bitmap.Dispose();
+            ms.Dispose();
             var query = new global::System.Data.SqlClient.SqlCommand(@"INSERT INTO imag_
         (imag , id_181) VALUES (@imag, @id_181)", connect.con);
             if (connect.con.State == global::System.Data.ConnectionState.Closed)

@@ -386,7 +386,7 @@ namespace DevExpress.XtraReports.UI
     }
 
     // Shows the report's pages, prints them to a printer.
-    public class ReportPrintTool
+    public class ReportPrintTool : Component
     {
         private readonly XtraReport report;
 
