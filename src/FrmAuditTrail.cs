@@ -156,7 +156,7 @@ WHERE TableName = 'test_be'
     ActionDate
 FROM dbo.AuditLog
 WHERE TableName = '181_h'
-  AND ActionType = 'CREATE_REPORT'
+  AND ActionType = 'CREATE_REPORT'" + (connect.IsDemo ? $" AND UserID = {My.MySettings.Default.user_id}" : "") + @"
 ORDER BY ActionDate DESC;");
                 ReportID = Convert.ToString(GridView1.GetFocusedRowCellValue("RecordID"));
                 h_181();

@@ -366,7 +366,7 @@ namespace QuaveRen.Tests
                 Assert.Equal(("Admin Report", "25000"), ((string)header.Rows[0]["FieldName"], (string)header.Rows[0]["NewValue"]));
                 Assert.Equal(("Admin Glucose", "5.4"), ((string)results.Rows[0]["FieldName"], (string)results.Rows[0]["NewValue"]));
                 Ui.Run(() => SessionHelpers.Click(form.BarButtonItem3));
-                Assert.Contains("other-user", Records());
+                Assert.DoesNotContain("other-user", Records());
                 var found = Ui.Run(() =>
                 {
                     var find = form.GridControl1.Controls.Cast<Control>().SelectMany(c => c.Controls.OfType<TextBox>()).Single();
