@@ -313,7 +313,7 @@ namespace QuaveRen
                             con,
                             transaction,
                             userID,
-                            userName.Trim(),
+                            (userName ?? string.Empty).Trim(),
                             "APPROVE_REPORT",
                             "181_h",
                             reportID.ToString(),
