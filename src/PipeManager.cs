@@ -85,9 +85,8 @@ namespace QuaveRen
                     // ينشئ سيرفر وينتظر حتى يتصل العميل
                     // نستخدم خيار Async للسماح بالإرسال والاستقبال في نفس الوقت
                     var server = new NamedPipeServerStream(_pipeName, PipeDirection.InOut, 1, PipeTransmissionMode.Byte, PipeOptions.Asynchronous);
-                    server.WaitForConnection();
-                    
                     _pipeStream = server;
+                    server.WaitForConnection();
                 }
                 else
                 {
@@ -126,6 +125,14 @@ namespace QuaveRen
                 if (!_isDisposed)
                 {
                     ErrorOccurred?.Invoke(ex);
+                }
+            }
+            finally
+            {
+                // انتهى الاتصال: نحرر الموارد ونسمح بإعادة التشغيل
+                if (Thread.CurrentThread == _listenThread)
+                {
+                    PipeClose();
                 }
             }
         }
