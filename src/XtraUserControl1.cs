@@ -110,6 +110,8 @@ public class XtraUserControl1 : XtraUserControl
         catch (Exception ex)
         {
             ProjectData.SetProjectError(ex);
+            Labuser.Text = string.Empty;
+            XtraMessageBox.Show(ex.Message);
             ProjectData.ClearProjectError();
         }
     }
