@@ -45,12 +45,12 @@ public partial class bee
         var ms = new MemoryStream();
         var img = new System.Drawing.Bitmap(path);
         img.Save(ms, System.Drawing.Imaging.ImageFormat.Jpeg);
-        // GetBuffer returns the whole internal buffer, which can be longer than the bytes written,
-        // so the stored blob may carry trailing zero bytes.
-        byte[] Img1 = ms.GetBuffer();
+        img.Dispose();
+        // ToArray copies only the bytes written, so the stored blob has no trailing bytes.
+        byte[] Img1 = ms.ToArray();
+        var con2 = new global::System.Data.SqlClient.SqlConnection();
         try
         {
-            var con2 = new global::System.Data.SqlClient.SqlConnection();
             string sqlcon = "";
             // If decryption fails the connection string stays empty, Open throws, and the catch
             // reports an internet connection problem.
@@ -63,10 +63,9 @@ public partial class bee
                 cmdd.Parameters.AddWithValue("@id_name", TextEdit19.EditValue);
             if (drORpblic == 2)
                 cmdd.Parameters.AddWithValue("@id_name", TextEdit8.EditValue);
-            // The format "yyy" writes the year with at least three digits, and "hh" is a 12-hour
-            // clock with no AM/PM marker, so 14:30 is stored as 02:30. The date goes in as text,
-            // not as a DateTime.
-            cmdd.Parameters.AddWithValue("@date_", Convert.ToDateTime(TextEdit13.EditValue).ToString("yyy-MM-dd  hh:mm"));
+            // The format "yyy" writes the year with at least three digits, and "HH" is a 24-hour
+            // clock. The date goes in as text, not as a DateTime.
+            cmdd.Parameters.AddWithValue("@date_", Convert.ToDateTime(TextEdit13.EditValue).ToString("yyy-MM-dd  HH:mm"));
             cmdd.Parameters.AddWithValue("@imag", Img1);
             cmdd.Parameters.AddWithValue("@not1", TextEdit1.Text);
             cmdd.ExecuteNonQuery();
@@ -87,6 +86,7 @@ public partial class bee
             // drORpblic is reset on every path, so each upload must set it again before calling
             // in.
             drORpblic = 0;
+            con2.Close();
             connect.con.Close();
             Interaction.Beep();
             XtraMessageBox.Show("لايمكن الاتصال بقاعدة البيانات تأكد من وجود الاتصال بالانترنيت ");
@@ -593,7 +593,7 @@ public partial class bee
         tool.PrinterSettings.PrinterName = My.MySettingsProperty.Settings.printer_label;
         report2.ShowPrintMarginsWarning = false;
         report2.XrLabel1.Text = TextEdit1.Text + "\r\n" + TextEdit6.Text;
-        report2.XrBarCode1.Text = ButtonEdit1.EditValue.ToString();
+        report2.XrBarCode1.Text = Convert.ToString(ButtonEdit1.EditValue);
         try
         {
             tool.Print();
