@@ -231,6 +231,7 @@ public partial class bee : XtraForm
 			XtraMessageBox.Show("هذا التقرير غير معتمد، ولا تسمح صلاحياتك  بتصدير الملف التقارير غير المعتمدة.", "تنبيه");
 			return;
 		}
+		expt_pdf();
 		Interaction.Beep();
 		ShowAlert("Export To PDF", "تم تصدير التقرير الى " + MySettingsProperty.Settings.pdf_path + " بنجاح", 0);
 	}
@@ -248,12 +249,13 @@ public partial class bee : XtraForm
 					continue;
 				}
 				// Only the first row is added without comparing it to a neighbour; each later row
-				// is added only when its name_main differs from the row just above it.
+				// is added when its name_main differs from the last name added, so rows deleted
+				// in between are skipped.
 				if (i == 0)
 				{
 					text = text + ttgrid.Rows[i]["name_main"].ToString() + ",";
 				}
-				else if (ttgrid.Rows[checked(i - 1)].RowState != DataRowState.Deleted && Operators.CompareString(ttgrid.Rows[checked(i - 1)]["name_main"].ToString(), ttgrid.Rows[i]["name_main"].ToString(), TextCompare: false) != 0)
+				else if (!("," + text).EndsWith("," + ttgrid.Rows[i]["name_main"].ToString() + ",", StringComparison.Ordinal))
 				{
 					text = text + ttgrid.Rows[i]["name_main"].ToString() + ",";
 				}
@@ -405,6 +407,7 @@ public partial class bee : XtraForm
 		{
 			ProjectData.SetProjectError(ex);
 			Exception ex2 = ex;
+			sqlConnection.Close();
 			SplashScreenManager.CloseForm(false);
 			XtraMessageBox.Show("حصل خطأ في التصدير   الرجاء التأكد من الاتصال ");
 			ProjectData.ClearProjectError();
@@ -497,7 +500,10 @@ public partial class bee : XtraForm
 	{
 		try
 		{
-			connect.con.Open();
+			if (connect.con.State == ConnectionState.Closed)
+			{
+				connect.con.Open();
+			}
 			// Inserts a placeholder 181_h row with type "f", all amounts zeroed and
 			// nom_hesab_mkabl 181, then reloads the list.
 			string cmdText = " INSERT INTO [181_h] ( user_id, typ_, nom_zm, nom_test, date_, in_, out_, ksm_, nom_hesab_mkabl, not_program, mndob,  not2, not3, biops, code_yer, Cancer) VALUES \r\n                                     ( @user_id, @typ_, @nom_zm, @nom_test, @date_, @in_, @out_, @ksm_, @nom_hesab_mkabl, @not_program, @mndob, @not2, @not3, @biops, @code_yer, @Cancer)";
@@ -527,6 +533,7 @@ public partial class bee : XtraForm
 			ProjectData.SetProjectError(ex);
 			Exception ex2 = ex;
 			connect.con.Close();
+			XtraMessageBox.Show(ex2.Message, "خطأ", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 			ProjectData.ClearProjectError();
 		}
 	}

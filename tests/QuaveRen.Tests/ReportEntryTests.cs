@@ -289,6 +289,28 @@ namespace QuaveRen.Tests
             Assert.NotEqual(id, Ui.Run(() => Convert.ToInt32(b.ButtonEdit1.EditValue)));
         }
 
+        // Rows deleted in Edit leave each remaining test once in the report's name.
+        [Fact]
+        public void Deleting_rows_in_edit_names_each_remaining_test_once()
+        {
+            bee b = Entry.Open();
+            Entry.New(b, Entry.Unique("Sami"));
+            Entry.Add(b, "Lipid");
+            Entry.Add(b, "Glucose");
+            int id = Entry.Save(b);
+            Entry.Click(b, b.SimpleButton9);   // Edit
+            Ui.Run(() =>
+            {
+                foreach (string test in new[] { "TG", "Flag" })
+                {
+                    b.GridView1.FocusedRowHandle = Entry.Row(b, test);
+                    Ui.Call(b, "GridView1_KeyDown", b.GridView1, new KeyEventArgs(Keys.Delete));
+                }
+            });
+            Entry.Save(b);
+            Assert.Equal("Lipid,Glucose", Ui.Query("SELECT nom_test FROM [181_h] WHERE id = @p0", id).Rows[0][0]);
+        }
+
         [Theory]
         [InlineData("CanEdit", "SimpleButton9", "لا تمتلك صلاحية تغيير التقرير.")]
         [InlineData("CanDelete", "SimpleButton5", "لاتمتلك صلاحية حذف تقرير")]
