@@ -183,15 +183,25 @@ namespace QuaveRen
                 sb.AppendLine($"- {test}: {val} {unit} (القيمة الطبيعية: {normal})");
             }
 
-            string analysis = await AIHelper.AnalyzeReport(sb.ToString());
+            try
+            {
+                string analysis = await AIHelper.AnalyzeReport(sb.ToString());
 
-            var rx = new Analyze_Report();
-            rx.FindControl("xrAIResult", true).Text = analysis;
+                var rx = new Analyze_Report();
+                rx.FindControl("xrAIResult", true).Text = analysis;
 
-            ReportPrintTool pt = new ReportPrintTool(rx, false);
-            pt.ShowRibbonPreviewDialog();
-            // إعادة تفعيل الزر
-            BarButtonItem16.Enabled = true;
+                ReportPrintTool pt = new ReportPrintTool(rx, false);
+                pt.ShowRibbonPreviewDialog();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.ToString(), "ERROR", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            finally
+            {
+                // إعادة تفعيل الزر
+                BarButtonItem16.Enabled = true;
+            }
         }
         /// <summary>
         /// Field values may be RTF or plain text; text that fails RTF parsing is returned trimmed
