@@ -65,6 +65,8 @@ CREATE TABLE [dbo].[color](
             command.ExecuteNonQuery();
             connect.con.Close();
 
+            try
+            {
             connect.con.Open();
             string query2 = @"IF COL_LENGTH('[test_be]', 'code') IS NULL
 BEGIN
@@ -73,7 +75,11 @@ ADD code INT NULL
 END";
             SqlCommand command2 = new SqlCommand(query2, connect.con);
             command2.ExecuteNonQuery();
-            connect.con.Close();
+            }
+            finally
+            {
+                connect.con.Close();
+            }
 
         }
         private void tabel_combo()
@@ -192,7 +198,9 @@ FROM  subitem where id=" + connect.color_mada);
             }
             catch (Exception ex)
             {
-
+                if (myDataSet == null)
+                    myDataSet = new DataSet();
+                XtraMessageBox.Show(ex.Message);
             }
             connect.color_val.Clear();
             connect.color_val = connect.read_sql(@"SELECT *  FROM color");
