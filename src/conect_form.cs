@@ -666,8 +666,8 @@ namespace QuaveRen
             }
             catch (Exception ex)
             {
-                // Any failure is reported as a missing file, whatever the exception was.
-                Microsoft.VisualBasic.Interaction.MsgBox("file not found...", Microsoft.VisualBasic.MsgBoxStyle.OkOnly);
+                // The failure is reported with the exception's own message.
+                Microsoft.VisualBasic.Interaction.MsgBox(ex.Message, Microsoft.VisualBasic.MsgBoxStyle.OkOnly);
             }
         }
 
@@ -728,10 +728,10 @@ namespace QuaveRen
         /// </summary>
         private void SimpleButton4_Click(object sender, EventArgs e)
         {
-            // Each found server is appended to the list without clearing it first, so pressing the
-            // button twice lists every server twice.
+            // The list is cleared first, so pressing the button again lists each server once.
             using (var table = System.Data.Sql.SqlDataSourceEnumerator.Instance.GetDataSources())
             {
+                ComboBoxEdit1.Properties.Items.Clear();
                 foreach (DataRow row in table.Rows)
                 {
                     // An empty InstanceName means a default instance, which is addressed by the
@@ -739,15 +739,12 @@ namespace QuaveRen
                     // example "LAB01\SQLEXPRESS".
                     if (row["InstanceName"].ToString().Trim() == "")
                     {
-                        // One message box is shown per server found, in addition to adding it to
-                        // the list.
-                        Microsoft.VisualBasic.Interaction.MsgBox(row["ServerName"], Microsoft.VisualBasic.MsgBoxStyle.OkOnly);
+                        // The server name alone is added to the list.
                         ComboBoxEdit1.Properties.Items.Add(row["ServerName"]);
                     }
                     else
                     {
                         ComboBoxEdit1.Properties.Items.Add(row["ServerName"] + @"\" + row["InstanceName"]);
-                        Microsoft.VisualBasic.Interaction.MsgBox(row["ServerName"] + @"\" + row["InstanceName"], Microsoft.VisualBasic.MsgBoxStyle.OkOnly);
                     }
                 }
             }
