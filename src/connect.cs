@@ -173,6 +173,7 @@ namespace QuaveRen
                 {
                     connect.con.Close();
                 }
+                Interaction.MsgBox(ex2.Message, MsgBoxStyle.OkOnly);
                 ProjectData.ClearProjectError();
             }
             finally
@@ -717,8 +718,13 @@ END";
                     {
                         ProjectData.SetProjectError(ex);
                         Exception ex2 = ex;
+                        if (connect.con.State == ConnectionState.Open)
+                        {
+                            connect.con.Close();
+                        }
                         Interaction.MsgBox("خطأ تحديث حقل الطباعة ");
                         ProjectData.ClearProjectError();
+                        return;
                     }
                     QuaveRen.My.MySettings.Default.sms_msg = "3000";
                     QuaveRen.My.MySettings.Default.Save();
@@ -780,6 +786,7 @@ END";
                         }
                         Interaction.MsgBox("خطأ في تحديث حقل code و val_old: " + ex1.Message, MsgBoxStyle.OkOnly);
                         ProjectData.ClearProjectError();
+                        return;
                     }
 
                     string createTestIndex = @"
@@ -877,15 +884,17 @@ END";
 
                         Interaction.MsgBox("خطأ أثناء إضافة الحقل: " + ex1.Message, MsgBoxStyle.Critical, "خطأ");
                         ProjectData.ClearProjectError();
+                        return;
                     }
                     finally
                     {
                         if (connect.con.State == ConnectionState.Open)
                             connect.con.Close();
 
-                        QuaveRen.My.MySettings.Default.sms_msg = "4010";
-                        QuaveRen.My.MySettings.Default.Save();
                     }
+
+                    QuaveRen.My.MySettings.Default.sms_msg = "4010";
+                    QuaveRen.My.MySettings.Default.Save();
                 }
 
 
