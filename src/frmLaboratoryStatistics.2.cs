@@ -39,6 +39,7 @@ namespace QuaveRen
                     break;
 
                 default:
+                    groupingMode = "يومي";
                     groupingExpression =
                         "CAST(date_ AS date)";
                     break;
@@ -321,7 +322,7 @@ ReportStats AS
 (
     SELECT
         DepartmentID,
-        COUNT(*) AS ReportCount
+        COUNT(DISTINCT id_181) AS ReportCount
     FROM ValidReports
     GROUP BY DepartmentID
 ),
@@ -831,6 +832,9 @@ groupingExpression);
                 cl.CreateDocument();
 
                 cl.ShowPreviewDialog();
+
+                cl.Dispose();
+                ps.Dispose();
             }
             catch (Exception ex)
             {
