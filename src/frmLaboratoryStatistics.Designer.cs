@@ -834,7 +834,7 @@ namespace QuaveRen
             this.GridColumn4.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.GridColumn4.AppearanceHeader.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Center;
             this.GridColumn4.Caption = "النسبة %";
-            this.GridColumn4.DisplayFormat.FormatString = "#.## \'%\'";
+            this.GridColumn4.DisplayFormat.FormatString = "0.## \'%\'";
             this.GridColumn4.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Custom;
             this.GridColumn4.FieldName = "Percentage";
             this.GridColumn4.MinWidth = 32;
