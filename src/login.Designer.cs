@@ -835,11 +835,19 @@ namespace QuaveRen
         private void ak()
 		{
 			connect.con.Open();
-			string q = "UPDATE login SET login=1\r\nWHERE  ID_user=@id";
-			SqlCommand cmd = new SqlCommand(q, connect.con);
-			cmd.Parameters.AddWithValue("@id", My.MySettingsProperty.Settings.user_id);
-			cmd.ExecuteNonQuery();
-			connect.con.Close();
+			try
+			{
+				string q = "UPDATE login SET login=1\r\nWHERE  ID_user=@id";
+				using (SqlCommand cmd = new SqlCommand(q, connect.con))
+				{
+					cmd.Parameters.AddWithValue("@id", My.MySettingsProperty.Settings.user_id);
+					cmd.ExecuteNonQuery();
+				}
+			}
+			finally
+			{
+				connect.con.Close();
+			}
 		}
 
 		private void login_Closing(object sender, System.ComponentModel.CancelEventArgs e)
