@@ -473,7 +473,10 @@ namespace QuaveRen
                 SplashScreenManager.CloseForm(false);
                 XtraMessageBox.Show("حدث خطأ الرجاء التأكد من وجود اتصال  ");
             }
-            myWebClient.Dispose();
+            finally
+            {
+                myWebClient.Dispose();
+            }
         }
 
 
@@ -708,6 +711,7 @@ namespace QuaveRen
             }
             catch (Exception ex)
             {
+                XtraMessageBox.Show("تعذر تشغيل برنامج الجهاز: " + ex.Message, "تنبيه", MessageBoxButtons.OK);
             }
         }
         private void ShowDeviceAlert(int sampleId, int msgNo)
