@@ -66,9 +66,9 @@ namespace QuaveRen
         {
             GridView1.ViewCaption = "Week";
             var dt = default(DateTime);
-            dt = DateAndTime.Now.AddDays(0 - ((int)DateAndTime.Now.DayOfWeek + 2));
+            dt = DateAndTime.Today.AddDays(0 - ((int)DateAndTime.Today.DayOfWeek + 1) % 7);
             
-            GridView1.ActiveFilterString = (new DevExpress.Data.Filtering.OperandProperty("date_") > dt).ToString();
+            GridView1.ActiveFilterString = (new DevExpress.Data.Filtering.OperandProperty("date_") >= dt).ToString();
             sum_();
         }
 
