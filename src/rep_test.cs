@@ -643,7 +643,7 @@ namespace QuaveRen
 			this.XrBarCode2.StylePriority.UseBorders = false;
 			this.XrBarCode2.StylePriority.UseTextAlignment = false;
 			qrCodeGenerator1.CompactionMode = DevExpress.XtraPrinting.BarCode.QRCodeCompactionMode.Byte;
-			qrCodeGenerator1.Version = DevExpress.XtraPrinting.BarCode.QRCodeVersion.Version1;
+			qrCodeGenerator1.Version = DevExpress.XtraPrinting.BarCode.QRCodeVersion.AutoVersion;
 			this.XrBarCode2.Symbology = qrCodeGenerator1;
 			this.XrBarCode2.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
 
@@ -927,6 +927,8 @@ namespace QuaveRen
 
 		private bool AttachmentsAdded;
 
+		private bool LayoutAdjusted;
+
 		public rep_test()
 		{
 			this.BeforePrint += new DevExpress.XtraReports.UI.BeforePrintEventHandler(rep_test_BeforePrint);
@@ -941,7 +943,7 @@ namespace QuaveRen
 
 		private void rep_test_BeforePrint(object sender, System.ComponentModel.CancelEventArgs e)
 		{
-			if (Operators.CompareString(MyProject.Forms.bee.TextEdit2.Text.Trim(), "Female (Pregnant)", false) == 0)
+			if (!LayoutAdjusted && Operators.CompareString(MyProject.Forms.bee.TextEdit2.Text.Trim(), "Female (Pregnant)", false) == 0)
 			{
 				// Pregnant patients get a longer gender text, so 150 units (15 mm at 254 dpi) move
 				// from the referral cell to the gender cell; BeginInit/EndInit keep the row from
@@ -962,11 +964,14 @@ namespace QuaveRen
 			// widths and heights these steps leave.
 			header_report();
 			this.ApplyReportFonts();
-			HideOldResultColumnIfEmpty();
+			if (!LayoutAdjusted)
+				HideOldResultColumnIfEmpty();
 			index_label.Visible = false;
 			// The index label is hidden and its width plus a 5-unit gap is handed to the group
 			// name. Example: 1700 + 300 + 5 = 2005.
-			rtfGroupName.WidthF = rtfGroupName.WidthF + index_label.WidthF + 5f;
+			if (!LayoutAdjusted)
+				rtfGroupName.WidthF = rtfGroupName.WidthF + index_label.WidthF + 5f;
+			LayoutAdjusted = true;
 			// Any status other than 3 prints the UNAPPROVED watermark.
 			if (MyProject.Forms.bee.status != 3)
 				Watermark.Text = "UNAPPROVED";
