@@ -1143,7 +1143,7 @@ namespace QuaveRen
 FROM   [181_h] LEFT OUTER JOIN
 login ON [181_h].user_id = login.ID_user LEFT OUTER JOIN
 hesabat ON [181_h].nom_zm = hesabat.code
-ORDER BY id DESC");
+ORDER BY [181_h].id DESC");
             else
             {
                 GridControl1.DataSource = connect.read_sql(@"SELECT  [181_h].id as iid, CONCAT([181_h].id - [181_h].code_yer, '/', YEAR([181_h].date_) - 2000)  AS id, 
@@ -1152,7 +1152,7 @@ ORDER BY id DESC");
 FROM   [181_h] LEFT OUTER JOIN
 login ON [181_h].user_id = login.ID_user LEFT OUTER JOIN
 hesabat ON [181_h].nom_zm = hesabat.code
-ORDER BY id DESC");
+ORDER BY [181_h].id DESC");
             }
         }
 
@@ -1216,7 +1216,16 @@ ORDER BY id DESC");
                 SerialPort1.DtrEnable = true;
                 SerialPort1.RtsEnable = true;
                 SerialPort1.NewLine = "\r\n";
-                SerialPort1.Open();
+                try
+                {
+                    SerialPort1.Open();
+                }
+                catch (System.IO.IOException)
+                {
+                }
+                catch (UnauthorizedAccessException)
+                {
+                }
                 if (SerialPort1.IsOpen)
                 {
                     int a = 14;
@@ -1225,10 +1234,16 @@ ORDER BY id DESC");
                          k <= _to;
                          k = checked(k + 1))
                         a = checked(a + 2);
-                    SerialPort1.WriteLine("AT+CSCS=\"UCS2\"\r\n");
-                    SerialPort1.WriteLine("AT+CMGS=" + Conversions.ToString(a) + "\r");
-                    SerialPort1.WriteLine(msg + char.ConvertFromUtf32(0x1A) + "\r");
-                    SerialPort1.Close();
+                    try
+                    {
+                        SerialPort1.WriteLine("AT+CSCS=\"UCS2\"\r\n");
+                        SerialPort1.WriteLine("AT+CMGS=" + Conversions.ToString(a) + "\r");
+                        SerialPort1.WriteLine(msg + char.ConvertFromUtf32(0x1A) + "\r");
+                    }
+                    finally
+                    {
+                        SerialPort1.Close();
+                    }
                     DevExpress.XtraEditors.XtraMessageBox.Show("  تم ارسال الرسالة بنجاح  الى" + GridView1.GetRowCellValue(r[i], "name_").ToString());
                     SerialPort1.Close();
                     string sql = "UPDATE [181_h] SET  sendSMS = 1 where id = " + Conversions.ToString(Conversions.ToInteger(value2));
