@@ -442,15 +442,21 @@ namespace QuaveRen
                 f.Parameters.AddWithValue("@not3", "");
                 f.Parameters.AddWithValue("@name_ena", TextEdit5.Text);
                 f.Parameters.AddWithValue("@Active", chActive.EditValue);
-                f.ExecuteNonQuery();
-                connect.con.Close();
+                try
+                {
+                    f.ExecuteNonQuery();
+                }
+                finally
+                {
+                    connect.con.Close();
+                }
             }
             else
             {
                 code = Conversions.ToInteger(TreeList1.FocusedNode.GetValue("code"));
 
                 connect.con.Open();
-                string mm = " UPDATE main SET  code=@code, code_p=@code_p, name_=@name_, barcode=@barcode, price1=@price1, price2=@price2, price3=@price3, klfa=@klfa, not1=@not1, not2=@not2, Active=@Active, not3=@not3 where code=@old_code";
+                string mm = " UPDATE main SET  code=@code, code_p=@code_p, name_=@name_, barcode=@barcode, price1=@price1, price2=@price2, price3=@price3, klfa=@klfa, not1=@not1, not2=@not2, Active=@Active, not3=@not3, name_ena=@name_ena where code=@old_code";
                 var f = new System.Data.SqlClient.SqlCommand(mm, connect.con);
                 f.Parameters.AddWithValue("@old_code", Conversion.Val(TreeList1.FocusedNode.GetValue("code")));
                 f.Parameters.AddWithValue("@code", code);
@@ -465,9 +471,16 @@ namespace QuaveRen
                 f.Parameters.AddWithValue("@not1", TextEdit4.Text);
                 f.Parameters.AddWithValue("@not2", "");
                 f.Parameters.AddWithValue("@not3", "");
+                f.Parameters.AddWithValue("@name_ena", TextEdit5.Text);
                 f.Parameters.AddWithValue("@Active", chActive.EditValue);
-                f.ExecuteNonQuery();
-                connect.con.Close();
+                try
+                {
+                    f.ExecuteNonQuery();
+                }
+                finally
+                {
+                    connect.con.Close();
+                }
             }
 
             {
@@ -587,6 +600,9 @@ namespace QuaveRen
             }
             catch (Exception ex)
             {
+                if (connect.con.State != System.Data.ConnectionState.Closed)
+                    connect.con.Close();
+                XtraMessageBox.Show(ex.Message);
             }
         }
 
@@ -640,7 +656,7 @@ namespace QuaveRen
             if (e.Button == MouseButtons.Right)
             {
                 PopupMenu1.ShowPopup(Cursor.Position);
-                if (Conversion.Val(TreeList1.FocusedNode["icon"]) == 0)
+                if (TreeList1.FocusedNode is object && Conversion.Val(TreeList1.FocusedNode["icon"]) == 0)
                     BarButtonItem6.Enabled = true;
                 else
                 {
