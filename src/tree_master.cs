@@ -37,11 +37,17 @@ public partial class tree_master : XtraForm
         {
             tree_();
             connect.con.Open();
-            string sQLstr = " UPDATE main Set   name_ =@name_ WHERE code =" + Conversions.ToString(code);
-            SqlCommand command = new SqlCommand(sQLstr, connect.con);
-            command.Parameters.AddWithValue("@name_", name);
-            command.ExecuteNonQuery();
-            connect.con.Close();
+            try
+            {
+                string sQLstr = " UPDATE main Set   name_ =@name_ WHERE code =" + Conversions.ToString(code);
+                SqlCommand command = new SqlCommand(sQLstr, connect.con);
+                command.Parameters.AddWithValue("@name_", name);
+                command.ExecuteNonQuery();
+            }
+            finally
+            {
+                connect.con.Close();
+            }
             tree_();
         }
         connect.con.Open();
