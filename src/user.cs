@@ -67,8 +67,14 @@ namespace QuaveRen
             connect.con.Open();
             System.Data.SqlClient.SqlDataAdapter adpNew = new System.Data.SqlClient.SqlDataAdapter("SELECT code, name_\r\nFROM   main\r\nWHERE (code_p = 0);", connect.con);
             DataTable dtbNew = new DataTable();
-            adpNew.Fill(dtbNew);
-            connect.con.Close();
+            try
+            {
+                adpNew.Fill(dtbNew);
+            }
+            finally
+            {
+                connect.con.Close();
+            }
             RepositoryItemCheckedComboBoxEdit1.DataSource = dtbNew;
 
             RepositoryItemCheckedComboBoxEdit1.DisplayMember = "name_";
@@ -107,8 +113,14 @@ namespace QuaveRen
             connect.con.Open();
             System.Data.SqlClient.SqlDataAdapter adpNew = new System.Data.SqlClient.SqlDataAdapter("SELECT DISTINCT not3, MIN(id) AS Expr1\r\nFROM   subitem\r\nGROUP BY not3\r\nHAVING not3<>''\r\nORDER BY Expr1", connect.con);
             DataTable dtbNew = new DataTable();
-            adpNew.Fill(dtbNew);
-            connect.con.Close();
+            try
+            {
+                adpNew.Fill(dtbNew);
+            }
+            finally
+            {
+                connect.con.Close();
+            }
             RepositoryItemCheckedComboBoxEdit3.DataSource = dtbNew;
 
             RepositoryItemCheckedComboBoxEdit3.DisplayMember = "not3";
