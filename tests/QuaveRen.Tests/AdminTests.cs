@@ -13,7 +13,7 @@ using Xunit;
 
 namespace QuaveRen.Tests
 {
-    // Jobs 33-40: users, settings, backup, program update, website/font/size, cash report, balances, audit trail.
+    // Users, settings, backup, program update, website/font/size, cash report, balances, audit trail.
     public class AdminTests
     {
         private static main_2 Main => Ui.Main;

@@ -12,11 +12,11 @@ using Xunit;
 
 namespace QuaveRen.Tests
 {
-    // Jobs 28-32: the test catalogue: the test tree (tree_master), copying rows from another assay (addfrom), the
+    // The test catalogue: the test tree (tree_master), copying rows from another assay (addfrom), the
     // template library (FrmTemplates), prices and activation (add_test) and the doctors (add_DR).
     public class CatalogueTests
     {
-        // ---------------------------------------------------------------- job 28: the test tree
+        // ---------------------------------------------------------------- the test tree
 
         [Fact]
         public void Tree_adds_a_category_and_a_test_with_its_rows()
@@ -125,7 +125,7 @@ namespace QuaveRen.Tests
             Assert.Equal("0", fields[Array.IndexOf(header, "price1")]);
         }
 
-        // ---------------------------------------------------------------- job 29: rows from another assay
+        // ---------------------------------------------------------------- rows from another assay
 
         [Fact]
         public void Addfrom_copies_the_rows_of_another_assay_into_a_new_test()
@@ -160,7 +160,7 @@ namespace QuaveRen.Tests
             Assert.Equal(2, Query("SELECT id FROM subitem WHERE code_p = @p0", source).Rows.Count);
         }
 
-        // ---------------------------------------------------------------- job 30: the template library
+        // ---------------------------------------------------------------- the template library
 
         [Fact]
         public void Templates_import_a_library_report_into_a_new_test()
@@ -213,7 +213,7 @@ namespace QuaveRen.Tests
             Assert.True(open);
         }
 
-        // ---------------------------------------------------------------- job 31: prices and activation
+        // ---------------------------------------------------------------- prices and activation
 
         [Fact]
         public void Prices_edited_in_the_grid_are_saved_and_shown_after_reopening()
@@ -252,7 +252,7 @@ namespace QuaveRen.Tests
             }
         }
 
-        // ---------------------------------------------------------------- job 32: doctors
+        // ---------------------------------------------------------------- doctors
         // The report entry form opens the doctors as add_DR's default instance, a dialog (bee: TextEdit14's add button).
         // Opening the report entry form here would add its placeholder [181_h] row to the report count, so the
         // dialog is opened as that button does.

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace QuaveRen.Tests
 {
-    // Job 12: the formula rules of a calculated test (Evaluator, FormulaEngine -> AdvancedEvaluator).
+    // The formula rules of a calculated test (Evaluator, FormulaEngine -> AdvancedEvaluator).
     public class EvaluatorTests
     {
         // Results as bee hands them to a formula: numbers as double, an empty result as 0, text as text.

@@ -179,7 +179,7 @@ namespace QuaveRen.Tests
         }
     }
 
-    // Jobs 17-21: result report, invoice and receipt, sample label, web portal, doctor and WhatsApp.
+    // Result report, invoice and receipt, sample label, web portal, doctor and WhatsApp.
     public class PrintTests : IClassFixture<PrintFixture>
     {
         private readonly PrintFixture data;

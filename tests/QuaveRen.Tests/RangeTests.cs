@@ -5,10 +5,10 @@ using Xunit;
 
 namespace QuaveRen.Tests
 {
-    // Jobs 13 and 15: abnormal results against the colour rules and against free-text normal ranges.
+    // Abnormal results against the colour rules and against free-text normal ranges.
     public class RangeTests
     {
-        // Job 13: a result outside its colour rules is marked "R" in not4 as it is typed, a result back in range
+        // A result outside its colour rules is marked "R" in not4 as it is typed, a result back in range
         // clears it, Mark/Unmark Abnormal set it by hand, and the marks are saved with the report.
         [Fact]
         public void Results_outside_the_colour_rules_are_marked_R_and_saved()
@@ -46,7 +46,7 @@ namespace QuaveRen.Tests
             Assert.Equal("R", saved["Urine colour"]);
         }
 
-        // Job 15: "Check Normal Ranges" reads each row's normal range (plain or RTF) against the patient's age and sex,
+        // "Check Normal Ranges" reads each row's normal range (plain or RTF) against the patient's age and sex,
         // writes True/False into the previous-result column and the reading into not4, and previews the grid.
         [Fact]
         public void Check_normal_ranges_flags_each_result_and_previews_the_grid()
@@ -94,7 +94,7 @@ namespace QuaveRen.Tests
             Assert.Equal(NormalRangeInterpreter.EvaluationStatus.MissingNormalRange, answer.Status);
         }
 
-        // Job 13's rules (connect.valu_red on the colour table): not1 = sex, age kind (1 between, 2 "Upto" = from,
+        // The colour rules (connect.valu_red on the colour table): not1 = sex, age kind (1 between, 2 "Upto" = from,
         // 3 "Less" = up to), value kind (0 between, 1 "Upto" = at least, 2 "Less" = at most), age unit.
         // A rule here: "not1[@ageFrom[-ageTo]]:low[-high]", several joined by "|".
         [Theory]

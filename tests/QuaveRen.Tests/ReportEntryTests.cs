@@ -9,11 +9,11 @@ using Xunit;
 
 namespace QuaveRen.Tests
 {
-    // Jobs 6-12 and 27: report entry (bee, main ribbon BarButtonItem3) and the older entry form Cbee.
+    // Report entry (bee, main ribbon BarButtonItem3) and the older entry form Cbee.
     // Reports this class saves: 6, one deleted again (plus the placeholder bee makes for a user without reports).
     public class ReportEntryTests
     {
-        // ---- job 6: open report entry ----
+        // ---- open report entry ----
 
         [Fact]
         public void Opening_report_entry_lists_categories_and_doctors_and_shows_the_users_last_report()
@@ -30,7 +30,7 @@ namespace QuaveRen.Tests
             });
         }
 
-        // ---- job 8: new patient and tests ----
+        // ---- new patient and tests ----
 
         [Fact]
         public void New_report_lists_a_categorys_tests_and_a_double_click_adds_the_tests_rows_and_price()
@@ -72,7 +72,7 @@ namespace QuaveRen.Tests
             Assert.Equal(total, Ui.Run(() => Convert.ToDouble(b.TextEdit16.EditValue)));
         }
 
-        // ---- jobs 9 and 8: an existing patient (name_z) brings the previous results ----
+        // ---- an existing patient (name_z) brings the previous results ----
 
         [Fact]
         public void Picking_an_existing_patient_fills_the_patient_and_shows_the_previous_results()
@@ -120,7 +120,7 @@ namespace QuaveRen.Tests
             Entry.Cancel(b);
         }
 
-        // ---- job 10: save ----
+        // ---- save ----
 
         [Fact]
         public void Saving_a_new_report_writes_patient_header_payment_results_and_audit_and_prints_the_invoice()
@@ -196,7 +196,7 @@ namespace QuaveRen.Tests
             Entry.Cancel(b);
         }
 
-        // ---- job 7: browse, barcode, find ----
+        // ---- browse, barcode, find ----
 
         [Fact]
         public void Browsing_a_scanned_barcode_and_find_report_open_saved_reports()
@@ -246,7 +246,7 @@ namespace QuaveRen.Tests
             });
         }
 
-        // ---- job 11: edit, cancel, delete ----
+        // ---- edit, cancel, delete ----
 
         [Fact]
         public void A_saved_report_is_edited_in_place_cancel_restores_it_and_delete_removes_it_with_an_audit_row()
@@ -332,7 +332,7 @@ namespace QuaveRen.Tests
             Assert.False(Ui.Run(() => b.GridView1.OptionsBehavior.Editable));
         }
 
-        // ---- job 12: calculated tests ----
+        // ---- calculated tests ----
 
         [Theory]
         [InlineData("Lipid")]
@@ -419,7 +419,7 @@ namespace QuaveRen.Tests
             Assert.Equal(new[] { "P1=Neg", "P2=High" }, results);
         }
 
-        // ---- job 27: the older entry form Cbee ----
+        // ---- the older entry form Cbee ----
 
         [Fact]
         public void The_older_entry_form_saves_a_new_report_with_its_tests()

@@ -7,11 +7,11 @@ using Xunit;
 
 namespace QuaveRen.Tests
 {
-    // Jobs 14, 16, 22-26: range-rule editor, approval, attachments, pending board, incomplete results, AI analysis,
+    // Range-rule editor, approval, attachments, pending board, incomplete results, AI analysis,
     // analyzer link.
     public class ReportToolsTests
     {
-        // Job 14: the range-rule editor opened from the test tree adds, deletes and saves an analyte's rules (rule code
+        // The range-rule editor opened from the test tree adds, deletes and saves an analyte's rules (rule code
         // not1 = gender, age kind, value kind, age unit), tries a result against them, and copies the rules as
         // normal-range text into the test.
         [Fact]
@@ -61,7 +61,7 @@ namespace QuaveRen.Tests
             Assert.True(NormalRangeInterpreter.IsAbnormal("1.0", copied, "8", "Year(s)", "Male"));
         }
 
-        // Job 16: Approve sets the saved report's status to 3 with an audit row and writes its PDF into pdf_path,
+        // Approve sets the saved report's status to 3 with an audit row and writes its PDF into pdf_path,
         // by default the pdf folder of a fresh program folder; Unapprove (after its question) puts it back to 2.
         [Fact]
         public void Approve_writes_the_pdf_and_unapprove_reopens_the_report()
@@ -114,7 +114,7 @@ namespace QuaveRen.Tests
             }
         }
 
-        // Job 22: the Attachments tab of a saved report: add a file (file dialog), select it, write a note and clear
+        // The Attachments tab of a saved report: add a file (file dialog), select it, write a note and clear
         // "Print with report", save a copy elsewhere, open it, and delete it.
         [Fact]
         public void Attachments_are_added_noted_saved_opened_and_deleted()
@@ -162,7 +162,7 @@ namespace QuaveRen.Tests
             Assert.Equal(0, Ui.Run(() => b.GalleryControlAttachments.Gallery.Groups[0].Items.Count));
         }
 
-        // Job 23: the Pending Reports tab lists the user's reports still empty or in progress with the time since
+        // The Pending Reports tab lists the user's reports still empty or in progress with the time since
         // collection, its timer refreshes it, and a double-click opens the report on the Report tab.
         [Fact]
         public void Pending_board_lists_waiting_reports_and_opens_one()
@@ -201,7 +201,7 @@ namespace QuaveRen.Tests
             Assert.DoesNotContain(report, Ui.Run(() => Enumerable.Range(0, b.GridView2.RowCount).Select(i => b.GridView2.GetRowCellValue(i, "id")).ToList()));
         }
 
-        // Job 24: "Incomplete Results" lists, grouped by report, the results not yet marked complete (a report with
+        // "Incomplete Results" lists, grouped by report, the results not yet marked complete (a report with
         // an empty result among them); clicking the open image on a report's group row opens it in bee.
         [Fact]
         public void Incomplete_results_list_the_report_and_open_it()
@@ -226,7 +226,7 @@ namespace QuaveRen.Tests
             Assert.Equal("Incomplete Test", Ui.Run(() => b.TextEdit1.Text));
         }
 
-        // Job 25: "AI Analysis" sends the patient and the entered results to the chat-completions endpoint and
+        // "AI Analysis" sends the patient and the entered results to the chat-completions endpoint and
         // previews its answer in Analyze_Report.
         [Fact]
         public void AI_analysis_previews_the_answer_for_the_entered_results()
@@ -257,7 +257,7 @@ namespace QuaveRen.Tests
             Assert.True(Ui.Run(() => b.BarButtonItem16.Enabled));
         }
 
-        // Job 26: with the device option on, main_2 starts LabDevice.exe (the stand-in) beside the program, serves the
+        // With the device option on, main_2 starts LabDevice.exe (the stand-in) beside the program, serves the
         // named pipe and listens on it; the device writes an analyzer's results into the report and sends
         // "sampleId,code": the open report reloads and an alert tells the outcome.
         [Fact]

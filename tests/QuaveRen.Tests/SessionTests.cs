@@ -6,7 +6,7 @@ using Xunit;
 
 namespace QuaveRen.Tests
 {
-    // Jobs 1-5: start, demo user, login, main window start and close, connection settings, web connection string.
+    // Start, demo user, login, main window start and close, connection settings, web connection string.
     public class SessionTests
     {
         [Fact]

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace QuaveRen.Tests
 {
-    // Job 42: the SMS-SUBMIT PDUs send_sms hands to the modem (3GPP TS 23.040, alphabets of TS 23.038).
+    // The SMS-SUBMIT PDUs send_sms hands to the modem (3GPP TS 23.040, alphabets of TS 23.038).
     public class SmsEncoderTests
     {
         private static Sms Message(Sms sms, string centre, string number, string text, Sms.ENUM_TP_DCS coding, bool report)

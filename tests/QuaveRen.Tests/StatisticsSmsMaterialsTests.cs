@@ -8,7 +8,7 @@ using Xunit;
 
 namespace QuaveRen.Tests
 {
-    // Jobs 41-43: laboratory statistics, SMS to the modem, materials and the web data list.
+    // Laboratory statistics, SMS to the modem, materials and the web data list.
     public class StatisticsSmsMaterialsTests
     {
         // Saves a report the way bee does (LabReportService.SaveReport with the test_be rows), on the given day.
@@ -219,7 +219,7 @@ namespace QuaveRen.Tests
             finally { Ui.OnDialog = null; Ui.Run(() => form.Close()); }
         }
 
-        // Job 42: the reports with their mobiles; the selected one goes to the modem on com_modem as a PDU.
+        // The reports with their mobiles; the selected one goes to the modem on com_modem as a PDU.
         [Fact]
         public void Send_SMS_sends_the_selected_report_to_the_modem_as_a_PDU()
         {
@@ -283,7 +283,7 @@ namespace QuaveRen.Tests
             return shown;
         }
 
-        // Job 43: a material entered (add_mwad, Ctrl+S), bought (shera) and taken out (Outmaterials) shows its stock.
+        // A material entered (add_mwad, Ctrl+S), bought (shera) and taken out (Outmaterials) shows its stock.
         [Fact]
         public void Materials_bought_and_taken_out_show_their_stock()
         {
@@ -322,7 +322,7 @@ namespace QuaveRen.Tests
             Assert.Equal(before + 1, shown);
         }
 
-        // Job 43, dataWeb: the rows of input_ in the web database named by the 3DES-encrypted conection_web.
+        // dataWeb: the rows of input_ in the web database named by the 3DES-encrypted conection_web.
         [Fact]
         public void Data_web_lists_the_web_database_through_the_encrypted_connection()
         {
