@@ -143,7 +143,6 @@ namespace QuaveRen
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception ex1 = ex;
                 ttgrid.Clear();
                 Interaction.Beep();
                 connect.con.Close();
@@ -176,7 +175,6 @@ namespace QuaveRen
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception ex1 = ex;
                 ProjectData.ClearProjectError();
             }
         }
@@ -246,7 +244,6 @@ namespace QuaveRen
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception ex1 = ex;
                 XtraMessageBox.Show("حصل خطأ في عملية التحويل الرجاء اعادة المحاولة");
                 SplashScreenManager.CloseForm(false);
                 ProjectData.ClearProjectError();
@@ -299,7 +296,6 @@ namespace QuaveRen
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception ex1 = ex;
                 drORpblic = 0;
                 cn.Dispose();
                 connect.con.Close();
@@ -363,7 +359,6 @@ namespace QuaveRen
                 catch (Exception ex)
                 {
                     ProjectData.SetProjectError(ex);
-                    Exception ex1 = ex;
                     Interaction.Beep();
                     XtraMessageBox.Show("هناك خطأ في كتابة المعادلة");
                     ProjectData.ClearProjectError();
@@ -412,7 +407,6 @@ namespace QuaveRen
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception ex1 = ex;
                 ProjectData.ClearProjectError();
             }
 

@@ -158,8 +158,7 @@ public partial class bee : XtraForm
 				catch (Exception ex)
 				{
 					ProjectData.SetProjectError(ex);
-					Exception ex2 = ex;
-					XtraMessageBox.Show("تعذر التحقق من الأسماء المشابهة." + Environment.NewLine + ex2.Message, "خطأ", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+					XtraMessageBox.Show("تعذر التحقق من الأسماء المشابهة." + Environment.NewLine + ex.Message, "خطأ", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 					ProjectData.ClearProjectError();
 				}
 			}
@@ -189,7 +188,6 @@ public partial class bee : XtraForm
 		catch (Exception ex)
 		{
 			ProjectData.SetProjectError(ex);
-			Exception ex2 = ex;
 			XtraMessageBox.Show("حصل خطأ في التصدير   الرجاء التأكد من موقع الملف ");
 			ProjectData.ClearProjectError();
 		}
@@ -270,7 +268,6 @@ public partial class bee : XtraForm
 		catch (DeletedRowInaccessibleException ex)
 		{
 			ProjectData.SetProjectError(ex);
-			DeletedRowInaccessibleException ex2 = ex;
 			MessageBox.Show("حدث خطأ أثناء تحميل التقرير: لا يمكن الوصول إلى صف محذوف!", "خطأ", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 			new_update = 0;
 			look();
@@ -406,7 +403,6 @@ public partial class bee : XtraForm
 		catch (Exception ex)
 		{
 			ProjectData.SetProjectError(ex);
-			Exception ex2 = ex;
 			sqlConnection.Close();
 			SplashScreenManager.CloseForm(false);
 			XtraMessageBox.Show("حصل خطأ في التصدير   الرجاء التأكد من الاتصال ");
@@ -485,7 +481,6 @@ public partial class bee : XtraForm
 		catch (Exception ex)
 		{
 			ProjectData.SetProjectError(ex);
-			Exception ex2 = ex;
 			XtraMessageBox.Show("حصل خطأ في التصدير   الرجاء التأكد من الاتصال ");
 			ProjectData.ClearProjectError();
 		}
@@ -531,9 +526,8 @@ public partial class bee : XtraForm
 		catch (Exception ex)
 		{
 			ProjectData.SetProjectError(ex);
-			Exception ex2 = ex;
 			connect.con.Close();
-			XtraMessageBox.Show(ex2.Message, "خطأ", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+			XtraMessageBox.Show(ex.Message, "خطأ", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 			ProjectData.ClearProjectError();
 		}
 	}

@@ -32,7 +32,6 @@ public partial class bee : DevExpress.XtraEditors.XtraForm
         catch (Exception ex)
         {
             ProjectData.SetProjectError(ex);
-            var ex1 = ex;
             connect.con.Close();
             XtraMessageBox.Show("الرجاء التاكد من صلاحيات المستخدم لايمكن الغاء جميع صلاحياته ");
             ProjectData.ClearProjectError();
@@ -248,8 +247,7 @@ public partial class bee : DevExpress.XtraEditors.XtraForm
         catch (Exception ex)
         {
             ProjectData.SetProjectError(ex);
-            var ex1 = ex;
-            XtraMessageBox.Show("تعذر إضافة التقرير." + Environment.NewLine + Environment.NewLine + ex1.Message, "إضافة التقرير", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            XtraMessageBox.Show("تعذر إضافة التقرير." + Environment.NewLine + Environment.NewLine + ex.Message, "إضافة التقرير", MessageBoxButtons.OK, MessageBoxIcon.Error);
             ProjectData.ClearProjectError();
         }
     }

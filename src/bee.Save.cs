@@ -124,7 +124,6 @@ namespace QuaveRen
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception ex2 = ex;
                 ProjectData.ClearProjectError();
             }
 
@@ -185,7 +184,6 @@ namespace QuaveRen
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception ex2 = ex;
                 idd = 1;
                 ProjectData.ClearProjectError();
             }
@@ -363,7 +361,6 @@ namespace QuaveRen
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception ex2 = ex;
                 connect.con.Close();
                 // An empty permission list makes the query fail. The message tells the user that
                 // not every permission can be removed.

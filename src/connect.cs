@@ -102,12 +102,11 @@ namespace QuaveRen
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception ex2 = ex;
                 if (connect.con.State == ConnectionState.Open)
                 {
                     connect.con.Close();
                 }
-                Interaction.MsgBox(ex2.Message, MsgBoxStyle.OkOnly);
+                Interaction.MsgBox(ex.Message, MsgBoxStyle.OkOnly);
                 connect.con.Close();
                 ProjectData.ClearProjectError();
             }
@@ -137,7 +136,6 @@ namespace QuaveRen
             catch (CryptographicException ex)
             {
                 ProjectData.SetProjectError(ex);
-                CryptographicException ex2 = ex;
                 bool result = false;
                 ProjectData.ClearProjectError();
                 return result;
@@ -168,12 +166,11 @@ namespace QuaveRen
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception ex2 = ex;
                 if (connect.con.State == ConnectionState.Open)
                 {
                     connect.con.Close();
                 }
-                Interaction.MsgBox(ex2.Message, MsgBoxStyle.OkOnly);
+                Interaction.MsgBox(ex.Message, MsgBoxStyle.OkOnly);
                 ProjectData.ClearProjectError();
             }
             finally
@@ -547,8 +544,7 @@ namespace QuaveRen
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception ex2 = ex;
-                MessageBox.Show("خطأ أثناء التصدير: " + ex2.Message, "خطأ", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show("خطأ أثناء التصدير: " + ex.Message, "خطأ", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 ProjectData.ClearProjectError();
             }
         }
@@ -717,7 +713,6 @@ END";
                     catch (Exception ex)
                     {
                         ProjectData.SetProjectError(ex);
-                        Exception ex2 = ex;
                         if (connect.con.State == ConnectionState.Open)
                         {
                             connect.con.Close();
@@ -779,12 +774,11 @@ END";
                     {
                         // معالجة الأخطاء في حالة حدوث مشكلة
                         ProjectData.SetProjectError(ex);
-                        Exception ex1 = ex;
                         if (connect.con.State == ConnectionState.Open)
                         {
                             connect.con.Close();
                         }
-                        Interaction.MsgBox("خطأ في تحديث حقل code و val_old: " + ex1.Message, MsgBoxStyle.OkOnly);
+                        Interaction.MsgBox("خطأ في تحديث حقل code و val_old: " + ex.Message, MsgBoxStyle.OkOnly);
                         ProjectData.ClearProjectError();
                         return;
                     }
@@ -879,10 +873,9 @@ END";
                     catch (Exception ex)
                     {
                         ProjectData.SetProjectError(ex);
-                        Exception ex1 = ex;
 
 
-                        Interaction.MsgBox("خطأ أثناء إضافة الحقل: " + ex1.Message, MsgBoxStyle.Critical, "خطأ");
+                        Interaction.MsgBox("خطأ أثناء إضافة الحقل: " + ex.Message, MsgBoxStyle.Critical, "خطأ");
                         ProjectData.ClearProjectError();
                         return;
                     }
@@ -1189,14 +1182,13 @@ END CATCH;
                     catch (Exception ex)
                     {
                         ProjectData.SetProjectError(ex);
-                        Exception ex1 = ex;
 
                         SplashScreenManager.CloseForm(false);
 
                         Interaction.Beep();
                         XtraMessageBox.Show(
                             "لم يكتمل التحديث." + Environment.NewLine + Environment.NewLine +
-                            ex1.Message,
+                            ex.Message,
                             "خطأ في التحديث",
                             MessageBoxButtons.OK,
                             MessageBoxIcon.Error
@@ -1234,8 +1226,7 @@ END CATCH;
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception ex2 = ex;
-                Console.WriteLine("An error occurred: " + ex2.Message);
+                Console.WriteLine("An error occurred: " + ex.Message);
                 ProjectData.ClearProjectError();
             }
             return text;

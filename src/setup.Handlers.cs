@@ -342,7 +342,6 @@ namespace QuaveRen
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception ex2 = ex;
                 Interaction.MsgBox("error..........", MsgBoxStyle.OkOnly, null);
                 ProjectData.ClearProjectError();
             }
@@ -382,7 +381,6 @@ namespace QuaveRen
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception ex2 = ex;
                 Interaction.MsgBox("error...", MsgBoxStyle.OkOnly, null);
                 ProjectData.EndApp();
                 ProjectData.ClearProjectError();

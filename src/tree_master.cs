@@ -122,7 +122,6 @@ public partial class tree_master : XtraForm
         catch (Exception ex)
         {
             ProjectData.SetProjectError(ex);
-            Exception ex2 = ex;
             ProjectData.ClearProjectError();
         }
         if (MySettingsProperty.Settings.hederGropAlig)
@@ -243,7 +242,6 @@ public partial class tree_master : XtraForm
         catch (Exception ex)
         {
             ProjectData.SetProjectError(ex);
-            Exception ex2 = ex;
             XtraMessageBox.Show("يحب حفظ التقرير أولاً  ");
             ProjectData.ClearProjectError();
         }
