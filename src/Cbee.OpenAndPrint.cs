@@ -65,7 +65,7 @@ namespace QuaveRen
             if (!SimpleButton1.Enabled) return;
             try
             {
-                DataTable t = connect.read_sql("SELECT [181_h].id, [181_h].typ_, [181_h].nom_zm, [181_h].nom_test, [181_h].date_, [181_h].in_, [181_h].out_, [181_h].ksm_, [181_h].nom_hesab_mkabl, [181_h].not_program, [181_h].mndob, [181_h].user_id, [181_h].send, [181_h].biops, [181_h].code_yer, [181_h].not1, [181_h].not2, [181_h].not3, [181_h].Cancer,\r\n             hesabat.code, hesabat.name_, hesabat.age_, hesabat.mobile, hesabat.email, hesabat.M_F, hesabat.pas_web, hesabat.adress, hesabat.not3 as  year_month\r\nFROM   [181_h] LEFT OUTER JOIN\r\n             hesabat ON [181_h].nom_zm = hesabat.code\r\nWHERE ([181_h].id = " + Conversions.ToString(Conversion.Val(RuntimeHelpers.GetObjectValue(ButtonEdit1.EditValue))) + ")");
+                DataTable t = connect.read_sql("SELECT [181_h].id, [181_h].typ_, [181_h].nom_zm, [181_h].nom_test, [181_h].date_, [181_h].in_, [181_h].out_, [181_h].ksm_, [181_h].nom_hesab_mkabl, [181_h].not_program, [181_h].mndob, [181_h].user_id, [181_h].send, [181_h].biops, [181_h].code_yer, [181_h].not1, [181_h].not2, [181_h].not3, [181_h].Cancer,\r\n             hesabat.code, hesabat.name_, hesabat.age_, hesabat.mobile, hesabat.email, hesabat.M_F, hesabat.pas_web, hesabat.adress, hesabat.not3 as  year_month\r\nFROM   [181_h] LEFT OUTER JOIN\r\n             hesabat ON [181_h].nom_zm = hesabat.code\r\nWHERE ([181_h].id = " + Conversions.ToString(Conversion.Val(ButtonEdit1.EditValue)) + ")");
                 TextEdit1.Text = t.Rows[0]["name_"].ToString();
                 TextEdit2.Text = t.Rows[0]["M_F"].ToString();
                 TextEdit3.Text = t.Rows[0]["age_"].ToString();
@@ -75,11 +75,11 @@ namespace QuaveRen
                 TextEdit6.Text = t.Rows[0]["email"].ToString();
                 TextEdit7.Text = t.Rows[0]["code"].ToString();
                 TextEdit8.Text = t.Rows[0]["pas_web"].ToString();
-                TextEdit15.EditValue = RuntimeHelpers.GetObjectValue(t.Rows[0][0]);
-                TextEdit13.EditValue = RuntimeHelpers.GetObjectValue(t.Rows[0][4]);
-                TextEdit14.EditValue = RuntimeHelpers.GetObjectValue(t.Rows[0][10]);
-                TextEdit16.EditValue = RuntimeHelpers.GetObjectValue(t.Rows[0][5]);
-                TextEdit17.EditValue = RuntimeHelpers.GetObjectValue(t.Rows[0][6]);
+                TextEdit15.EditValue = t.Rows[0][0];
+                TextEdit13.EditValue = t.Rows[0][4];
+                TextEdit14.EditValue = t.Rows[0][10];
+                TextEdit16.EditValue = t.Rows[0][5];
+                TextEdit17.EditValue = t.Rows[0][6];
                 MemoEdit11.Text = t.Rows[0][13].ToString();
                 TextEdit20.EditValue = Conversions.ToString(Conversions.ToInteger(t.Rows[0][0].ToString()) - Conversion.Val(t.Rows[0]["code_yer"].ToString())) + "/" + Conversions.ToDate(t.Rows[0][4]).ToString("yy");
                 ComboBoxEdit2.SelectedIndex = string.IsNullOrEmpty(t.Rows[0]["Cancer"].ToString()) ? 0 : Conversions.ToInteger(t.Rows[0]["Cancer"].ToString());
@@ -87,7 +87,7 @@ namespace QuaveRen
 
                 if (connect.con.State == ConnectionState.Closed)
                     connect.con.Open();
-                string sql = "Select test_be.* FROM  test_be  \r\n             where id_181=" + Conversions.ToString(Conversion.Val(RuntimeHelpers.GetObjectValue(ButtonEdit1.EditValue))) + " order by id ";
+                string sql = "Select test_be.* FROM  test_be  \r\n             where id_181=" + Conversions.ToString(Conversion.Val(ButtonEdit1.EditValue)) + " order by id ";
                 myDataAdapter = new SqlDataAdapter(new SqlCommand(sql, connect.con));
                 var cp = new SqlCommandBuilder(myDataAdapter);
                 myDataAdapter.Fill(ttgrid);
@@ -135,7 +135,7 @@ namespace QuaveRen
                 }
 
                 GridView1.ExpandAllGroups();
-                int rowIndex = bs.Find("id", RuntimeHelpers.GetObjectValue(ButtonEdit1.EditValue));
+                int rowIndex = bs.Find("id", ButtonEdit1.EditValue);
                 if (rowIndex >= 0)
                     bs.Position = rowIndex;
                 open_image();
@@ -157,14 +157,14 @@ namespace QuaveRen
                 if (e.Button.Index == 0)
                 {
                     bs.MoveNext();
-                    ButtonEdit1.EditValue = RuntimeHelpers.GetObjectValue(((DataRowView)bs.Current)[0]);
+                    ButtonEdit1.EditValue = ((DataRowView)bs.Current)[0];
                     open_test();
                 }
 
                 if (e.Button.Index == 1)
                 {
                     bs.MovePrevious();
-                    ButtonEdit1.EditValue = RuntimeHelpers.GetObjectValue(((DataRowView)bs.Current)[0]);
+                    ButtonEdit1.EditValue = ((DataRowView)bs.Current)[0];
                     open_test();
                 }
 
@@ -207,14 +207,14 @@ namespace QuaveRen
                 case Keys.F9:
                     {
                         if (SimpleButton2.Enabled)
-                            SimpleButton7_Click(RuntimeHelpers.GetObjectValue(sender), e);
+                            SimpleButton7_Click(sender, e);
                         break;
                     }
 
                 case Keys.F8:
                     {
                         if (!SimpleButton2.Enabled)
-                            SimpleButton1_Click(RuntimeHelpers.GetObjectValue(sender), e);
+                            SimpleButton1_Click(sender, e);
                         break;
                     }
 
@@ -270,21 +270,21 @@ namespace QuaveRen
                 var nSQL = new SqlCommand(insert_input, cn);
                 if (drORpblic == 1)
                 {
-                    nSQL.Parameters.AddWithValue("@id_name", RuntimeHelpers.GetObjectValue(TextEdit19.EditValue));
+                    nSQL.Parameters.AddWithValue("@id_name", TextEdit19.EditValue);
                 }
 
                 if (drORpblic == 2)
                 {
-                    nSQL.Parameters.AddWithValue("@id_name", RuntimeHelpers.GetObjectValue(TextEdit8.EditValue));
+                    nSQL.Parameters.AddWithValue("@id_name", TextEdit8.EditValue);
                 }
 
-                nSQL.Parameters.AddWithValue("@date_", Convert.ToDateTime(RuntimeHelpers.GetObjectValue(TextEdit13.EditValue)).ToString("yyy-MM-dd  HH:mm"));
+                nSQL.Parameters.AddWithValue("@date_", Convert.ToDateTime(TextEdit13.EditValue).ToString("yyy-MM-dd  HH:mm"));
                 nSQL.Parameters.AddWithValue("@imag", file);
                 nSQL.Parameters.AddWithValue("@not1", TextEdit1.Text);
                 nSQL.ExecuteNonQuery();
                 cn.Close();
                 // تحديث السجل اذا تم رفعه
-                string updt = "  UPDATE [181_h] SET  send=1 where id=" + Conversions.ToString(Conversion.Val(RuntimeHelpers.GetObjectValue(TextEdit15.EditValue)));
+                string updt = "  UPDATE [181_h] SET  send=1 where id=" + Conversions.ToString(Conversion.Val(TextEdit15.EditValue));
                 if (connect.con.State == ConnectionState.Closed)
                     connect.con.Open();
                 var cm = new SqlCommand(updt, connect.con);
@@ -338,7 +338,7 @@ namespace QuaveRen
         {
             if (SimpleButton1.Enabled)
                 return;
-            TextEdit11.EditValue = RuntimeHelpers.GetObjectValue(GridView6.GetFocusedRowCellValue("code"));
+            TextEdit11.EditValue = GridView6.GetFocusedRowCellValue("code");
         }
 
         private void GridView1_CellValueChanged(object sender, CellValueChangedEventArgs e)
@@ -350,10 +350,10 @@ namespace QuaveRen
                     int loopTo = GridView1.RowCount - 1;
                     for (int I = 0; I <= loopTo; I++)
                     {
-                        string exep = Conversions.ToString(!Information.IsDBNull(RuntimeHelpers.GetObjectValue(GridView1.GetRowCellValue(I, "expression"))) ? GridView1.GetRowCellValue(I, "expression") : "");
+                        string exep = Conversions.ToString(!Information.IsDBNull(GridView1.GetRowCellValue(I, "expression")) ? GridView1.GetRowCellValue(I, "expression") : "");
 
                         if (Operators.CompareString(exep, "", false) != 0)
-                            GridView1.GetDataRow(I)["val_"] = Math.Round(Conversion.Val(RuntimeHelpers.GetObjectValue(Evaluator1.Eval(exep))), 3);
+                            GridView1.GetDataRow(I)["val_"] = Math.Round(Conversion.Val(Evaluator1.Eval(exep)), 3);
                     }
                 }
                 catch (Exception ex)
@@ -372,7 +372,7 @@ namespace QuaveRen
                 return;
             name = name.Remove(0, 1);
             int IDNO = Conversions.ToInteger(name) - 1;
-            value = !Information.IsDBNull(RuntimeHelpers.GetObjectValue(ttgrid.Rows[IDNO]["val_"])) ? Conversion.Val(RuntimeHelpers.GetObjectValue(ttgrid.Rows[IDNO]["val_"])) : 0d;
+            value = !Information.IsDBNull(ttgrid.Rows[IDNO]["val_"]) ? Conversion.Val(ttgrid.Rows[IDNO]["val_"]) : 0d;
         }
 
         private void TextEdit8_KeyPress(object sender, KeyPressEventArgs e)
@@ -448,7 +448,7 @@ namespace QuaveRen
             drORpblic = 2;
             if (connect.con.State == ConnectionState.Closed)
                 connect.con.Open();
-            var dtsendtrue = new SqlDataAdapter("SELECT send" + '\r' + '\n' + "FROM [181_h]" + '\r' + '\n' + "where id=" + Conversions.ToString(Conversion.Val(RuntimeHelpers.GetObjectValue(TextEdit15.EditValue))) + ";", connect.con);
+            var dtsendtrue = new SqlDataAdapter("SELECT send" + '\r' + '\n' + "FROM [181_h]" + '\r' + '\n' + "where id=" + Conversions.ToString(Conversion.Val(TextEdit15.EditValue)) + ";", connect.con);
             {
                 var withBlock = new DataTable();
                 dtsendtrue.Fill(withBlock);
@@ -482,7 +482,7 @@ namespace QuaveRen
                     // فحص اذا كان التقرير قد تم رفعه
                     if (connect.con.State == ConnectionState.Closed)
                         connect.con.Open();
-                    var dtsendtrue = new SqlDataAdapter("SELECT send" + '\r' + '\n' + "FROM [181_h]" + '\r' + '\n' + "where id=" + Conversions.ToString(Conversion.Val(RuntimeHelpers.GetObjectValue(TextEdit15.EditValue))) + ";", connect.con);
+                    var dtsendtrue = new SqlDataAdapter("SELECT send" + '\r' + '\n' + "FROM [181_h]" + '\r' + '\n' + "where id=" + Conversions.ToString(Conversion.Val(TextEdit15.EditValue)) + ";", connect.con);
                     {
                         var withBlock = new DataTable();
                         dtsendtrue.Fill(withBlock);
@@ -578,7 +578,7 @@ namespace QuaveRen
                 // قيم خلايا تقرير الصيغة الثانية
                 report.XrTableCell10.Text = TextEdit3.Text;
                 report.XrTableCell14.Text = TextEdit8.Text;
-                report.XrTableCell3.Text = Convert.ToDateTime(RuntimeHelpers.GetObjectValue(TextEdit13.EditValue)).ToString("yyyy-MM-dd");
+                report.XrTableCell3.Text = Convert.ToDateTime(TextEdit13.EditValue).ToString("yyyy-MM-dd");
                 report.XrBarCode1.Text = TextEdit15.Text;
                 // ملاحظات التقرير اسفل الفاتورة
                 report.XrLabel8.Text = My.MySettings.Default.memo_invoce;
@@ -619,7 +619,7 @@ namespace QuaveRen
 
         private void TextEdit17_EditValueChanged(object sender, EventArgs e)
         {
-            TextEdit18.EditValue = Conversion.Val(RuntimeHelpers.GetObjectValue(TextEdit16.EditValue)) - Conversion.Val(RuntimeHelpers.GetObjectValue(TextEdit17.EditValue));
+            TextEdit18.EditValue = Conversion.Val(TextEdit16.EditValue) - Conversion.Val(TextEdit17.EditValue);
         }
     }
 }

@@ -14,7 +14,7 @@ namespace QuaveRen
       try
       {
         // Database nulls arrive as DBNull rather than null, so both give empty text.
-        if (value == null || Information.IsDBNull(RuntimeHelpers.GetObjectValue(value)))
+        if (value == null || Information.IsDBNull(value))
           return string.Empty;
         string s = value.ToString().Trim();
         if (Operators.CompareString(s, "", false) == 0)

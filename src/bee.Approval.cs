@@ -119,7 +119,7 @@ namespace QuaveRen
                 if ((r.RowState == DataRowState.Deleted))
                     continue;
                 object codeObj = r["code"];
-                if ((!(codeObj == null)) && !Information.IsDBNull(RuntimeHelpers.GetObjectValue(codeObj)))
+                if ((!(codeObj == null)) && !Information.IsDBNull(codeObj))
                 {
                     var code = Conversions.ToInteger(codeObj);
                     if (latestValues.ContainsKey(code) && latestDates.ContainsKey(code))

@@ -329,7 +329,7 @@ public partial class bee : XtraForm
 		// msg_pload = 1 keeps the upload from showing its own success alert while it runs inside
 		// this send flow; it is reset to 0 before the send dialog opens.
 		msg_pload = 1;
-		BarButtonItem4_ItemClick(RuntimeHelpers.GetObjectValue(sender), e);
+		BarButtonItem4_ItemClick(sender, e);
 		msg_pload = 0;
 		MyProject.Forms.whatsap.ShowDialog();
 	}
@@ -367,15 +367,15 @@ public partial class bee : XtraForm
 		// never added, and the INSERT fails because @id_name has no value.
 		if (drORpblic == 1)
 		{
-			sqlCommand.Parameters.AddWithValue("@id_name", RuntimeHelpers.GetObjectValue(TextEdit19.EditValue));
+			sqlCommand.Parameters.AddWithValue("@id_name", TextEdit19.EditValue);
 		}
 		if (drORpblic == 2)
 		{
-			sqlCommand.Parameters.AddWithValue("@id_name", RuntimeHelpers.GetObjectValue(TextEdit8.EditValue));
+			sqlCommand.Parameters.AddWithValue("@id_name", TextEdit8.EditValue);
 		}
 		// "yyy" prints at least three year digits, so 2024 prints as "2024". The two spaces before
 		// the hour are part of the stored text.
-		sqlCommand.Parameters.AddWithValue("@date_", Convert.ToDateTime(RuntimeHelpers.GetObjectValue(TextEdit13.EditValue)).ToString("yyy-MM-dd  HH:mm"));
+		sqlCommand.Parameters.AddWithValue("@date_", Convert.ToDateTime(TextEdit13.EditValue).ToString("yyy-MM-dd  HH:mm"));
 		sqlCommand.Parameters.AddWithValue("@Data", data);
 		sqlCommand.Parameters.AddWithValue("@not1", TextEdit1.Text);
 		try
@@ -385,7 +385,7 @@ public partial class bee : XtraForm
 			sqlConnection.Close();
 			// The 181_h update runs only after the remote insert has succeeded, so a failed upload
 			// leaves send unchanged.
-			string cmdText2 = "  UPDATE [181_h] SET  send=1, not1=" + Conversions.ToString(num) + "  where id=" + Conversions.ToString(Conversion.Val(RuntimeHelpers.GetObjectValue(TextEdit15.EditValue)));
+			string cmdText2 = "  UPDATE [181_h] SET  send=1, not1=" + Conversions.ToString(num) + "  where id=" + Conversions.ToString(Conversion.Val(TextEdit15.EditValue));
 			if (connect.con.State == ConnectionState.Closed)
 			{
 				connect.con.Open();
@@ -435,7 +435,7 @@ public partial class bee : XtraForm
 			string text2 = Convert.ToString(TextEdit1.Text);
 			// The date is sent as "yyyy-MM-dd HH:mm"; a null or unparsable TextEdit13 value ends
 			// up in the catch block below.
-			string value = Convert.ToDateTime(RuntimeHelpers.GetObjectValue(TextEdit13.EditValue)).ToString("yyyy-MM-dd HH:mm");
+			string value = Convert.ToDateTime(TextEdit13.EditValue).ToString("yyyy-MM-dd HH:mm");
 			string requestUri = MySettingsProperty.Settings.web.TrimEnd('/') + "/UploadReport.ashx";
 			string text3 = "";
 			using (HttpClient httpClient = new HttpClient())
@@ -462,7 +462,7 @@ public partial class bee : XtraForm
 			string[] array = text3.Split('|');
 			string text4 = array[1];
 			string text5 = array[2];
-			string cmdText = "UPDATE [181_h] SET send=1, not1=@not1 WHERE id=" + Conversions.ToString(Conversion.Val(RuntimeHelpers.GetObjectValue(TextEdit15.EditValue)));
+			string cmdText = "UPDATE [181_h] SET send=1, not1=@not1 WHERE id=" + Conversions.ToString(Conversion.Val(TextEdit15.EditValue));
 			if (connect.con.State == ConnectionState.Closed)
 			{
 				connect.con.Open();
@@ -590,9 +590,9 @@ public partial class bee : XtraForm
 			}
 			// Child rows in test_be go first, then the 181_h header row, so no result row is left
 			// pointing at a removed report.
-			SqlCommand sqlCommand = new SqlCommand(" DELETE From test_be  WHERE id_181=" + Conversions.ToString(Conversion.Val(RuntimeHelpers.GetObjectValue(TextEdit15.EditValue))), connect.con);
+			SqlCommand sqlCommand = new SqlCommand(" DELETE From test_be  WHERE id_181=" + Conversions.ToString(Conversion.Val(TextEdit15.EditValue)), connect.con);
 			sqlCommand.ExecuteNonQuery();
-			SqlCommand sqlCommand2 = new SqlCommand(" DELETE From [181_h]  WHERE id=" + Conversions.ToString(Conversion.Val(RuntimeHelpers.GetObjectValue(TextEdit15.EditValue))), connect.con);
+			SqlCommand sqlCommand2 = new SqlCommand(" DELETE From [181_h]  WHERE id=" + Conversions.ToString(Conversion.Val(TextEdit15.EditValue)), connect.con);
 			sqlCommand2.ExecuteNonQuery();
 			connect.con.Close();
 			find(state: true);

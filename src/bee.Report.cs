@@ -381,7 +381,7 @@ public partial class bee : DevExpress.XtraEditors.XtraForm
         {
             bs.MoveLast();
             if (bs.Current == null) return;
-            ButtonEdit1.EditValue = RuntimeHelpers.GetObjectValue(((DataRowView)bs.Current)[0]);
+            ButtonEdit1.EditValue = ((DataRowView)bs.Current)[0];
             open_test();
         }
     }
@@ -574,14 +574,14 @@ WHERE H.id = " + Conversions.ToString(reportId);
             if (e.Button.Index == 0)
             {
                 bs.MoveNext();
-                ButtonEdit1.EditValue = RuntimeHelpers.GetObjectValue(((DataRowView)bs.Current)[0]);
+                ButtonEdit1.EditValue = ((DataRowView)bs.Current)[0];
                 open_test();
             }
 
             if (e.Button.Index == 1)
             {
                 bs.MovePrevious();
-                ButtonEdit1.EditValue = RuntimeHelpers.GetObjectValue(((DataRowView)bs.Current)[0]);
+                ButtonEdit1.EditValue = ((DataRowView)bs.Current)[0];
                 open_test();
             }
 

@@ -95,18 +95,18 @@ public partial class bee : DevExpress.XtraEditors.XtraForm
               // after; if EvalFormula throws, the flag stays true until the next simple formula or
               // advanced evaluation resets it.
               this._advancedMode = true;
-              object obj = RuntimeHelpers.GetObjectValue(FormulaEngine.EvalFormula(strFormula, this.Evaluator1));
+              object obj = FormulaEngine.EvalFormula(strFormula, this.Evaluator1);
               this._advancedMode = false;
               // Advanced formula results are stored as returned, with no rounding, unlike the
               // simple path below.
-              this.ttgrid.Rows[this.GridView1.GetDataSourceRowIndex(index)]["val_"] = RuntimeHelpers.GetObjectValue(obj);
+              this.ttgrid.Rows[this.GridView1.GetDataSourceRowIndex(index)]["val_"] = obj;
             }
             else
             {
               this._advancedMode = false;
               // Simple formulas are evaluated, coerced with Val (non-numeric text becomes 0) and
               // rounded to three decimals, so 2/3 is stored as 0.667.
-              this.ttgrid.Rows[this.GridView1.GetDataSourceRowIndex(index)]["val_"] = (object) Math.Round(Conversion.Val(RuntimeHelpers.GetObjectValue(this.Evaluator1.Eval(strFormula))), 3);
+              this.ttgrid.Rows[this.GridView1.GetDataSourceRowIndex(index)]["val_"] = (object) Math.Round(Conversion.Val(this.Evaluator1.Eval(strFormula)), 3);
             }
           }
         }
@@ -126,11 +126,11 @@ public partial class bee : DevExpress.XtraEditors.XtraForm
       {
         DataRow edited = this.ttgrid.Rows[this.GridView1.GetDataSourceRowIndex(e.RowHandle)];
         int sub_item1 = Conversions.ToInteger(edited["code"]);
-        object objValue = RuntimeHelpers.GetObjectValue(e.Value);
+        object objValue = e.Value;
         // Numeric values are checked against numeric limits using the selected index of TextEdit2
         // plus one, the value of TextEdit3 and the selected index of ComboBoxEdit1; anything else
         // is compared as text for this sub-item.
-        bool isNumeric = Versioned.IsNumeric(RuntimeHelpers.GetObjectValue(objValue));
+        bool isNumeric = Versioned.IsNumeric(objValue);
         bool isRed = false;
         if (isNumeric)
           isRed = connect.valu_red(Conversions.ToString(this.TextEdit2.SelectedIndex + 1), Conversions.ToInteger(this.TextEdit3.EditValue), Conversions.ToString(this.ComboBoxEdit1.SelectedIndex), sub_item1, Conversions.ToDouble(objValue));
@@ -164,8 +164,8 @@ public partial class bee : DevExpress.XtraEditors.XtraForm
       {
         if (!(sender is GridView gridView1))
           return;
-        object obj1 = RuntimeHelpers.GetObjectValue(gridView1.GetRowCellValue(e.RowHandle, "code"));
-        if (obj1 == null || Information.IsDBNull(RuntimeHelpers.GetObjectValue(obj1)))
+        object obj1 = gridView1.GetRowCellValue(e.RowHandle, "code");
+        if (obj1 == null || Information.IsDBNull(obj1))
           return;
         int result;
         if (!int.TryParse(obj1.ToString(), out result))
@@ -175,8 +175,8 @@ public partial class bee : DevExpress.XtraEditors.XtraForm
         DataRow[] strArray = this.tt_list_tabel.Select("code = " + Conversions.ToString(result) + " AND not1 <> '' AND not1 IS NOT NULL");
         if (strArray.Length == 0)
           return;
-        object obj2 = RuntimeHelpers.GetObjectValue(strArray[0]["not1"]);
-        if (obj2 == null || Information.IsDBNull(RuntimeHelpers.GetObjectValue(obj2)))
+        object obj2 = strArray[0]["not1"];
+        if (obj2 == null || Information.IsDBNull(obj2))
           return;
         // not1 holds the choices as a comma-separated list, and an empty string is appended so the
         // user can clear the cell; "A,B" becomes {"A", "B", ""}.
@@ -282,19 +282,19 @@ public partial class bee : DevExpress.XtraEditors.XtraForm
         {
           while (sqlDataReader.Read())
           {
-            int attachmentId = Convert.ToInt32(RuntimeHelpers.GetObjectValue(sqlDataReader["AttachmentID"]));
+            int attachmentId = Convert.ToInt32(sqlDataReader["AttachmentID"]);
             string A1 = sqlDataReader["FileName"].ToString();
             // FileData is cast directly; a NULL value in that column would throw and stop the
             // whole load.
             byte[] A2 = (byte[]) sqlDataReader["FileData"];
-            string A3 = Information.IsDBNull(RuntimeHelpers.GetObjectValue(sqlDataReader["Notes"])) ? "" : sqlDataReader["Notes"].ToString();
+            string A3 = Information.IsDBNull(sqlDataReader["Notes"]) ? "" : sqlDataReader["Notes"].ToString();
             // PrintWithReport is read but not used for display here.
-            int num = Convert.ToBoolean(RuntimeHelpers.GetObjectValue(sqlDataReader["PrintWithReport"])) ? 1 : 0;
+            int num = Convert.ToBoolean(sqlDataReader["PrintWithReport"]) ? 1 : 0;
             GalleryItem galleryItem = new GalleryItem();
             galleryItem.Caption = A1;
             galleryItem.Description = A3;
             // The gallery item's Tag carries the AttachmentID that item clicks read back.
-            galleryItem.Tag = RuntimeHelpers.GetObjectValue((object) attachmentId);
+            galleryItem.Tag = (object) attachmentId;
             galleryItem.ImageOptions.Image = this.CreateAttachmentThumbnail(A1, A2);
             galleryItemGroup.Items.Add(galleryItem);
           }
@@ -351,7 +351,7 @@ public partial class bee : DevExpress.XtraEditors.XtraForm
   {
     if (e.Item != null && e.Item.Tag != null)
     {
-      this.SelectedAttachmentID = Convert.ToInt32(RuntimeHelpers.GetObjectValue(e.Item.Tag));
+      this.SelectedAttachmentID = Convert.ToInt32(e.Item.Tag);
       this.LoadSelectedAttachmentInfo();
     }
     else
@@ -385,8 +385,8 @@ public partial class bee : DevExpress.XtraEditors.XtraForm
         {
           if (sqlDataReader.Read())
           {
-            this.MemoEditAttachmentNotes.Text = Information.IsDBNull(RuntimeHelpers.GetObjectValue(sqlDataReader["Notes"])) ? "" : sqlDataReader["Notes"].ToString();
-            this.CheckEditPrintWithReport.Checked = Convert.ToBoolean(RuntimeHelpers.GetObjectValue(sqlDataReader["PrintWithReport"]));
+            this.MemoEditAttachmentNotes.Text = Information.IsDBNull(sqlDataReader["Notes"]) ? "" : sqlDataReader["Notes"].ToString();
+            this.CheckEditPrintWithReport.Checked = Convert.ToBoolean(sqlDataReader["PrintWithReport"]);
           }
         }
       }
@@ -691,7 +691,7 @@ public partial class bee : DevExpress.XtraEditors.XtraForm
             obj = (object) this.MemoEditAttachmentNotes.Text.Trim();
           else
             obj = (object) DBNull.Value;
-          sqlParameter.Value = RuntimeHelpers.GetObjectValue(obj);
+          sqlParameter.Value = obj;
           sqlCommand.Parameters.Add("@PrintWithReport", SqlDbType.Bit).Value = (object) this.CheckEditPrintWithReport.Checked;
           sqlCommand.Parameters.Add("@AttachmentID", SqlDbType.Int).Value = (object) this.SelectedAttachmentID;
           int num3 = sqlCommand.ExecuteNonQuery();

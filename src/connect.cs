@@ -206,8 +206,8 @@ namespace QuaveRen
                 case 1:
                     if (Operators.CompareString(array[0]["not1"].ToString().Substring(0, 3), "000", TextCompare: false) == 0)
                     {
-                        if (val_ >= Conversion.Val(RuntimeHelpers.GetObjectValue(array[0]["val_1"])) &&
-                            val_ <= Conversion.Val(RuntimeHelpers.GetObjectValue(array[0]["val_2"])))
+                        if (val_ >= Conversion.Val(array[0]["val_1"]) &&
+                            val_ <= Conversion.Val(array[0]["val_2"]))
                         {
                             return false;
                         }
@@ -215,7 +215,7 @@ namespace QuaveRen
                     }
                     if (Operators.CompareString(array[0]["not1"].ToString().Substring(0, 3), "001", TextCompare: false) == 0)
                     {
-                        if (val_ >= Conversion.Val(RuntimeHelpers.GetObjectValue(array[0]["val_1"])))
+                        if (val_ >= Conversion.Val(array[0]["val_1"]))
                         {
                             return false;
                         }
@@ -223,7 +223,7 @@ namespace QuaveRen
                     }
                     if (Operators.CompareString(array[0]["not1"].ToString().Substring(0, 3), "002", TextCompare: false) == 0)
                     {
-                        if (val_ <= Conversion.Val(RuntimeHelpers.GetObjectValue(array[0]["val_1"])))
+                        if (val_ <= Conversion.Val(array[0]["val_1"]))
                         {
                             return false;
                         }
@@ -239,31 +239,31 @@ namespace QuaveRen
                 switch (text)
                 {
                     case "00":
-                        if (val_ >= Conversion.Val(RuntimeHelpers.GetObjectValue(array2[i]["val_1"])) &&
-                            val_ <= Conversion.Val(RuntimeHelpers.GetObjectValue(array2[i]["val_2"])))
+                        if (val_ >= Conversion.Val(array2[i]["val_1"]) &&
+                            val_ <= Conversion.Val(array2[i]["val_2"]))
                         {
                             return false;
                         }
                         return true;
                     case "01":
-                        if (val_ >= Conversion.Val(RuntimeHelpers.GetObjectValue(array2[i]["val_1"])))
+                        if (val_ >= Conversion.Val(array2[i]["val_1"]))
                         {
                             return false;
                         }
                         return true;
                     case "02":
-                        if (val_ <= Conversion.Val(RuntimeHelpers.GetObjectValue(array2[i]["val_1"])))
+                        if (val_ <= Conversion.Val(array2[i]["val_1"]))
                         {
                             return false;
                         }
                         return true;
                     case "10":
                         if (Operators.CompareString(yer_month, array2[i]["ye_mo"].ToString(), TextCompare: false) == 0 &&
-                            age >= Conversion.Val(RuntimeHelpers.GetObjectValue(array2[i]["age_val1"])) &&
-                            age <= Conversion.Val(RuntimeHelpers.GetObjectValue(array2[i]["age_val2"])))
+                            age >= Conversion.Val(array2[i]["age_val1"]) &&
+                            age <= Conversion.Val(array2[i]["age_val2"]))
                         {
-                            if (val_ >= Conversion.Val(RuntimeHelpers.GetObjectValue(array2[i]["val_1"])) &&
-                                val_ <= Conversion.Val(RuntimeHelpers.GetObjectValue(array2[i]["val_2"])))
+                            if (val_ >= Conversion.Val(array2[i]["val_1"]) &&
+                                val_ <= Conversion.Val(array2[i]["val_2"]))
                             {
                                 return false;
                             }
@@ -272,10 +272,10 @@ namespace QuaveRen
                         break;
                     case "11":
                         if (Operators.CompareString(yer_month, array2[i]["ye_mo"].ToString(), TextCompare: false) == 0 &&
-                            age >= Conversion.Val(RuntimeHelpers.GetObjectValue(array2[i]["age_val1"])) &&
-                            age <= Conversion.Val(RuntimeHelpers.GetObjectValue(array2[i]["age_val2"])))
+                            age >= Conversion.Val(array2[i]["age_val1"]) &&
+                            age <= Conversion.Val(array2[i]["age_val2"]))
                         {
-                            if (val_ >= Conversion.Val(RuntimeHelpers.GetObjectValue(array2[i]["val_1"])))
+                            if (val_ >= Conversion.Val(array2[i]["val_1"]))
                             {
                                 return false;
                             }
@@ -284,10 +284,10 @@ namespace QuaveRen
                         break;
                     case "12":
                         if (Operators.CompareString(yer_month, array2[i]["ye_mo"].ToString(), TextCompare: false) == 0 &&
-                            age >= Conversion.Val(RuntimeHelpers.GetObjectValue(array2[i]["age_val1"])) &&
-                            age <= Conversion.Val(RuntimeHelpers.GetObjectValue(array2[i]["age_val2"])))
+                            age >= Conversion.Val(array2[i]["age_val1"]) &&
+                            age <= Conversion.Val(array2[i]["age_val2"]))
                         {
-                            if (val_ <= Conversion.Val(RuntimeHelpers.GetObjectValue(array2[i]["val_1"])))
+                            if (val_ <= Conversion.Val(array2[i]["val_1"]))
                             {
                                 return false;
                             }
@@ -296,10 +296,10 @@ namespace QuaveRen
                         break;
                     case "20":
                         if (Operators.CompareString(yer_month, array2[i]["ye_mo"].ToString(), TextCompare: false) == 0 &&
-                            age >= Conversion.Val(RuntimeHelpers.GetObjectValue(array2[i]["age_val1"])))
+                            age >= Conversion.Val(array2[i]["age_val1"]))
                         {
-                            if (val_ >= Conversion.Val(RuntimeHelpers.GetObjectValue(array2[i]["val_1"])) &&
-                                val_ <= Conversion.Val(RuntimeHelpers.GetObjectValue(array2[i]["val_2"])))
+                            if (val_ >= Conversion.Val(array2[i]["val_1"]) &&
+                                val_ <= Conversion.Val(array2[i]["val_2"]))
                             {
                                 return false;
                             }
@@ -308,9 +308,9 @@ namespace QuaveRen
                         break;
                     case "21":
                         if (Operators.CompareString(yer_month, array2[i]["ye_mo"].ToString(), TextCompare: false) == 0 &&
-                            age >= Conversion.Val(RuntimeHelpers.GetObjectValue(array2[i]["age_val1"])))
+                            age >= Conversion.Val(array2[i]["age_val1"]))
                         {
-                            if (val_ >= Conversion.Val(RuntimeHelpers.GetObjectValue(array2[i]["val_1"])))
+                            if (val_ >= Conversion.Val(array2[i]["val_1"]))
                             {
                                 return false;
                             }
@@ -319,9 +319,9 @@ namespace QuaveRen
                         break;
                     case "22":
                         if (Operators.CompareString(yer_month, array2[i]["ye_mo"].ToString(), TextCompare: false) == 0 &&
-                            age >= Conversion.Val(RuntimeHelpers.GetObjectValue(array2[i]["age_val1"])))
+                            age >= Conversion.Val(array2[i]["age_val1"]))
                         {
-                            if (val_ <= Conversion.Val(RuntimeHelpers.GetObjectValue(array2[i]["val_1"])))
+                            if (val_ <= Conversion.Val(array2[i]["val_1"]))
                             {
                                 return false;
                             }
@@ -330,10 +330,10 @@ namespace QuaveRen
                         break;
                     case "30":
                         if (Operators.CompareString(yer_month, array2[i]["ye_mo"].ToString(), TextCompare: false) == 0 &&
-                            age <= Conversion.Val(RuntimeHelpers.GetObjectValue(array2[i]["age_val1"])))
+                            age <= Conversion.Val(array2[i]["age_val1"]))
                         {
-                            if (val_ >= Conversion.Val(RuntimeHelpers.GetObjectValue(array2[i]["val_1"])) &&
-                                val_ <= Conversion.Val(RuntimeHelpers.GetObjectValue(array2[i]["val_2"])))
+                            if (val_ >= Conversion.Val(array2[i]["val_1"]) &&
+                                val_ <= Conversion.Val(array2[i]["val_2"]))
                             {
                                 return false;
                             }
@@ -342,9 +342,9 @@ namespace QuaveRen
                         break;
                     case "31":
                         if (Operators.CompareString(yer_month, array2[i]["ye_mo"].ToString(), TextCompare: false) == 0 &&
-                            age <= Conversion.Val(RuntimeHelpers.GetObjectValue(array2[i]["age_val1"])))
+                            age <= Conversion.Val(array2[i]["age_val1"]))
                         {
-                            if (val_ >= Conversion.Val(RuntimeHelpers.GetObjectValue(array2[i]["val_1"])))
+                            if (val_ >= Conversion.Val(array2[i]["val_1"]))
                             {
                                 return false;
                             }
@@ -353,9 +353,9 @@ namespace QuaveRen
                         break;
                     case "32":
                         if (Operators.CompareString(yer_month, array2[i]["ye_mo"].ToString(), TextCompare: false) == 0 &&
-                            age <= Conversion.Val(RuntimeHelpers.GetObjectValue(array2[i]["age_val1"])))
+                            age <= Conversion.Val(array2[i]["age_val1"]))
                         {
-                            if (val_ <= Conversion.Val(RuntimeHelpers.GetObjectValue(array2[i]["val_1"])))
+                            if (val_ <= Conversion.Val(array2[i]["val_1"]))
                             {
                                 return false;
                             }
@@ -373,11 +373,11 @@ namespace QuaveRen
                     case "010":
                     case "610":
                         if (Operators.CompareString(yer_month, array[j]["ye_mo"].ToString(), TextCompare: false) == 0 &&
-                            age >= Conversion.Val(RuntimeHelpers.GetObjectValue(array[j]["age_val1"])) &&
-                            age <= Conversion.Val(RuntimeHelpers.GetObjectValue(array[j]["age_val2"])))
+                            age >= Conversion.Val(array[j]["age_val1"]) &&
+                            age <= Conversion.Val(array[j]["age_val2"]))
                         {
-                            if (val_ >= Conversion.Val(RuntimeHelpers.GetObjectValue(array[j]["val_1"])) &&
-                                val_ <= Conversion.Val(RuntimeHelpers.GetObjectValue(array[j]["val_2"])))
+                            if (val_ >= Conversion.Val(array[j]["val_1"]) &&
+                                val_ <= Conversion.Val(array[j]["val_2"]))
                             {
                                 return false;
                             }
@@ -387,10 +387,10 @@ namespace QuaveRen
                     case "011":
                     case "611":
                         if (Operators.CompareString(yer_month, array[j]["ye_mo"].ToString(), TextCompare: false) == 0 &&
-                            age >= Conversion.Val(RuntimeHelpers.GetObjectValue(array[j]["age_val1"])) &&
-                            age <= Conversion.Val(RuntimeHelpers.GetObjectValue(array[j]["age_val2"])))
+                            age >= Conversion.Val(array[j]["age_val1"]) &&
+                            age <= Conversion.Val(array[j]["age_val2"]))
                         {
-                            if (val_ >= Conversion.Val(RuntimeHelpers.GetObjectValue(array[j]["val_1"])))
+                            if (val_ >= Conversion.Val(array[j]["val_1"]))
                             {
                                 return false;
                             }
@@ -400,10 +400,10 @@ namespace QuaveRen
                     case "012":
                     case "612":
                         if (Operators.CompareString(yer_month, array[j]["ye_mo"].ToString(), TextCompare: false) == 0 &&
-                            age >= Conversion.Val(RuntimeHelpers.GetObjectValue(array[j]["age_val1"])) &&
-                            age <= Conversion.Val(RuntimeHelpers.GetObjectValue(array[j]["age_val2"])))
+                            age >= Conversion.Val(array[j]["age_val1"]) &&
+                            age <= Conversion.Val(array[j]["age_val2"]))
                         {
-                            if (val_ <= Conversion.Val(RuntimeHelpers.GetObjectValue(array[j]["val_1"])))
+                            if (val_ <= Conversion.Val(array[j]["val_1"]))
                             {
                                 return false;
                             }
@@ -413,10 +413,10 @@ namespace QuaveRen
                     case "020":
                     case "620":
                         if (Operators.CompareString(yer_month, array[j]["ye_mo"].ToString(), TextCompare: false) == 0 &&
-                            age >= Conversion.Val(RuntimeHelpers.GetObjectValue(array[j]["age_val1"])))
+                            age >= Conversion.Val(array[j]["age_val1"]))
                         {
-                            if (val_ >= Conversion.Val(RuntimeHelpers.GetObjectValue(array[j]["val_1"])) &&
-                                val_ <= Conversion.Val(RuntimeHelpers.GetObjectValue(array[j]["val_2"])))
+                            if (val_ >= Conversion.Val(array[j]["val_1"]) &&
+                                val_ <= Conversion.Val(array[j]["val_2"]))
                             {
                                 return false;
                             }
@@ -426,9 +426,9 @@ namespace QuaveRen
                     case "021":
                     case "621":
                         if (Operators.CompareString(yer_month, array[j]["ye_mo"].ToString(), TextCompare: false) == 0 &&
-                            age >= Conversion.Val(RuntimeHelpers.GetObjectValue(array[j]["age_val1"])))
+                            age >= Conversion.Val(array[j]["age_val1"]))
                         {
-                            if (val_ >= Conversion.Val(RuntimeHelpers.GetObjectValue(array[j]["val_1"])))
+                            if (val_ >= Conversion.Val(array[j]["val_1"]))
                             {
                                 return false;
                             }
@@ -438,9 +438,9 @@ namespace QuaveRen
                     case "022":
                     case "622":
                         if (Operators.CompareString(yer_month, array[j]["ye_mo"].ToString(), TextCompare: false) == 0 &&
-                            age >= Conversion.Val(RuntimeHelpers.GetObjectValue(array[j]["age_val1"])))
+                            age >= Conversion.Val(array[j]["age_val1"]))
                         {
-                            if (val_ <= Conversion.Val(RuntimeHelpers.GetObjectValue(array[j]["val_1"])))
+                            if (val_ <= Conversion.Val(array[j]["val_1"]))
                             {
                                 return false;
                             }
@@ -450,10 +450,10 @@ namespace QuaveRen
                     case "030":
                     case "630":
                         if (Operators.CompareString(yer_month, array[j]["ye_mo"].ToString(), TextCompare: false) == 0 &&
-                            age <= Conversion.Val(RuntimeHelpers.GetObjectValue(array[j]["age_val1"])))
+                            age <= Conversion.Val(array[j]["age_val1"]))
                         {
-                            if (val_ >= Conversion.Val(RuntimeHelpers.GetObjectValue(array[j]["val_1"])) &&
-                                val_ <= Conversion.Val(RuntimeHelpers.GetObjectValue(array[j]["val_2"])))
+                            if (val_ >= Conversion.Val(array[j]["val_1"]) &&
+                                val_ <= Conversion.Val(array[j]["val_2"]))
                             {
                                 return false;
                             }
@@ -463,9 +463,9 @@ namespace QuaveRen
                     case "031":
                     case "631":
                         if (Operators.CompareString(yer_month, array[j]["ye_mo"].ToString(), TextCompare: false) == 0 &&
-                            age <= Conversion.Val(RuntimeHelpers.GetObjectValue(array[j]["age_val1"])))
+                            age <= Conversion.Val(array[j]["age_val1"]))
                         {
-                            if (val_ >= Conversion.Val(RuntimeHelpers.GetObjectValue(array[j]["val_1"])))
+                            if (val_ >= Conversion.Val(array[j]["val_1"]))
                             {
                                 return false;
                             }
@@ -475,9 +475,9 @@ namespace QuaveRen
                     case "032":
                     case "632":
                         if (Operators.CompareString(yer_month, array[j]["ye_mo"].ToString(), TextCompare: false) == 0 &&
-                            age <= Conversion.Val(RuntimeHelpers.GetObjectValue(array[j]["age_val1"])))
+                            age <= Conversion.Val(array[j]["age_val1"]))
                         {
-                            if (val_ <= Conversion.Val(RuntimeHelpers.GetObjectValue(array[j]["val_1"])))
+                            if (val_ <= Conversion.Val(array[j]["val_1"]))
                             {
                                 return false;
                             }
@@ -485,20 +485,20 @@ namespace QuaveRen
                         }
                         break;
                     case "600":
-                        if (val_ >= Conversion.Val(RuntimeHelpers.GetObjectValue(array[j]["val_1"])) &&
-                            val_ <= Conversion.Val(RuntimeHelpers.GetObjectValue(array[j]["val_2"])))
+                        if (val_ >= Conversion.Val(array[j]["val_1"]) &&
+                            val_ <= Conversion.Val(array[j]["val_2"]))
                         {
                             return false;
                         }
                         return true;
                     case "601":
-                        if (val_ >= Conversion.Val(RuntimeHelpers.GetObjectValue(array[j]["val_1"])))
+                        if (val_ >= Conversion.Val(array[j]["val_1"]))
                         {
                             return false;
                         }
                         return true;
                     case "602":
-                        if (val_ <= Conversion.Val(RuntimeHelpers.GetObjectValue(array[j]["val_1"])))
+                        if (val_ <= Conversion.Val(array[j]["val_1"]))
                         {
                             return false;
                         }

@@ -1125,7 +1125,7 @@ namespace QuaveRen
 
         private void send_sms_Load(object sender, EventArgs e)
         {
-            BarEditItem1_ItemClick(RuntimeHelpers.GetObjectValue(sender), null);
+            BarEditItem1_ItemClick(sender, null);
             if (!My.MySettings.Default.all_deflt)
                 GridControl1.MainView.RestoreLayoutFromRegistry("sms");
             cmbDataCodingScheme.Items.Add(Conversions.ToString(((int)SMS.Encoder.SMS.ENUM_TP_DCS.UCS2) + ":" + SMS.Encoder.SMS.ENUM_TP_DCS.UCS2.ToString()));
@@ -1172,7 +1172,7 @@ ORDER BY [181_h].id DESC");
 
         private void BarButtonItem3_ItemClick(object sender, ItemClickEventArgs e)
         {
-            BarEditItem1_ItemClick(RuntimeHelpers.GetObjectValue(sender), null);
+            BarEditItem1_ItemClick(sender, null);
         }
 
         private void BarButtonItem1_ItemClick(object sender, ItemClickEventArgs e)
@@ -1199,8 +1199,8 @@ ORDER BY [181_h].id DESC");
                  i <= u;
                  i = checked(i + 1))
             {
-                value = RuntimeHelpers.GetObjectValue(GridView1.GetRowCellValue(r[i], "mobile"));
-                value2 = RuntimeHelpers.GetObjectValue(GridView1.GetRowCellValue(r[i], "iid"));
+                value = GridView1.GetRowCellValue(r[i], "mobile");
+                value2 = GridView1.GetRowCellValue(r[i], "iid");
                 PDUCodes = GetPDU("", value.ToString(), (SMS.Encoder.SMS.ENUM_TP_DCS)(int)Math.Round(Conversion.Val(cmbDataCodingScheme.Text)), (SMS.Encoder.SMS.ENUM_TP_VALID_PERIOD)(int)Math.Round(Conversion.Val(cmbValidPeriod.Text)), 0, false, mm);
                 string pdu = "";
                 int pi = 0, pu = Microsoft.VisualBasic.Information.UBound(PDUCodes);

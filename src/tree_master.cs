@@ -190,15 +190,15 @@ public partial class tree_master : XtraForm
         int num3 = checked(rowhandle - 1);
         for (int l = 0; l <= num3; l++)
         {
-            GridView1.SetRowCellValue(l, "code_p", RuntimeHelpers.GetObjectValue(dt1.Rows[l]["code_p"]));
-            GridView1.SetRowCellValue(l, "name_", RuntimeHelpers.GetObjectValue(dt1.Rows[l]["name_"]));
-            GridView1.SetRowCellValue(l, "unit", RuntimeHelpers.GetObjectValue(dt1.Rows[l]["unit"]));
-            GridView1.SetRowCellValue(l, "rang_m", RuntimeHelpers.GetObjectValue(dt1.Rows[l]["rang_m"]));
-            GridView1.SetRowCellValue(l, "expression_m", RuntimeHelpers.GetObjectValue(dt1.Rows[l]["expression_m"]));
-            GridView1.SetRowCellValue(l, "print_", RuntimeHelpers.GetObjectValue(dt1.Rows[l]["print_"]));
-            GridView1.SetRowCellValue(l, "not1", RuntimeHelpers.GetObjectValue(dt1.Rows[l]["not1"]));
-            GridView1.SetRowCellValue(l, "not2", RuntimeHelpers.GetObjectValue(dt1.Rows[l]["not2"]));
-            GridView1.SetRowCellValue(l, "not3", RuntimeHelpers.GetObjectValue(dt1.Rows[l]["not3"]));
+            GridView1.SetRowCellValue(l, "code_p", dt1.Rows[l]["code_p"]);
+            GridView1.SetRowCellValue(l, "name_", dt1.Rows[l]["name_"]);
+            GridView1.SetRowCellValue(l, "unit", dt1.Rows[l]["unit"]);
+            GridView1.SetRowCellValue(l, "rang_m", dt1.Rows[l]["rang_m"]);
+            GridView1.SetRowCellValue(l, "expression_m", dt1.Rows[l]["expression_m"]);
+            GridView1.SetRowCellValue(l, "print_", dt1.Rows[l]["print_"]);
+            GridView1.SetRowCellValue(l, "not1", dt1.Rows[l]["not1"]);
+            GridView1.SetRowCellValue(l, "not2", dt1.Rows[l]["not2"]);
+            GridView1.SetRowCellValue(l, "not3", dt1.Rows[l]["not3"]);
             GridView1.PostEditor();
             GridView1.UpdateCurrentRow();
         }
@@ -210,15 +210,15 @@ public partial class tree_master : XtraForm
         int num5 = checked(dt1.Rows.Count - 1);
         for (int m = num4; m <= num5; m++)
         {
-            GridView1.SetRowCellValue(checked(m + 1), "code_p", RuntimeHelpers.GetObjectValue(dt1.Rows[m]["code_p"]));
-            GridView1.SetRowCellValue(checked(m + 1), "name_", RuntimeHelpers.GetObjectValue(dt1.Rows[m]["name_"]));
-            GridView1.SetRowCellValue(checked(m + 1), "unit", RuntimeHelpers.GetObjectValue(dt1.Rows[m]["unit"]));
-            GridView1.SetRowCellValue(checked(m + 1), "rang_m", RuntimeHelpers.GetObjectValue(dt1.Rows[m]["rang_m"]));
-            GridView1.SetRowCellValue(checked(m + 1), "expression_m", RuntimeHelpers.GetObjectValue(dt1.Rows[m]["expression_m"]));
-            GridView1.SetRowCellValue(checked(m + 1), "print_", RuntimeHelpers.GetObjectValue(dt1.Rows[m]["print_"]));
-            GridView1.SetRowCellValue(checked(m + 1), "not1", RuntimeHelpers.GetObjectValue(dt1.Rows[m]["not1"]));
-            GridView1.SetRowCellValue(checked(m + 1), "not2", RuntimeHelpers.GetObjectValue(dt1.Rows[m]["not2"]));
-            GridView1.SetRowCellValue(checked(m + 1), "not3", RuntimeHelpers.GetObjectValue(dt1.Rows[m]["not3"]));
+            GridView1.SetRowCellValue(checked(m + 1), "code_p", dt1.Rows[m]["code_p"]);
+            GridView1.SetRowCellValue(checked(m + 1), "name_", dt1.Rows[m]["name_"]);
+            GridView1.SetRowCellValue(checked(m + 1), "unit", dt1.Rows[m]["unit"]);
+            GridView1.SetRowCellValue(checked(m + 1), "rang_m", dt1.Rows[m]["rang_m"]);
+            GridView1.SetRowCellValue(checked(m + 1), "expression_m", dt1.Rows[m]["expression_m"]);
+            GridView1.SetRowCellValue(checked(m + 1), "print_", dt1.Rows[m]["print_"]);
+            GridView1.SetRowCellValue(checked(m + 1), "not1", dt1.Rows[m]["not1"]);
+            GridView1.SetRowCellValue(checked(m + 1), "not2", dt1.Rows[m]["not2"]);
+            GridView1.SetRowCellValue(checked(m + 1), "not3", dt1.Rows[m]["not3"]);
             GridView1.PostEditor();
             GridView1.UpdateCurrentRow();
         }
