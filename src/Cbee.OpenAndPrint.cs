@@ -92,9 +92,9 @@ namespace QuaveRen
                 var cp = new SqlCommandBuilder(myDataAdapter);
                 myDataAdapter.Fill(ttgrid);
                 {
-                    var withBlock = new BindingSource();
-                    withBlock.DataSource = ttgrid;
-                    GridControl1.DataSource = withBlock;
+                    var source = new BindingSource();
+                    source.DataSource = ttgrid;
+                    GridControl1.DataSource = source;
                 }
 
                 connect.con.Close();
@@ -450,12 +450,12 @@ namespace QuaveRen
                 connect.con.Open();
             var dtsendtrue = new SqlDataAdapter("SELECT send" + '\r' + '\n' + "FROM [181_h]" + '\r' + '\n' + "where id=" + Conversions.ToString(Conversion.Val(TextEdit15.EditValue)) + ";", connect.con);
             {
-                var withBlock = new DataTable();
-                dtsendtrue.Fill(withBlock);
+                var sent = new DataTable();
+                dtsendtrue.Fill(sent);
                 connect.con.Close();
-                if (withBlock.Rows.Count == 0)
+                if (sent.Rows.Count == 0)
                     return;
-                if (Conversions.ToBoolean(withBlock.Rows[0]["send"]))
+                if (Conversions.ToBoolean(sent.Rows[0]["send"]))
                 {
                     if (XtraMessageBox.Show("هذا التقرير مرفوع هل تريد اعادة رفعه ؟؟؟", "Upload?", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation) == DialogResult.Yes)
                         ExportToPNG();
@@ -484,10 +484,10 @@ namespace QuaveRen
                         connect.con.Open();
                     var dtsendtrue = new SqlDataAdapter("SELECT send" + '\r' + '\n' + "FROM [181_h]" + '\r' + '\n' + "where id=" + Conversions.ToString(Conversion.Val(TextEdit15.EditValue)) + ";", connect.con);
                     {
-                        var withBlock = new DataTable();
-                        dtsendtrue.Fill(withBlock);
+                        var sent = new DataTable();
+                        dtsendtrue.Fill(sent);
                         connect.con.Close();
-                        if (Conversions.ToBoolean(withBlock.Rows[0]["send"]))
+                        if (Conversions.ToBoolean(sent.Rows[0]["send"]))
                         {
                             if (XtraMessageBox.Show("هذا التقرير مرفوع هل تريد اعادة رفعه ؟؟؟", "Upload?", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation) == DialogResult.Yes)
                                 ExportToPNG();

@@ -275,10 +275,10 @@ public partial class bee
             drORpblic = 2;
             if (connect.con.State == System.Data.ConnectionState.Closed)
                 connect.con.Open();
-            var _with3 = new global::System.Data.SqlClient.SqlDataAdapter("SELECT send, nom_test\r\n" + "FROM [181_h]\r\n" + "where id=@id;", connect.con);
-            _with3.SelectCommand.Parameters.AddWithValue("@id", Conversion.Val(TextEdit15.EditValue));
+            var sentAdapter = new global::System.Data.SqlClient.SqlDataAdapter("SELECT send, nom_test\r\n" + "FROM [181_h]\r\n" + "where id=@id;", connect.con);
+            sentAdapter.SelectCommand.Parameters.AddWithValue("@id", Conversion.Val(TextEdit15.EditValue));
             var dt1 = new DataTable();
-            _with3.Fill(dt1);
+            sentAdapter.Fill(dt1);
             connect.con.Close();
             if (dt1.Rows.Count > 0)
             {
@@ -347,10 +347,10 @@ public partial class bee
                 string TemplateName = "";
                 if (connect.con.State == System.Data.ConnectionState.Closed)
                     connect.con.Open();
-                var _with4 = new global::System.Data.SqlClient.SqlDataAdapter((("\r\n" + "        SELECT send, nom_test\r\n") + "        FROM [181_h]\r\n") + "        WHERE id=@id;", connect.con);
-                _with4.SelectCommand.Parameters.AddWithValue("@id", Conversion.Val(TextEdit15.EditValue));
+                var sentAdapter = new global::System.Data.SqlClient.SqlDataAdapter((("\r\n" + "        SELECT send, nom_test\r\n") + "        FROM [181_h]\r\n") + "        WHERE id=@id;", connect.con);
+                sentAdapter.SelectCommand.Parameters.AddWithValue("@id", Conversion.Val(TextEdit15.EditValue));
                 var dt1 = new DataTable();
-                _with4.Fill(dt1);
+                sentAdapter.Fill(dt1);
                 connect.con.Close();
                 if (dt1.Rows.Count == 0)
                 {

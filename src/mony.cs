@@ -41,9 +41,8 @@ namespace QuaveRen
             RepositoryItemLookUpEdit1.DataSource = ds0;
             RepositoryItemLookUpEdit1.DisplayMember = "name_";
             RepositoryItemLookUpEdit1.ValueMember = "code";
-            var withBlock = GridView1;
-            withBlock.ViewCaption = "Today";
-            withBlock.ActiveFilterString = (new DevExpress.Data.Filtering.OperandProperty("date_") > DateAndTime.Today).ToString();
+            GridView1.ViewCaption = "Today";
+            GridView1.ActiveFilterString = (new DevExpress.Data.Filtering.OperandProperty("date_") > DateAndTime.Today).ToString();
             sum_();
         }
 

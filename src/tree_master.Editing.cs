@@ -484,24 +484,24 @@ namespace QuaveRen
             }
 
             {
-                var withBlock = GridView1.DataSource as BindingSource;
-                if (withBlock is object)
+                var source = GridView1.DataSource as BindingSource;
+                if (source is object)
                 {
                     {
-                        var withBlock1 = (withBlock.DataSource as DataTable);
-                        if (withBlock1 is object)
+                        var table = (source.DataSource as DataTable);
+                        if (table is object)
                         {
-                            withBlock1.BeginLoadData();
-                            foreach (DataRow RowIndex in withBlock1.Select("", "", DataViewRowState.CurrentRows))
+                            table.BeginLoadData();
+                            foreach (DataRow RowIndex in table.Select("", "", DataViewRowState.CurrentRows))
                             {
                                 RowIndex["code_p"] = code;
                                 RowIndex["print_"] = CheckEdit1.EditValue ?? false;
                             }
 
-                            withBlock1.EndLoadData();
+                            table.EndLoadData();
                             try
                             {
-                                int ROW_AFFECTED = mySqlDataAdapter.Update(withBlock1);
+                                int ROW_AFFECTED = mySqlDataAdapter.Update(table);
                                 Interaction.Beep();
                                 XtraMessageBox.Show("تم حفظ " + Conversions.ToString(ROW_AFFECTED) + " سجلات");
                             }
