@@ -277,8 +277,7 @@ public partial class bee : XtraForm
 		catch (Exception ex3)
 		{
 			ProjectData.SetProjectError(ex3);
-			Exception ex4 = ex3;
-			MessageBox.Show("حدث خطأ غير متوقع: " + ex4.Message, "خطأ", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+			MessageBox.Show("حدث خطأ غير متوقع: " + ex3.Message, "خطأ", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 			new_update = 0;
 			look();
 			find(state: true);

@@ -114,11 +114,10 @@ public partial class bee : DevExpress.XtraEditors.XtraForm
       catch (Exception ex)
       {
         ProjectData.SetProjectError(ex);
-        Exception exception = ex;
         // One failing formula stops the whole pass: rows after it keep their previous values and
         // the user sees a single message.
         Interaction.Beep();
-        int num = (int) XtraMessageBox.Show("هناك خطأ في كتابة المعادلة: " + exception.Message);
+        int num = (int) XtraMessageBox.Show("هناك خطأ في كتابة المعادلة: " + ex.Message);
         ProjectData.ClearProjectError();
       }
       // The range check is independent of the formula pass and runs even when that pass failed.
@@ -146,7 +145,6 @@ public partial class bee : DevExpress.XtraEditors.XtraForm
       catch (Exception ex)
       {
         ProjectData.SetProjectError(ex);
-        Exception exception = ex;
         ProjectData.ClearProjectError();
       }
       this.GridView1.EndUpdate();
@@ -193,8 +191,7 @@ public partial class bee : DevExpress.XtraEditors.XtraForm
       catch (Exception ex)
       {
         ProjectData.SetProjectError(ex);
-        Exception exception = ex;
-        int num = (int) Interaction.MsgBox((object) ("خطأ في تحديث القائمة المنسدلة: " + exception.Message), MsgBoxStyle.OkOnly, (object) null);
+        int num = (int) Interaction.MsgBox((object) ("خطأ في تحديث القائمة المنسدلة: " + ex.Message), MsgBoxStyle.OkOnly, (object) null);
         ProjectData.ClearProjectError();
       }
     }
@@ -325,7 +322,6 @@ public partial class bee : DevExpress.XtraEditors.XtraForm
         catch (Exception ex)
         {
           ProjectData.SetProjectError(ex);
-          Exception exception = ex;
           // A corrupt image falls back to the generic icon instead of failing the whole gallery.
           image = (Image) SystemIcons.Application.ToBitmap();
           ProjectData.ClearProjectError();
@@ -394,8 +390,7 @@ public partial class bee : DevExpress.XtraEditors.XtraForm
     catch (Exception ex)
     {
       ProjectData.SetProjectError(ex);
-      Exception exception = ex;
-      int num = (int) XtraMessageBox.Show("تعذر قراءة بيانات المرفق." + Environment.NewLine + exception.Message);
+      int num = (int) XtraMessageBox.Show("تعذر قراءة بيانات المرفق." + Environment.NewLine + ex.Message);
       this.loadcheck = false;
       ProjectData.ClearProjectError();
     }
@@ -459,8 +454,7 @@ public partial class bee : DevExpress.XtraEditors.XtraForm
       catch (Exception ex)
       {
         ProjectData.SetProjectError(ex);
-        Exception exception = ex;
-        int num = (int) XtraMessageBox.Show("تعذر إضافة المرفق." + Environment.NewLine + exception.Message);
+        int num = (int) XtraMessageBox.Show("تعذر إضافة المرفق." + Environment.NewLine + ex.Message);
         ProjectData.ClearProjectError();
       }
       finally
@@ -534,8 +528,7 @@ public partial class bee : DevExpress.XtraEditors.XtraForm
       catch (Exception ex)
       {
         ProjectData.SetProjectError(ex);
-        Exception exception = ex;
-        int num = (int) XtraMessageBox.Show("تعذر فتح المرفق." + Environment.NewLine + exception.Message);
+        int num = (int) XtraMessageBox.Show("تعذر فتح المرفق." + Environment.NewLine + ex.Message);
         ProjectData.ClearProjectError();
       }
       finally
@@ -604,8 +597,7 @@ public partial class bee : DevExpress.XtraEditors.XtraForm
       catch (Exception ex)
       {
         ProjectData.SetProjectError(ex);
-        Exception exception = ex;
-        int num = (int) XtraMessageBox.Show("تعذر حفظ المرفق." + Environment.NewLine + exception.Message);
+        int num = (int) XtraMessageBox.Show("تعذر حفظ المرفق." + Environment.NewLine + ex.Message);
         ProjectData.ClearProjectError();
       }
       finally
@@ -651,8 +643,7 @@ public partial class bee : DevExpress.XtraEditors.XtraForm
       catch (Exception ex)
       {
         ProjectData.SetProjectError(ex);
-        Exception exception = ex;
-        int num2 = (int) XtraMessageBox.Show("تعذر حذف المرفق." + Environment.NewLine + exception.Message);
+        int num2 = (int) XtraMessageBox.Show("تعذر حذف المرفق." + Environment.NewLine + ex.Message);
         ProjectData.ClearProjectError();
       }
       finally
@@ -703,8 +694,7 @@ public partial class bee : DevExpress.XtraEditors.XtraForm
       catch (Exception ex)
       {
         ProjectData.SetProjectError(ex);
-        Exception exception = ex;
-        int num3 = (int) XtraMessageBox.Show("تعذر حفظ بيانات المرفق." + Environment.NewLine + exception.Message);
+        int num3 = (int) XtraMessageBox.Show("تعذر حفظ بيانات المرفق." + Environment.NewLine + ex.Message);
         ProjectData.ClearProjectError();
       }
       finally

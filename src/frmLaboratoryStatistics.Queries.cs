@@ -840,12 +840,11 @@ groupingExpression);
             {
                 ProjectData.SetProjectError(ex);
 
-                Exception exception = ex;
 
                 DevExpress.XtraEditors.XtraMessageBox.Show(
                     "حدث خطأ أثناء الطباعة." +
                     Environment.NewLine +
-                    exception.Message,
+                    ex.Message,
                     "الطباعة",
                     System.Windows.Forms.MessageBoxButtons.OK,
                     System.Windows.Forms.MessageBoxIcon.Error);

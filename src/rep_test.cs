@@ -1124,7 +1124,6 @@ namespace QuaveRen
 			catch (System.Exception projectError)
 			{
 				ProjectData.SetProjectError(projectError);
-				System.Exception ex = projectError;
 				ProjectData.ClearProjectError();
 			}
 		}
