@@ -117,7 +117,7 @@ public partial class bee : DevExpress.XtraEditors.XtraForm
         // One failing formula stops the whole pass: rows after it keep their previous values and
         // the user sees a single message.
         Interaction.Beep();
-        int num = (int) XtraMessageBox.Show("هناك خطأ في كتابة المعادلة: " + ex.Message);
+        XtraMessageBox.Show("هناك خطأ في كتابة المعادلة: " + ex.Message);
         ProjectData.ClearProjectError();
       }
       // The range check is independent of the formula pass and runs even when that pass failed.
@@ -191,7 +191,7 @@ public partial class bee : DevExpress.XtraEditors.XtraForm
       catch (Exception ex)
       {
         ProjectData.SetProjectError(ex);
-        int num = (int) Interaction.MsgBox((object) ("خطأ في تحديث القائمة المنسدلة: " + ex.Message), MsgBoxStyle.OkOnly, (object) null);
+        Interaction.MsgBox(("خطأ في تحديث القائمة المنسدلة: " + ex.Message), MsgBoxStyle.OkOnly, null);
         ProjectData.ClearProjectError();
       }
     }
@@ -273,7 +273,7 @@ public partial class bee : DevExpress.XtraEditors.XtraForm
     {
       using (SqlCommand selectCommand = new SqlCommand(cmdText, connection))
       {
-        selectCommand.Parameters.Add("@ReportID", SqlDbType.Int).Value = (object) result;
+        selectCommand.Parameters.Add("@ReportID", SqlDbType.Int).Value = result;
         connection.Open();
         using (SqlDataReader sqlDataReader = selectCommand.ExecuteReader())
         {
@@ -376,7 +376,7 @@ public partial class bee : DevExpress.XtraEditors.XtraForm
       }
       using (SqlCommand sqlCommand = new SqlCommand(cmdText, connect.con))
       {
-        sqlCommand.Parameters.Add("@AttachmentID", SqlDbType.Int).Value = (object) this.SelectedAttachmentID;
+        sqlCommand.Parameters.Add("@AttachmentID", SqlDbType.Int).Value = this.SelectedAttachmentID;
         using (SqlDataReader sqlDataReader = sqlCommand.ExecuteReader())
         {
           if (sqlDataReader.Read())
@@ -390,7 +390,7 @@ public partial class bee : DevExpress.XtraEditors.XtraForm
     catch (Exception ex)
     {
       ProjectData.SetProjectError(ex);
-      int num = (int) XtraMessageBox.Show("تعذر قراءة بيانات المرفق." + Environment.NewLine + ex.Message);
+      XtraMessageBox.Show("تعذر قراءة بيانات المرفق." + Environment.NewLine + ex.Message);
       this.loadcheck = false;
       ProjectData.ClearProjectError();
     }
@@ -414,7 +414,7 @@ public partial class bee : DevExpress.XtraEditors.XtraForm
     // btnCaptureAttachment_Click read it from ButtonEdit1.
     if (!int.TryParse(this.TextEdit15.Text, out reportId))
     {
-      int num = (int) XtraMessageBox.Show("يجب حفظ التقرير أولاً قبل إضافة المرفقات.");
+      XtraMessageBox.Show("يجب حفظ التقرير أولاً قبل إضافة المرفقات.");
     }
     else
     {
@@ -441,12 +441,12 @@ public partial class bee : DevExpress.XtraEditors.XtraForm
           string fileName2 = Path.GetFileName(fileName1);
           using (SqlCommand sqlCommand = new SqlCommand(cmdText, connect.con))
           {
-            sqlCommand.Parameters.Add("@ReportID", SqlDbType.Int).Value = (object) reportId;
-            sqlCommand.Parameters.Add("@FileName", SqlDbType.NVarChar, 255).Value = (object) fileName2;
-            sqlCommand.Parameters.Add("@FileData", SqlDbType.VarBinary, -1).Value = (object) buffer;
-            sqlCommand.Parameters.Add("@Notes", SqlDbType.NVarChar, 500).Value = (object) "";
-            sqlCommand.Parameters.Add("@PrintWithReport", SqlDbType.Bit).Value = (object) true;
-            int num = (int) sqlCommand.ExecuteNonQuery();
+            sqlCommand.Parameters.Add("@ReportID", SqlDbType.Int).Value = reportId;
+            sqlCommand.Parameters.Add("@FileName", SqlDbType.NVarChar, 255).Value = fileName2;
+            sqlCommand.Parameters.Add("@FileData", SqlDbType.VarBinary, -1).Value = buffer;
+            sqlCommand.Parameters.Add("@Notes", SqlDbType.NVarChar, 500).Value = "";
+            sqlCommand.Parameters.Add("@PrintWithReport", SqlDbType.Bit).Value = true;
+            sqlCommand.ExecuteNonQuery();
           }
         }
         this.LoadReportAttachments();
@@ -454,7 +454,7 @@ public partial class bee : DevExpress.XtraEditors.XtraForm
       catch (Exception ex)
       {
         ProjectData.SetProjectError(ex);
-        int num = (int) XtraMessageBox.Show("تعذر إضافة المرفق." + Environment.NewLine + ex.Message);
+        XtraMessageBox.Show("تعذر إضافة المرفق." + Environment.NewLine + ex.Message);
         ProjectData.ClearProjectError();
       }
       finally
@@ -470,7 +470,7 @@ public partial class bee : DevExpress.XtraEditors.XtraForm
     if (this.SelectedAttachmentID == 0)
     {
       Interaction.Beep();
-      int num = (int) XtraMessageBox.Show("اختر الملف الذي تريد فتحه أولاً.");
+      XtraMessageBox.Show("اختر الملف الذي تريد فتحه أولاً.");
     }
     else
     {
@@ -487,7 +487,7 @@ public partial class bee : DevExpress.XtraEditors.XtraForm
         }
         using (SqlCommand sqlCommand = new SqlCommand(cmdText, connect.con))
         {
-          sqlCommand.Parameters.Add("@AttachmentID", SqlDbType.Int).Value = (object) this.SelectedAttachmentID;
+          sqlCommand.Parameters.Add("@AttachmentID", SqlDbType.Int).Value = this.SelectedAttachmentID;
           using (SqlDataReader sqlDataReader = sqlCommand.ExecuteReader())
           {
             if (sqlDataReader.Read())
@@ -499,7 +499,7 @@ public partial class bee : DevExpress.XtraEditors.XtraForm
         }
         if (FileData == null)
         {
-          int num = (int) XtraMessageBox.Show("المرفق غير موجود.");
+          XtraMessageBox.Show("المرفق غير موجود.");
         }
         else
         {
@@ -528,7 +528,7 @@ public partial class bee : DevExpress.XtraEditors.XtraForm
       catch (Exception ex)
       {
         ProjectData.SetProjectError(ex);
-        int num = (int) XtraMessageBox.Show("تعذر فتح المرفق." + Environment.NewLine + ex.Message);
+        XtraMessageBox.Show("تعذر فتح المرفق." + Environment.NewLine + ex.Message);
         ProjectData.ClearProjectError();
       }
       finally
@@ -568,7 +568,7 @@ public partial class bee : DevExpress.XtraEditors.XtraForm
         }
         using (SqlCommand sqlCommand = new SqlCommand(cmdText, connect.con))
         {
-          sqlCommand.Parameters.Add("@AttachmentID", SqlDbType.Int).Value = (object) this.SelectedAttachmentID;
+          sqlCommand.Parameters.Add("@AttachmentID", SqlDbType.Int).Value = this.SelectedAttachmentID;
           using (SqlDataReader sqlDataReader = sqlCommand.ExecuteReader())
           {
             if (sqlDataReader.Read())
@@ -580,7 +580,7 @@ public partial class bee : DevExpress.XtraEditors.XtraForm
         }
         if (FileData == null)
         {
-          int num1 = (int) XtraMessageBox.Show("المرفق غير موجود.");
+          XtraMessageBox.Show("المرفق غير موجود.");
         }
         else
         {
@@ -591,13 +591,13 @@ public partial class bee : DevExpress.XtraEditors.XtraForm
           if (this.SaveFileDialogAttachments.ShowDialog() != DialogResult.OK)
             return;
           File.WriteAllBytes(this.SaveFileDialogAttachments.FileName, FileData);
-          int num2 = (int) XtraMessageBox.Show("تم حفظ المرفق بنجاح.");
+          XtraMessageBox.Show("تم حفظ المرفق بنجاح.");
         }
       }
       catch (Exception ex)
       {
         ProjectData.SetProjectError(ex);
-        int num = (int) XtraMessageBox.Show("تعذر حفظ المرفق." + Environment.NewLine + ex.Message);
+        XtraMessageBox.Show("تعذر حفظ المرفق." + Environment.NewLine + ex.Message);
         ProjectData.ClearProjectError();
       }
       finally
@@ -613,7 +613,7 @@ public partial class bee : DevExpress.XtraEditors.XtraForm
     if (this.SelectedAttachmentID == 0)
     {
       Interaction.Beep();
-      int num = (int) XtraMessageBox.Show("اختر  الملف الذي تريد حذفه أولاً.");
+      XtraMessageBox.Show("اختر  الملف الذي تريد حذفه أولاً.");
     }
     else
     {
@@ -631,8 +631,8 @@ public partial class bee : DevExpress.XtraEditors.XtraForm
         }
         using (SqlCommand sqlCommand = new SqlCommand(cmdText, connect.con))
         {
-          sqlCommand.Parameters.Add("@AttachmentID", SqlDbType.Int).Value = (object) this.SelectedAttachmentID;
-          int num2 = sqlCommand.ExecuteNonQuery();
+          sqlCommand.Parameters.Add("@AttachmentID", SqlDbType.Int).Value = this.SelectedAttachmentID;
+          sqlCommand.ExecuteNonQuery();
         }
         // Selection is reset before reloading, since the deleted item no longer exists in the
         // gallery.
@@ -643,7 +643,7 @@ public partial class bee : DevExpress.XtraEditors.XtraForm
       catch (Exception ex)
       {
         ProjectData.SetProjectError(ex);
-        int num2 = (int) XtraMessageBox.Show("تعذر حذف المرفق." + Environment.NewLine + ex.Message);
+        XtraMessageBox.Show("تعذر حذف المرفق." + Environment.NewLine + ex.Message);
         ProjectData.ClearProjectError();
       }
       finally
@@ -659,7 +659,7 @@ public partial class bee : DevExpress.XtraEditors.XtraForm
     Interaction.Beep();
     if (this.SelectedAttachmentID == 0)
     {
-      int num2 = (int) XtraMessageBox.Show("اختر المرفق  أولاً.");
+      XtraMessageBox.Show("اختر المرفق  أولاً.");
     }
     else
     {
@@ -683,9 +683,9 @@ public partial class bee : DevExpress.XtraEditors.XtraForm
           else
             obj = (object) DBNull.Value;
           sqlParameter.Value = obj;
-          sqlCommand.Parameters.Add("@PrintWithReport", SqlDbType.Bit).Value = (object) this.CheckEditPrintWithReport.Checked;
-          sqlCommand.Parameters.Add("@AttachmentID", SqlDbType.Int).Value = (object) this.SelectedAttachmentID;
-          int num3 = sqlCommand.ExecuteNonQuery();
+          sqlCommand.Parameters.Add("@PrintWithReport", SqlDbType.Bit).Value = this.CheckEditPrintWithReport.Checked;
+          sqlCommand.Parameters.Add("@AttachmentID", SqlDbType.Int).Value = this.SelectedAttachmentID;
+          sqlCommand.ExecuteNonQuery();
         }
         // Reload refreshes the gallery captions and descriptions, but drops the gallery selection
         // while SelectedAttachmentID keeps its value.
@@ -694,7 +694,7 @@ public partial class bee : DevExpress.XtraEditors.XtraForm
       catch (Exception ex)
       {
         ProjectData.SetProjectError(ex);
-        int num3 = (int) XtraMessageBox.Show("تعذر حفظ بيانات المرفق." + Environment.NewLine + ex.Message);
+        XtraMessageBox.Show("تعذر حفظ بيانات المرفق." + Environment.NewLine + ex.Message);
         ProjectData.ClearProjectError();
       }
       finally
@@ -721,7 +721,7 @@ public partial class bee : DevExpress.XtraEditors.XtraForm
     int reportId;
     if (!int.TryParse(this.ButtonEdit1.EditValue?.ToString(), out reportId))
     {
-      int num = (int) XtraMessageBox.Show("يجب حفظ التقرير أولًا.");
+      XtraMessageBox.Show("يجب حفظ التقرير أولًا.");
     }
     else
     {
