@@ -487,6 +487,8 @@ namespace QuaveRen
                         var sent = new DataTable();
                         dtsendtrue.Fill(sent);
                         connect.con.Close();
+                        if (sent.Rows.Count == 0)
+                            return;
                         if (Conversions.ToBoolean(sent.Rows[0]["send"]))
                         {
                             if (XtraMessageBox.Show("هذا التقرير مرفوع هل تريد اعادة رفعه ؟؟؟", "Upload?", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation) == DialogResult.Yes)
