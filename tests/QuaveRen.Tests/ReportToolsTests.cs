@@ -73,11 +73,12 @@ namespace QuaveRen.Tests
             var approving = Ui.Messaged(() => b.SimpleButton6.PerformClick());
             Assert.Empty(approving);
             Assert.Equal(3, Convert.ToInt32(Ui.Query("SELECT ReportStatus FROM [181_h] WHERE id = @p0", report).Rows[0][0]));
-            Assert.True(new System.IO.FileInfo(System.IO.Path.Combine(folder, report + ".pdf")).Length > 0);
+            string pdf = System.IO.Path.Combine(folder, report + ".pdf");
+            Assert.True(new System.IO.FileInfo(pdf).Length > 0);
             // Export To PDF writes the approved report's PDF again.
-            System.IO.File.Delete(System.IO.Path.Combine(folder, report + ".pdf"));
+            System.IO.File.Delete(pdf);
             Ui.Run(() => Ui.Call(b, "BarButtonItem9_ItemClick", null, null));
-            Assert.True(System.IO.File.Exists(System.IO.Path.Combine(folder, report + ".pdf")));
+            Assert.True(System.IO.File.Exists(pdf));
             Assert.True(Ui.Run(() => b.SimpleButton11.Enabled && !b.SimpleButton6.Enabled));
             Ui.Answer(DialogResult.Yes);
             var unapproving = Ui.Messaged(() => b.SimpleButton11.PerformClick());
