@@ -59,7 +59,8 @@ namespace QuaveRen
 
         /// <summary>
         /// An age range needs a unit after the second number, while the unit after the first is
-        /// optional. A bare "3-5" is therefore a value range, not an age rule.
+        /// optional. A bare "3-5" is therefore a value range, not an age rule. No letter may follow
+        /// a unit, so "275-295 mOsm/kg" is a value range too.
         /// </summary>
         private static readonly Regex AgeRangePattern = new Regex(
             "(?ix)" +
@@ -70,7 +71,7 @@ namespace QuaveRen
             @"(?:-|to|through|until|الى|إلى|حتى)\s*" +
             @"(?<max>[-+]?\d+(?:[\.,]\d+)?)\s*" +
             "(?<maxunit>years?|yrs?|yr|months?|mos?|mo|weeks?|wks?|wk|days?|سنوات?|أعوام?|اعوام|عام|أشهر?|اشهر|شهر|أسابيع?|اسابيع|أسبوع|اسبوع|أيام?|ايام|يوم)" +
-            ")",
+            @"(?![a-z]))",
             RegexOptions.Compiled | RegexOptions.CultureInvariant);
 
         private static readonly Regex AgeUpperPattern = new Regex(
@@ -79,7 +80,7 @@ namespace QuaveRen
             @"(?<op>less\s+than|under|below|younger\s+than|up\s+to|<=|<|أقل\s+من|اقل\s+من|حتى)\s*" +
             @"(?<value>[-+]?\d+(?:[\.,]\d+)?)\s*" +
             "(?<unit>years?|yrs?|yr|months?|mos?|mo|weeks?|wks?|wk|days?|سنوات?|أعوام?|اعوام|عام|أشهر?|اشهر|شهر|أسابيع?|اسابيع|أسبوع|اسبوع|أيام?|ايام|يوم)" +
-            ")",
+            @"(?![a-z]))",
             RegexOptions.Compiled | RegexOptions.CultureInvariant);
 
         private static readonly Regex AgeLowerPattern = new Regex(
@@ -88,7 +89,7 @@ namespace QuaveRen
             @"(?<op>more\s+than|greater\s+than|over|above|older\s+than|>=|>|أكثر\s+من|اكثر\s+من)\s*" +
             @"(?<value>[-+]?\d+(?:[\.,]\d+)?)\s*" +
             "(?<unit>years?|yrs?|yr|months?|mos?|mo|weeks?|wks?|wk|days?|سنوات?|أعوام?|اعوام|عام|أشهر?|اشهر|شهر|أسابيع?|اسابيع|أسبوع|اسبوع|أيام?|ايام|يوم)" +
-            ")",
+            @"(?![a-z]))",
             RegexOptions.Compiled | RegexOptions.CultureInvariant);
 
         /// <summary>
@@ -110,7 +111,8 @@ namespace QuaveRen
         /// upper value only after both range patterns have failed.
         /// </summary>
         private static readonly Regex UpperInclusivePattern = new Regex(
-            @"(?ix)(?:up\s+to|at\s+most|not\s+more\s+than|maximum|max\.?|<=|less\s+than\s+or\s+equal(?:\s+to)?|لا\s*يزيد\s*عن|حتى)\s*[:=]?\s*(?<value>[-+]?\d+(?:[\.,]\d+)?)",
+            @"(?ix)(?:up\s+to|at\s+most|not\s+more\s+than|maximum|max\.?|<=|less\s+than\s+or\s+equal(?:\s+to)?|لا\s*يزيد\s*عن|حتى)\s*[:=]?\s*(?<value>[-+]?\d+(?:[\.,]\d+)?)" +
+            @"|(?<value>[-+]?\d+(?:[\.,]\d+)?)[^<>=]*?\bor\s+(?:less|below|lower|under)\b",
             RegexOptions.Compiled | RegexOptions.CultureInvariant);
 
         private static readonly Regex UpperExclusivePattern = new Regex(
@@ -118,7 +120,8 @@ namespace QuaveRen
             RegexOptions.Compiled | RegexOptions.CultureInvariant);
 
         private static readonly Regex LowerInclusivePattern = new Regex(
-            @"(?ix)(?:at\s+least|not\s+less\s+than|minimum|min\.?|>=|greater\s+than\s+or\s+equal(?:\s+to)?|لا\s*يقل\s*عن)\s*[:=]?\s*(?<value>[-+]?\d+(?:[\.,]\d+)?)",
+            @"(?ix)(?:at\s+least|not\s+less\s+than|minimum|min\.?|>=|greater\s+than\s+or\s+equal(?:\s+to)?|لا\s*يقل\s*عن)\s*[:=]?\s*(?<value>[-+]?\d+(?:[\.,]\d+)?)" +
+            @"|(?<value>[-+]?\d+(?:[\.,]\d+)?)[^<>=]*?\bor\s+(?:more|above|higher|greater|over)\b",
             RegexOptions.Compiled | RegexOptions.CultureInvariant);
 
         private static readonly Regex LowerExclusivePattern = new Regex(
@@ -954,8 +957,9 @@ namespace QuaveRen
 
             // Preferred kinds are tried in list order, and for each kind the first block of that
             // kind in the list wins. A pregnant patient falls back to Female, and to Adult only if
-            // 18 or older. Newborn and Child fall back to each other. A patient with neither sex
-            // nor age gets an empty list, so no category can match.
+            // 18 or older. Newborn and Child fall back to each other. A male or female patient
+            // under 18 tries the Newborn and Child sections before the one of his or her sex. A
+            // patient with neither sex nor age gets an empty list, so no category can match.
             switch (patient.Kind)
             {
                 case PatientKind.PregnantFemale:
@@ -979,11 +983,21 @@ namespace QuaveRen
                     break;
 
                 case PatientKind.Male:
+                    if (patient.HasAge && !IsAdultByAge(patient))
+                    {
+                        AddAgeCategoryFallbacks(preferredKinds, patient);
+                    }
+
                     preferredKinds.Add(MarkerKind.Male);
                     AddAgeCategoryFallbacks(preferredKinds, patient);
                     break;
 
                 case PatientKind.Female:
+                    if (patient.HasAge && !IsAdultByAge(patient))
+                    {
+                        AddAgeCategoryFallbacks(preferredKinds, patient);
+                    }
+
                     preferredKinds.Add(MarkerKind.Female);
                     AddAgeCategoryFallbacks(preferredKinds, patient);
                     break;
@@ -1590,7 +1604,7 @@ namespace QuaveRen
 
             // The remainder is what is left after cutting out the one number. Only letters,
             // digits, spaces and unit symbols may remain. Example: "9.6 g/dl" leaves "g/dl" and
-            // passes, while "9.6 or more" also passes because it is all letters and spaces.
+            // passes. "9.6 or more" never gets here: it is read before as a lower limit.
             string remainder = text.Remove(values[0].Index, values[0].Length).Trim();
 
             if (remainder.Length == 0)
@@ -2380,11 +2394,12 @@ namespace QuaveRen
 
             string text = value.Trim();
 
-            // Support both 7.5 and 7,5. If there are multiple commas, ignore them as thousands separators.
+            // Support both 7.5 and 7,5. A comma before exactly three digits, as in 150,000, or
+            // several commas are thousands separators and are ignored.
             if (text.Contains(",") && !text.Contains("."))
             {
                 string[] parts = text.Split(',');
-                if (parts.Length == 2 && parts[1].Length <= 3)
+                if (parts.Length == 2 && parts[1].Length < 3)
                 {
                     text = text.Replace(",", ".");
                 }
@@ -2415,8 +2430,14 @@ namespace QuaveRen
             }
 
             // Either side containing the other counts as equal. Example: "negative (-)" matches
-            // "negative". Otherwise, two words from the same negative list or the same positive
-            // list are also treated as equal.
+            // "negative". A negative word and a positive one never match, although "non-reactive"
+            // contains "reactive". Otherwise, two words from the same negative list or the same
+            // positive list are also treated as equal.
+            if ((IsNegativeText(left) && IsPositiveText(right)) || (IsPositiveText(left) && IsNegativeText(right)))
+            {
+                return false;
+            }
+
             if (left.Contains(right) || right.Contains(left))
             {
                 return true;

@@ -81,6 +81,12 @@ namespace QuaveRen.Tests
         [InlineData("Positive", "Negative", "30", "Male", true)]
         [InlineData("15", "Male 1 - 12 years: 5 - 10\r\n>= 13 years: 10 - 20", "8", "Male", true)]
         [InlineData("15", "Male 1 - 12 years: 5 - 10\r\n>= 13 years: 10 - 20", "30", "Male", false)]
+        [InlineData("Reactive", "Non-reactive", "30", "Male", true)]
+        [InlineData("12", "Male: 13 - 17\nFemale: 12 - 15\nChildren: 11 - 14", "5", "Male", false)]
+        [InlineData("300", "275 - 295 mOsm/kg", "30", "Male", true)]
+        [InlineData("200000", "150,000 - 450,000", "30", "Male", false)]
+        [InlineData("12", "9.6 or more", "30", "Male", false)]
+        [InlineData("3", "5 or less", "30", "Male", false)]
         public void NormalRangeInterpreter_marks_results_outside_the_range(string result, string range, string age, string sex, bool abnormal)
         {
             Assert.Equal(abnormal, NormalRangeInterpreter.IsAbnormal(result, range, age, "Year(s)", sex));
