@@ -1234,15 +1234,30 @@ ORDER BY [181_h].id DESC");
                          k <= _to;
                          k = checked(k + 1))
                         a = checked(a + 2);
+                    // The PDU goes after the modem's "> " prompt; only its "+CMGS" answer means the message was sent.
+                    string reply = "";
                     try
                     {
+                        SerialPort1.ReadTimeout = 30000;
                         SerialPort1.WriteLine("AT+CSCS=\"UCS2\"\r\n");
                         SerialPort1.WriteLine("AT+CMGS=" + Conversions.ToString(a) + "\r");
+                        SerialPort1.ReadTo("> ");
                         SerialPort1.WriteLine(msg + char.ConvertFromUtf32(0x1A) + "\r");
+                        do
+                            reply = SerialPort1.ReadLine();
+                        while (!reply.StartsWith("+CMGS") && !reply.Contains("ERROR"));
+                    }
+                    catch (TimeoutException)
+                    {
                     }
                     finally
                     {
                         SerialPort1.Close();
+                    }
+                    if (!reply.StartsWith("+CMGS"))
+                    {
+                        DevExpress.XtraEditors.XtraMessageBox.Show("خطأ .....", "garnovel" + GridView1.GetRowCellValue(r[i], "name_").ToString(), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                        continue;
                     }
                     DevExpress.XtraEditors.XtraMessageBox.Show("  تم ارسال الرسالة بنجاح  الى" + GridView1.GetRowCellValue(r[i], "name_").ToString());
                     SerialPort1.Close();

@@ -250,6 +250,16 @@ namespace QuaveRen.Tests
                 Assert.Contains("to=07712345678 text='" + user + "'", line);
                 Assert.Contains("\t+CMGS: ", line);
                 Assert.True(Convert.ToBoolean(Ui.Query("SELECT sendSMS FROM [181_h] WHERE id = @p0", id).Rows[0][0]));
+
+                // A ten-digit number makes the PDU shorter than the length given to AT+CMGS: the modem refuses it.
+                Ui.Query("UPDATE [181_h] SET sendSMS = 0 WHERE id = @p0", id);
+                var refused = Ui.Messaged(() =>
+                {
+                    form.GridView1.SetRowCellValue(form.GridView1.FocusedRowHandle, "mobile", "0771234567");
+                    Ui.Call(form, "BarButtonItem2_ItemClick", null, null);
+                });
+                Assert.Equal(new[] { "خطأ ....." }, refused);
+                Assert.False(Convert.ToBoolean(Ui.Query("SELECT sendSMS FROM [181_h] WHERE id = @p0", id).Rows[0][0]));
             }
             finally { Ui.Run(() => form.Close()); }
         }
