@@ -144,6 +144,8 @@ namespace QuaveRen
             {
                 ProjectData.SetProjectError(ex);
                 ttgrid.Clear();
+                foreach (BaseEdit edit in new BaseEdit[] { TextEdit1, TextEdit2, TextEdit3, ComboBoxEdit1, TextEdit4, TextEdit5, TextEdit6, TextEdit7, TextEdit8, TextEdit15, TextEdit13, TextEdit14, TextEdit16, TextEdit17, MemoEdit11, TextEdit20 })
+                    edit.EditValue = null;
                 Interaction.Beep();
                 connect.con.Close();
                 ProjectData.ClearProjectError();

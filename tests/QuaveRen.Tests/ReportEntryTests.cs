@@ -452,6 +452,9 @@ namespace QuaveRen.Tests
             var results = Ui.Query("SELECT name_test, val_ FROM test_be WHERE id_181 = @p0 ORDER BY id", h1["id"]).Rows.Cast<DataRow>()
                 .Select(r => r["name_test"] + "=" + r["val_"]).ToList();
             Assert.Equal(new[] { "Glu=99" }, results);
+            // A number with no report shows none of the last patient's fields.
+            Ui.Run(() => { c.ButtonEdit1.EditValue = 999999; c.open_test(); });
+            Assert.Equal("", Ui.Run(() => c.TextEdit1.Text));
             Ui.Run(() => c.Close());
         }
     }
